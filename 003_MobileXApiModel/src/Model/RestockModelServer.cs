@@ -1,0 +1,169 @@
+using System;
+using System.Threading.Tasks;
+
+namespace MobileXApiModel.Model
+{
+    /// <summary>
+    /// Header for one machine visit, paired with RestockDetailModelServer rows through RestockId
+    /// and AssetId.
+    /// </summary>
+    public class RestockModelServer
+    {
+        public int AssetId { get; set; }
+
+        public string AssetNumber { get; set; }
+
+        public string Model { get; set; }
+
+        public string Category { get; set; }
+
+        public string Location { get; set; }
+
+        public string Description { get; set; }
+
+        public string Action { get; set; }
+
+        /// <summary>
+        /// Null until the visit has a restock record.
+        /// </summary>
+        public int? RestockId { get; set; }
+
+        public DateTime? DateEntered { get; set; }
+
+        public int? SalesMeter { get; set; }
+
+        public decimal? CardSales { get; set; }
+
+        public int? CashBagId { get; set; }
+
+        public int? RestockTypeId { get; set; }
+
+        public string Notes { get; set; }
+
+        public bool? CashMeterReset { get; set; }
+
+        public bool? FailedToReadDEXCash { get; set; }
+
+        public bool? IsManualMeterReading { get; set; }
+
+        public string DEXReport { get; set; }
+
+        /// <summary>
+        /// Unlike the other meters this one is not nullable, so a missing reading shows up as 0.
+        /// </summary>
+        public int CashlessMeter { get; set; }
+
+        public int? TestVendMeter { get; set; }
+
+        public int? FreeVendMeter { get; set; }
+
+        public int? BillsInMeter { get; set; }
+
+        public int? CashInMeter { get; set; }
+
+        public int? CashToCashboxMeter { get; set; }
+
+        public int? CashToTubesMeter { get; set; }
+
+        public int? ChangeDispensedMeter { get; set; }
+
+        public int? ChangeManuallyDispensedMeter { get; set; }
+
+        public decimal? BillsToChangeFund { get; set; }
+
+        public decimal? CoinsToChanger { get; set; }
+
+        /// <summary>
+        /// A byte, so the value is limited to 0–255.
+        /// </summary>
+        public byte? SalesLostDays { get; set; }
+
+        public bool? NeedsReService { get; set; }
+
+        public string DexId { get; set; }
+
+        public int AccountId { get; set; }
+
+        public int? BillsToRecyclerMeter { get; set; }
+
+        public int? BillsDispensedMeter { get; set; }
+
+        public int? BillsManuallyDispensedMeter { get; set; }
+
+        public int? BillsRecyclerToCashBoxMeter { get; set; }
+
+        public int PlanogramType { get; set; }
+
+        public decimal CoinRefunds { get; set; }
+
+        public decimal BillRefunds { get; set; }
+
+        public decimal CoinCommission { get; set; }
+
+        public decimal BillCommission { get; set; }
+
+        public decimal CoinTestVends { get; set; }
+
+        public decimal BillTestVends { get; set; }
+
+        public string ClassId { get; set; }
+
+        public decimal? BillsIntoRecycler { get; set; }
+
+        public bool UsePrekitting { get; set; }
+
+        /// <summary>
+        /// A byte, so the value is limited to 0–255.
+        /// </summary>
+        public byte VisitNumber { get; set; }
+
+        public DateTime? TimeServiced { get; set; }
+
+        public bool IgnoreDexLaneMeters { get; set; }
+
+        public DateTime? NextScheduledDate { get; set; }
+
+        public int RouteId { get; set; }
+
+        public string ThirdPartyAssetNumber { get; set; }
+
+        public bool? ShowNextFillQty { get; set; }
+
+        public bool EnableDexSmartVending { get; set; }
+
+        public bool EnableSpaceToSales { get; set; }
+
+        // Shared Task Data
+        public bool? HasChangerValue { get; set; }
+        /// <summary>
+        /// The fields below are shared task data, not column values read straight from the visit.
+        /// </summary>
+        public bool IsOpeningCollect { get; set; }
+        public bool IsModified { get; set; }
+        public bool UsesBarcodedFoodItems { get; set; }
+        public bool IsAssetMonitored { get; set; }
+        public decimal ChangerPar { get; set; }
+        /// <summary>
+        /// Decimal here while SalesMeter is int; converting between the two may round.
+        /// </summary>
+        public decimal? LastSalesMeter { get; set; }
+        public int? ChangerValue { get; set; }
+        public int ModelId { get; set; }
+        public bool HasNewPlanogram { get; set; }
+        public int? LocationId { get; set; }
+
+        public bool ForceMachineCount { get; set; }
+        public decimal? LastCashlessMeter { get; set; }
+
+        public bool IsCashKiosk { get; set; }
+
+        public bool UseRemoteDexForMobileApp { get; set; }
+
+        public int MenuId { get; set; }
+
+        /// <summary>
+        /// Defaults to false on a new instance.
+        /// </summary>
+        public bool HasSynced { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using SQLite;
+using MobileXApiModel.Model.Technician;
+
+namespace MobileXApiModel.Model
+{
+    /// <summary>
+    /// Gives the shared base type its own local table.
+    /// </summary>
+    [Table("ServiceCallItem")]
+    public class ServiceCallItemModel : ServiceCallHistoryItemBase
+    {}
+}

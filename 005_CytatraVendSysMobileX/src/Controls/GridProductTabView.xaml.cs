@@ -1,0 +1,38 @@
+using System;
+using System.Threading.Tasks;
+using Syncfusion.ListView.XForms;
+using Cytatra.VendSysMobileX.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using VendSysMobileX;
+using Cytatra.VendSysMobileX.Models;
+using VendSysMobileX.Services.Models;
+using Cytatra.VendSysMobileX.ViewModels.TransferAndRestock;
+
+namespace Cytatra.VendSysMobileX.Controls
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class GridProductTabView : ContentView
+    {
+        public GridProductTabView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Exposes XAML-named elements so the owning page can place content in the placeholder and
+        /// drive the list.
+        /// </summary>
+        public Grid CameraViewPlaceHolder => cameraViewPlaceholder;
+        public RestockDetailView SelectedItem { get; set; }
+        public SfListView ListView => ProductsList;
+
+        public async Task ScrollToRow(RestockDetailView row, ScrollToPosition scrollToPosition = ScrollToPosition.MakeVisible)
+        {
+            ProductsList.ScrollTo(row, scrollToPosition);
+            // The short pause lets the list act on the scroll before an awaiting caller continues;
+            // it does not wait for the scroll to finish.
+            await Task.Delay(20);
+        }
+    }
+}

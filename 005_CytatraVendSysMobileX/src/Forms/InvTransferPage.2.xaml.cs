@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Cytatra.VendSysMobileX.Forms
+{
+    public partial class InvTransferPage : ContentPage
+    {
+    }
+}
