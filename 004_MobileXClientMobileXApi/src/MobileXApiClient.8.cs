@@ -1,7 +1,5 @@
 namespace MobileXClient.MobileXApi {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileXApiClient : System.ServiceModel.ClientBase<MobileXClient.MobileXApi.IMobileXApi>, MobileXClient.MobileXApi.IMobileXApi {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

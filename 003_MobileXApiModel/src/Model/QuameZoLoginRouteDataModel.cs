@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using VendSysMobile.Contracts;
+using VendSysMobile.DomainModel;
 
 namespace MobileXApiModel.Model
 {

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
-using MobileXApiModel.Model.ChangeManager;
 using MobileXApiModel.Model.Technician;
 using MobileXClient.MobileXApi;
 using MobileXApiModel.Model;

@@ -6,7 +6,7 @@ namespace Cytatra.VendsysMobileX.Model.Contracts.Incoming
     /// <summary>
     /// Outgoing account change notice sent with the driver and route it came from.
     /// </summary>
-    [VendSysMobile.Contracts.Serializable]
+    [global::VendSysMobile.Contracts.Serializable]
     public class AccountUpdateEmail
     {
         public string EmailAddress { get; set; }

@@ -6,9 +6,9 @@ namespace MobileXApiModel.Response
     /// <summary>
     /// Login reply that also returns a database template as raw bytes for the app to use.
     /// </summary>
-    public class DoQuameZoLoginResponse : BaseResponse
+    public class DoVendSysLoginResponse : BaseResponse
     {
-        public QuamezoLoginModel quamezoLoginModel { get; set; }
+        public VendsysLoginModel vendsysLoginModel { get; set; }
         public byte[] DatabaseTemplate { get; set; }
     }
 }

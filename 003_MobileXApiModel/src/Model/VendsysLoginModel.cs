@@ -8,7 +8,7 @@ namespace MobileXApiModel.Model
     /// with it.
     /// </summary>
     [DataContract]
-    public class QuamezoLoginModel
+    public class VendsysLoginModel
     {
         [DataMember]
         public UserSessionModel UserSession { get; set; }

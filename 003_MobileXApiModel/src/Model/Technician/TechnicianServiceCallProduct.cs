@@ -1,0 +1,33 @@
+using System;
+
+namespace MobileXApiModel.Model.Technician
+{
+    public class TechnicianServiceCallProduct : ServiceCallProductBase
+    {
+        public TechnicianServiceCallProduct()
+        {
+        }
+
+        /// <summary>
+        /// Copies another product's values, so later edits to one don't change the other.
+        /// </summary>
+        public TechnicianServiceCallProduct(ServiceCallProductBase product)
+        {
+            Id = product.Id;
+            ServiceCallId = product.ServiceCallId;
+            ProductId = product.ProductId;
+            Description = product.Description;
+            PlannedQty = product.PlannedQty;
+            UsedQty = product.UsedQty;
+            Cost = product.Cost;
+            Enabled = product.Enabled;
+        }
+
+        public string ViewId { get; private set; }
+
+        public void SetViewId()
+        {
+            ViewId = Guid.NewGuid().ToString();
+        }
+    }
+}
