@@ -1,5 +1,4 @@
 using System;
-using System.Web.Services.Protocols;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
@@ -10,7 +9,6 @@ using MobileXClient;
 using MobileXApiModel.Model;
 using MobileXApiModel.Response;
 using VendSysMobile.DomainModel;
-using MobileXApiModel.SoapModel;
 using Cytatra.VendsysMobileX.Model;
 
 #endregion
