@@ -1,5 +1,4 @@
 using System;using System.Collections.Generic;using System.Runtime.InteropServices;using Android.Runtime;namespace Com.Talvavel.Barcodebase{
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {		static int n_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			// This block forwards Java calls on the Stub to the managed subclass. __this is the

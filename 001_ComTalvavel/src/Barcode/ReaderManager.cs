@@ -10,7 +10,7 @@ namespace Com.Talvavel.Barcode {
 	/// </summary>
 	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManager", DoNotGenerateAcw=true)]
 	public class ReaderManager : global::Java.Lang.Object {
-		public virtual bool Active {
+		public virtual unsafe bool Active {
 			[Register ("GetActive", "()Z", "GetGetActiveHandler")]
 			get {
 				// The member name and JNI signature together select the Java method. "()Z" means
@@ -29,7 +29,7 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Each read is a fresh JNI call that copies a new managed string. Nothing is cached.
 		/// </summary>
-		public virtual string? BarcodeAPIVersion {
+		public virtual unsafe string? BarcodeAPIVersion {
 			[Register ("GetBarcodeAPIVersion", "()Ljava/lang/String;", "GetGetBarcodeAPIVersionHandler")]
 			get {
 				const string __id = "GetBarcodeAPIVersion.()Ljava/lang/String;";
@@ -47,7 +47,7 @@ namespace Com.Talvavel.Barcode {
 		/// Read through a JNI call each time, so the value reflects the Java side at the moment of
 		/// the read.
 		/// </summary>
-		public virtual string? LastError {
+		public virtual unsafe string? LastError {
 			[Register ("GetLastError", "()Ljava/lang/String;", "GetGetLastErrorHandler")]
 			get {
 				const string __id = "GetLastError.()Ljava/lang/String;";
@@ -62,7 +62,7 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Read-only boolean fetched over JNI on every access.
 		/// </summary>
-		public virtual bool ReaderCallbackStatus {
+		public virtual unsafe bool ReaderCallbackStatus {
 			[Register ("GetReaderCallbackStatus", "()Z", "GetGetReaderCallbackStatusHandler")]
 			get {
 				const string __id = "GetReaderCallbackStatus.()Z";
@@ -94,7 +94,7 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Each read copies the Java string into a new managed string.
 		/// </summary>
-		public virtual string? ScannerVersion {
+		public virtual unsafe string? ScannerVersion {
 			[Register ("GetScannerVersion", "()Ljava/lang/String;", "GetGetScannerVersionHandler")]
 			get {
 				const string __id = "GetScannerVersion.()Ljava/lang/String;";

@@ -6,7 +6,6 @@ namespace Com.Talvavel.Barcode
 {
     /// <jls>Signature public class ReaderManagerAPI extends android.app.Application implements Serializable </jls>
     /// <java-name>com/talvavel/barcode/ReaderManagerAPI</java-name>
-    [global::Android.Runtime.Register("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw = true)]
     public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable
     {
 
@@ -540,27 +539,6 @@ namespace Com.Talvavel.Barcode
             return JNIEnv.ToLocalJniHandle(__ret);
         }
 #pragma warning restore 0169
-
-        [global::Android.Runtime.Register("GetGS1DataBar14", "(Lcom/talvavel/barcode/decoderparams/GS1DataBar14;)Lcom/talvavel/barcode/decoder/ClResult;", "GetGetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler")]
-        public virtual unsafe global::Com.Talvavel.Barcode.Decoder.ClResult GetGS1DataBar14(global::Com.Talvavel.Barcode.Decoderparams.GS1DataBar14 p0)
-        {
-            // The GS1DataBar14 descriptor must match the Register attribute.
-            const string __id = "GetGS1DataBar14.(Lcom/talvavel/barcode/decoderparams/GS1DataBar14;)Lcom/talvavel/barcode/decoder/ClResult;";
-            try
-            {
-                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                // A null p0 reaches Java as a null reference.
-                __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
-                // The wrapper takes over the returned local reference.
-                return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcode.Decoder.ClResult>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            }
-            finally
-            {
-                // p0 stays reachable until the Java call completes.
-                GC.KeepAlive(p0);
-            }
-        }
 
 #pragma warning disable 0169
         static Delegate GetGetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler()

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Talvavel.Barcode {
-	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
 	public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 		/// <summary>
 		/// Java-to-managed entry point for SetGS1DataBarExpanded. The handler registered in the
@@ -64,7 +63,6 @@ namespace Com.Talvavel.Barcode {
 		/// Delegate cached after first use, so every native registration shares one instance. A
 		/// single static reference also keeps it from being collected while Java can still call it.
 		/// </summary>
-		static Delegate? cb_SetGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 		/// <summary>
 		/// Called by the runtime through the handler name given in the Register attribute. Renaming
 		/// this method without updating the attribute breaks registration of the override.
@@ -116,7 +114,6 @@ namespace Com.Talvavel.Barcode {
 		/// Cached delegate for SetISBT128, built once and held statically so JNI never calls a
 		/// collected delegate.
 		/// </summary>
-		static Delegate? cb_SetISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 		static Delegate GetSetISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_Handler ()
 		{
 			if (cb_SetISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_ is null)
@@ -153,7 +150,6 @@ namespace Com.Talvavel.Barcode {
 		/// Cached delegate for the Industrial2Of5 setter, kept alive for as long as the type is
 		/// loaded.
 		/// </summary>
-		static Delegate? cb_SetIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 		static Delegate GetSetIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Handler ()
 		{
 			if (cb_SetIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_ is null)
@@ -186,7 +182,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the Interleaved2Of5 setter, same lifetime rule as the others.
 		/// </summary>
-		static Delegate? cb_SetInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 		static Delegate GetSetInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Handler ()
 		{
 			if (cb_SetInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_ is null)
@@ -219,7 +214,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the JapanPostal setter.
 		/// </summary>
-		static Delegate? cb_SetJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
 		static Delegate GetSetJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_Handler ()
 		{
 			if (cb_SetJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_ is null)
@@ -252,7 +246,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the Korean3Of5 setter.
 		/// </summary>
-		static Delegate? cb_SetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 		static Delegate GetSetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Handler ()
 		{
 			if (cb_SetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_ is null)
@@ -285,7 +278,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the Matrix2Of5 setter.
 		/// </summary>
-		static Delegate? cb_SetMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		static Delegate GetSetMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
 			if (cb_SetMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_ is null)
@@ -318,7 +310,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the MaxiCode setter.
 		/// </summary>
-		static Delegate? cb_SetMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		static Delegate GetSetMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
 			if (cb_SetMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_ is null)
@@ -351,7 +342,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the MicroPDF417 setter.
 		/// </summary>
-		static Delegate? cb_SetMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		static Delegate GetSetMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 		{
 			if (cb_SetMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_ is null)
@@ -384,7 +374,6 @@ namespace Com.Talvavel.Barcode {
 		/// <summary>
 		/// Cached delegate for the MicroQR setter.
 		/// </summary>
-		static Delegate? cb_SetMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		static Delegate GetSetMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
 			if (cb_SetMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_ is null)
@@ -419,7 +408,6 @@ namespace Com.Talvavel.Barcode {
 		/// calling shape, so a change to the callback's parameters must change the delegate type as
 		/// well.
 		/// </summary>
-		static Delegate? cb_SetMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 		static Delegate GetSetMsi_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
 			if (cb_SetMsi_Lcom_talvavel_barcode_decoderparams_Msi_ is null)

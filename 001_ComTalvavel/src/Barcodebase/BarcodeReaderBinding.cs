@@ -5,11 +5,9 @@ using Java.Interop;
 namespace Com.Talvavel.Barcodebase
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface$Stub']"
-    [global::Android.Runtime.RegisterAttribute("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw = true)]
     public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface$Stub']/class[@name='IBarcodeReaderServiceInterface.Stub.Proxy']"
-		[global::Android.Runtime.RegisterAttribute("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw = true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface$Stub']/class[@name='IBarcodeReaderServiceInterface.Stub.Proxy']/method[@name='ReadUpcE1' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.UpcE1']]"

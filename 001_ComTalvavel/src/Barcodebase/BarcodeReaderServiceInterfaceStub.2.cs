@@ -3,9 +3,7 @@ using System;
 using Android.Runtime;
 using Android.OS;
 using Android.Content;
-using Android.Database;
 using Com.Talvavel.Barcode.Decoderparams;
-using Android.Text;
 using Java.Lang;
 
 namespace Com.Talvavel.Barcodebase

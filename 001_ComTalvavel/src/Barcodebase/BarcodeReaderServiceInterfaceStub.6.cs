@@ -6,11 +6,9 @@ namespace Com.Talvavel.Barcodebase {
 	/// <java-name>
 	/// com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
 
-		[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
 #pragma warning disable 0169

@@ -58,7 +58,7 @@ namespace Com.Talvavel.Barcodebase
         }
 
         [Register(".ctor", "()V", "")]
-        public BarcodeReaderServiceInterfaceStub() : base(IntPtr.Zero,
+        public unsafe BarcodeReaderServiceInterfaceStub() : base(IntPtr.Zero,
             JniHandleOwnership.DoNotTransfer)
         {
             // When Java constructs the object first and then activates this managed peer, the
@@ -114,7 +114,7 @@ namespace Com.Talvavel.Barcodebase
         }
 
         [Register("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-        public virtual IBinder? AsBinder()
+        public virtual unsafe IBinder? AsBinder()
         {
             // The Java method returns a local reference. TransferLocalRef gives it to the wrapper,
             // so it is released once wrapped instead of piling up with every call.
@@ -124,12 +124,12 @@ namespace Com.Talvavel.Barcodebase
 
         [Register("asInterface", "(Landroid/os/IBinder;)" +
             "Lcom/talvavel/barcodebase/IBarcodeReaderServiceInterface;", "")]
-        public static IBarcodeReaderServiceInterface? AsInterface(IBinder? p0)
+        public static unsafe IBarcodeReaderServiceInterface? AsInterface(IBinder? p0)
         {
             // The try/finally exists only for the KeepAlive below.
             try
             {
-                var __args = new JniArgumentValue[1];
+                var __args = stackalloc JniArgumentValue[1];
                 // A null binder is not rejected here; it is passed to Java as a null reference
                 // (IntPtr.Zero).
                 __args[0] = new JniArgumentValue((p0 is null) ?
@@ -189,12 +189,12 @@ namespace Com.Talvavel.Barcodebase
         /// </summary>
         [Register("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z",
             "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
-        public virtual bool OnTransact(int p0, Android.OS.Parcel? p1, Android.OS.Parcel? p2, int p3)
+        public virtual unsafe bool OnTransact(int p0, Android.OS.Parcel? p1, Android.OS.Parcel? p2, int p3)
         {
             // As in AsInterface, the try/finally only guards the KeepAlive calls.
             try
             {
-                var __args = new JniArgumentValue[4];
+                var __args = stackalloc JniArgumentValue[4];
                 __args[0] = new JniArgumentValue(p0);
                 __args[1] = new JniArgumentValue((p1 is null) ?
                     IntPtr.Zero :

@@ -91,7 +91,7 @@ namespace MobileXApiModel.Model
 		public bool RequireWarehouseProductsUseOnly { get; set; }
 		
 		[DataMember]
-		public bool RequireQuameZoLoginForMobileX { get; set; }
+		public bool RequireVendSysLoginForMobileX { get; set; }
 
         [DataMember]
         public string DBVersion { get; set; }

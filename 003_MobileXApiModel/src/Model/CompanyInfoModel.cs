@@ -84,7 +84,7 @@ namespace MobileXApiModel.Model
 		public bool RequireWarehouseProductsUseOnly { get; set; }
 
 		[DataMember]
-		public bool RequireQuameZoLoginForMobileX { get; set; }
+		public bool RequireVendSysLoginForMobileX { get; set; }
         
         [DataMember]
 		public string EmailServer { get; set; }

@@ -30,7 +30,7 @@ namespace MobileXApiModel.Model
             LotNumberTrackingRequired = warehouse.LotNumberTrackingRequired;
             TemperatureTrackingRequired = warehouse.TemperatureTrackingRequired;
             DefaultInvTransferCategoryId = warehouse.DefaultInvTransferCategoryId;
-            RequireQuameZoLogin = warehouse.RequireQuameZoLogin;
+            RequireVendSysLogin = warehouse.RequireVendSysLogin;
             RegionId = warehouse.RegionId;
             AutoConfirmStockCounts = warehouse.AutoConfirmStockCounts;
             InventoryTypeId = warehouse.InventoryTypeId;
@@ -63,7 +63,7 @@ namespace MobileXApiModel.Model
         public int? DefaultInvTransferCategoryId { get; set; }
 
         [DataMemberAttribute]
-        public bool RequireQuameZoLogin { get; set; }
+        public bool RequireVendSysLogin { get; set; }
 
         [DataMemberAttribute]
         public int RegionId { get; set; }

@@ -18,7 +18,7 @@ namespace MobileXApiModel.Model
         public bool LotNumberTrackingRequired { get; set; }
         public bool TemperatureTrackingRequired { get; set; }
         public int? DefaultInvTransferCategoryId { get; set; }
-        public bool RequireQuameZoLogin { get; set; }
+        public bool RequireVendSysLogin { get; set; }
         public int RegionId { get; set; }
         public bool AutoConfirmStockCounts { get; set; }
         public int InventoryTypeId { get; set; }

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Cytatra.VendSysMobileX.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CashTabView : ContentView
     {
         /// <summary>

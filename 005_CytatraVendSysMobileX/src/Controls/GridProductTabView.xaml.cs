@@ -27,12 +27,5 @@ namespace Cytatra.VendSysMobileX.Controls
         public RestockDetailView SelectedItem { get; set; }
         public SfListView ListView => ProductsList;
 
-        public async Task ScrollToRow(RestockDetailView row, ScrollToPosition scrollToPosition = ScrollToPosition.MakeVisible)
-        {
-            ProductsList.ScrollTo(row, scrollToPosition);
-            // The short pause lets the list act on the scroll before an awaiting caller continues;
-            // it does not wait for the scroll to finish.
-            await Task.Delay(20);
-        }
     }
 }

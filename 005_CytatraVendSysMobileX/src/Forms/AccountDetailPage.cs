@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Cytatra.VendSysMobileX.Forms;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class AccountDetailPage : ContentPage
 {
     public AccountDetailPage()

@@ -4,32 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace Cytatra.VendSysMobileX.Forms
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PickListPage : ContentPage
     {
-        private DataTemplate CreateGroupHeaderTemplate()
-        {
-            // The factory runs once per header cell, so each group gets its own Label. Its text
-            // comes from the group's Key.
-            return new DataTemplate(() =>
-            {
-                var header = new Label
-                {
-                    Style = (Style)FindResource("ListItemGroupHeader")
-                };
-                header.SetBinding(Label.TextProperty, "Key");
-
-                return new ViewCell
-                {
-                    View = new StackLayout
-                    {
-                        VerticalOptions = LayoutOptions.FillAndExpand,
-                        Children = { header }
-                    }
-                };
-            });
-        }
-
         private DataTemplate CreatePickItemTemplate()
         {
             return new DataTemplate(() =>

@@ -161,14 +161,4 @@ namespace Cytatra.VendSysMobileX.Forms
             }
         }
     }
-
-    [Xamarin.Forms.Xaml.XamlFilePathAttribute("Forms\\ServiceCallEditView.xaml")]
-    [Xamarin.Forms.Xaml.XamlCompilationAttribute(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class ServiceCallEditView : global::Xamarin.Forms.ContentPage
-    {
-        public ServiceCallEditView()
-        {
-            this.InitializeComponent();
-        }
-    }
 }

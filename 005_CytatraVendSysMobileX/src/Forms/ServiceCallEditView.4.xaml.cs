@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Cytatra.VendSysMobileX.Forms
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ServiceCallEditView : ContentPage
     {
         /// <summary>

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Talvavel.Barcode.Decoderparams
 {
     [global::Android.Runtime.RegisterAttribute("com/talvavel/barcode/decoderparams/Ean13", DoNotGenerateAcw = true)]
-    public class Ean13 : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Interop.IJavaPeerable, global::Com.Talvavel.Barcode.ISymbologyInterface
+    public class Ean13 : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Interop.IJavaPeerable, global::Com.Talvavel.Barcode.Decoderparams.ISymbologyInterface
     {
         /// <summary>
         /// Returns the Java class handle for this type, shared across all instances through the

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Talvavel.Barcode.Decoderparams
+{
+	[Register ("com/talvavel/barcode/decoderparams/Code128", DoNotGenerateAcw = true)]
+	public class Code128 : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/barcode/decoderparams/Code128", typeof (Code128));
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected Code128 (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Talvavel.Barcode.Decoderparams
+{
+	[Register ("com/talvavel/barcode/decoderparams/MicroQR", DoNotGenerateAcw = true)]
+	public class MicroQR : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/barcode/decoderparams/MicroQR", typeof (MicroQR));
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected MicroQR (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Talvavel.Barcode.Decoderparams
+{
+	[Register ("com/talvavel/barcode/decoderparams/UKPostal", DoNotGenerateAcw = true)]
+	public class UKPostal : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/barcode/decoderparams/UKPostal", typeof (UKPostal));
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected UKPostal (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Cytatra.VendSysMobileX.Interfaces
+{
+    public interface ISQLite
+    {
+        string GetSqliteDatabaseFileName();
+    }
+}
