@@ -1,23 +1,18 @@
-// Stand-in for Mono.Android's Android.OS surface: Binder, IBinder, IInterface, Parcel and IParcelable, as far as
-// the bindings use them. Off device there is no Java VM, so every call that would go into Java throws
-// NotSupportedException.
+// Stand-in for Mono.Android's Android.OS surface: Binder, IBinder, IInterface, Parcel, IParcelable,
+// IParcelableCreator and ParcelableWriteFlags, as types only.
 using System;
 using Android.Runtime;
 
 namespace Android.OS
 {
-	[Register ("android/os/IInterface", "", "")]
 	public interface IInterface : IJavaObject
 	{
-
 	}
 
-	[Register ("android/os/IBinder", "", "")]
 	public interface IBinder : IJavaObject
 	{
 	}
 
-	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
 	public class Binder : Java.Lang.Object, IBinder
 	{
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer)
@@ -26,7 +21,6 @@ namespace Android.OS
 		}
 	}
 
-	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed class Parcel : Java.Lang.Object
 	{
 		Parcel (IntPtr javaReference, JniHandleOwnership transfer)
@@ -38,18 +32,12 @@ namespace Android.OS
 	[Flags]
 	public enum ParcelableWriteFlags
 	{
-		None = 0,
 	}
 
-	[Register ("android/os/Parcelable", "", "")]
 	public interface IParcelable : IJavaObject
 	{
-		int DescribeContents ();
-
-		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
 	}
 
-	[Register ("android/os/Parcelable$Creator", "", "")]
 	public interface IParcelableCreator : IJavaObject
 	{
 	}

@@ -4,12 +4,10 @@ using Android.Runtime;
 
 namespace Java.IO
 {
-	[Register ("java/io/Serializable", "", "")]
 	public interface ISerializable : IJavaObject
 	{
 	}
 
-	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]
 	public sealed class FileDescriptor : Java.Lang.Object
 	{
 		FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer)

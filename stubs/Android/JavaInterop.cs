@@ -9,7 +9,6 @@ namespace Java.Interop
 {
 	public interface IJavaPeerable
 	{
-		JniPeerMembers JniPeerMembers { get; }
 	}
 
 	public enum JniObjectReferenceType
@@ -67,9 +66,11 @@ namespace Java.Interop
 	/// </summary>
 	public class JniPeerMembers
 	{
+		readonly string jniPeerTypeName;
+
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
+			this.jniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
@@ -77,12 +78,10 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
-
 		public Type ManagedPeerType { get; }
 
 		public JniType JniPeerType {
-			get { throw AndroidDevice.Required (JniPeerTypeName); }
+			get { throw AndroidDevice.Required (jniPeerTypeName); }
 		}
 
 		public JniInstanceMethods InstanceMethods { get; }
@@ -95,7 +94,7 @@ namespace Java.Interop
 
 		Exception Required (string member)
 		{
-			return AndroidDevice.Required (JniPeerTypeName + "." + member);
+			return AndroidDevice.Required (jniPeerTypeName + "." + member);
 		}
 
 		public sealed unsafe class JniInstanceMethods

@@ -10,7 +10,6 @@ namespace Java.Lang
 	/// <summary>
 	/// The managed peer of a Java object; Handle is its JNI reference, and is zero when there is none.
 	/// </summary>
-	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
 	public class Object : IJavaObject, IJavaPeerable, IDisposable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
@@ -78,7 +77,6 @@ namespace Java.Lang
 		}
 	}
 
-	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer)

@@ -34,14 +34,14 @@ namespace Cytatra.VendSysMobileX.Helpers
                     case Buttons.OK:
                         // A one-button alert gives no choice to report, so OK always counts as
                         // confirmed.
-                        await page.DisplayAlert(title, message, Resources.Strings.OK);
+                        await page.DisplayAlert(title, message, Strings.OK);
                         retVal = true;
                         break;
                     case Buttons.OKCancel:
-                        retVal = await page.DisplayAlert(title, message, Resources.Strings.OK, Resources.Strings.Cancel);
+                        retVal = await page.DisplayAlert(title, message, Strings.OK, Strings.Cancel);
                         break;
                     case Buttons.YesNo:
-                        retVal = await page.DisplayAlert(title, message, Resources.Strings.Yes, Resources.Strings.No);
+                        retVal = await page.DisplayAlert(title, message, Strings.Yes, Strings.No);
                         break;
                     default:
                         // Any Buttons value added later must get a case here or showing it throws.

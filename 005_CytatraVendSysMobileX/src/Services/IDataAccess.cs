@@ -5,13 +5,9 @@ using Cytatra.VendSysMobileX.ViewModels;
 using Cytatra.VendsysMobileX.Model;
 using System;
 using System.Collections.Generic;
-using Cytatra.VendSysMobileX.Components;
 using VendSysMobile.DomainModel;
 using VendSysMobile.DomainModel.ViewModels;
-using VendSysMobile.Services;
-using Xamarin.Forms.Maps;
 using Xamarin.Forms;
-using Cytatra.VendSysMobileX.Views.Technicians;
 using MobileXApiModel.Model.Technician;
 using System.Collections.ObjectModel;
 
@@ -749,7 +745,7 @@ namespace Cytatra.VendSysMobileX.Services
         void DeleteServiceMachineAccountAssetFills(int assetId = 0);
         void DeleteServiceMachineAccountAssetHistory(int assetId = 0);
         void DeleteServiceMachineAccountAssetAlerts(int assetId = 0);
-        List<Cytatra.VendsysMobileX.Models.ServiceMachineAccountAssetModel> GetServiceMachineAccountAssets();
+        List<ServiceMachineAccountAsset> GetServiceMachineAccountAssets();
         List<ServiceMachineAccountAssetFill> GetServiceMachineAccountAssetFills(int assetId);
         List<ServiceMachineAccountAssetHistory> GetServiceMachineAccountAssetHistory(int assetId);
         List<ServiceMachineAccountAssetAlert> GetServiceMachineAccountAssetAlerts(int assetId);

@@ -28,7 +28,8 @@ namespace Cytatra.VendsysMobileX.Model
         RestockValidation,
         RestockUpdate,
         RestockDetailsUpdate,
-        DexReport
+        DexReport,
+        Errors
     }
 
     /// <summary>

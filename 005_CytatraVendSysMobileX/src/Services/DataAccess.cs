@@ -1,0 +1,1934 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using Cytatra.VendSysMobileX.Models;
+using Cytatra.VendSysMobileX.ViewModels;
+using Cytatra.VendsysMobileX.Model;
+using MobileXApiModel.Model;
+using MobileXApiModel.Model.Technician;
+using VendSysMobile.DomainModel;
+using VendSysMobile.DomainModel.ViewModels;
+
+namespace Cytatra.VendSysMobileX.Services
+{
+    /// <summary>
+    /// The app's SQLite data access over the route database that the server sends.
+    /// </summary>
+    public class DataAccess : IDataAccess
+    {
+        /// <summary>
+        /// While set, every DataAccess made with the default constructor reads the archive
+        /// ArchiveName instead of the current database.
+        /// </summary>
+        public static bool UseArchive { get; set; }
+
+        public static string ArchiveName { get; set; }
+
+        public DataAccess()
+        {
+        }
+
+        public DataAccess(string databasePath, string photoDatabasePath)
+        {
+        }
+
+        public List<RestockModel> GetRestocksByAssetIdOrRestockId(int? assetId, int? restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public AccountModel GetAccountById(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetAccountName(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public CashBagModel GetCashBagById(int cashBagId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void RefreshAvailableCashBagsForRestock(List<CashBagModel> availableServerCashBags, int restockCashBagId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public DateTime? GetScheduleDate()
+        {
+            throw new NotImplementedException();
+        }
+
+        public DriverModel GetDriver()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateRestock(RestockModel restockModel, List<RestockDetailView> details)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<ProductBarcodeModel> GetModifiedBarcodes()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveWarehouses(IEnumerable<Warehouse> warehouses)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<FoodOrderIdModel> GetFoodOrderIds()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ClearDatabaseForPartialSync()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<UnservicedMachineModel> GetUnservicedMachines()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<DexValidationModel> GetDexValidationsByRestockId(int restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<DexValidationModel> GetDistinctRestockIdsFromDEXValidation()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockModel> GetEnteredRestocks()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockModel> GetSyncedRestocks()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<InvTransferCategoryModel> GetSalesTransferCategory()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateInvTransferId(int oldId, int newId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateInvoiceNumberFromServer(int invTransferId, string invoiceNumber)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateInvTransferIsNew(bool isNew, int id)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SynchronizeCashView> GetEnteredRefundCommissionTestVend()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountDeliveryInstructionView> GetModifiedAccountDeliveryInstructions()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<CashBagModel> GetAssignedCashBagNumbers()
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetSyncXml(int? restockId, int odometer, out int serviceCount)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ClearDebugInfoForAndScreenShotsPartialSync()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockModel> GetAssetInformationFromRestock()
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductBarcodeModel GetProductBarcode(string barcode)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductModel GetProductById(int id)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ProductWithPackageModel> GetProductsWithPackage()
+        {
+            throw new NotImplementedException();
+        }
+
+        public ModelModel GetModelById(int modelId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public CompanyInfoModel GetCompanyInfo()
+        {
+            throw new NotImplementedException();
+        }
+
+        public WarehouseProductModel GetWarehouseProduct(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductPackageModel GetProductPackage(int productPackageId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public System.Version GetVersion()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void RefreshConnection(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool IsInTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void BeginTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void CommitTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void RollbackTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool CheckDbIntegrity()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<IntegrityCheckModel> GetDbIntegrityStrings()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ServiceCallModel> GetServiceCalls()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallComplaint> GetServiceCallComplaintsNew()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetInvTransferSyncingStarted(int transferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableServiceCallId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableServiceCallComplaintId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableServiceCallCauseId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableServiceCallCorrectionId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountDeliveryInstructionView> GetAccountDeliveryInstructions(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertUpdateNewAccountDeliveryInstruction(int? id, int accountId, int deliveryTypeId, string instructions, DateTime? expiryDate)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<WarehouseModel> GetWarehouses()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RouteModel> GetRoutes(int warehouseId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableInvTransferDetailId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableInvTransferId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertRoutes(List<RouteDriver> routes, int warehouseId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteWarehouseRoutes(int warehouseId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertWarehouses(List<WarehouseModel> warehouses)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteWarehouses()
+        {
+            throw new NotImplementedException();
+        }
+
+        public InvTransferModel GetInvTransfer(int invTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public InvTransferModel GetAccountInvTransfer(int? id, out IList<InvTransferDetailModel> details)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<SalesInvoiceView> GetExistingGLDetails(int invTransferId, SalesTransactionViewModel salesTransactionViewModel)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetFullProductDescription(int productId, int? productPackageId, decimal price)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetFullProductDescription(int productId, int? productPackageId, int accountId, int qty, int? sumQty, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal GetAccountProductPrice(int accountId, int productId, int? productPackageId, int qty, int? sumQty, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool AccountProductNotDiscountable(int accountId, int productId, int? productPackageId, int qty, int? sumQty = null, int? locationId = null)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<GLRateModel> GetAccountGlRate(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal GetGlTaxRates(int accountId, int InvGLCodeId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int? GetDepositProductId(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetFullProductDescriptionWithPrice(int productId, int? productPackageId, int accountId, int qty, int? sumQty, out decimal price, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetFullProductDescriptionWithoutPrice(int productId, int? productPackageId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int? GetAccountProductPar(int productId, int? productPackageId, int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductModel GetProduct(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<int> GetProductFamilyIdsByProductId(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal GetWarehouseProductPrice(WarehouseProductModel warehouseProduct, int? productPackageId, bool isPrice)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductModel GetDepositProductById(int depositProductId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool HasCategory()
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal GetMinimumOrder(int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool AccountHasDeliveryCharge(int accountId, int invTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool IsNoDeliveryChargeForMinimim(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal GetDeliveryChargeTax(int accountId, int glCodeId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public InvGLCodeModel GetDeliveryCharge()
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal? GetOCSDiscountPercent(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetProductDescription(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<int> GetProductGroupIdsByProductCategoryId(int productCategoryId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<int> GetProducIdsByProductGroupId(int productGroupId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<int> GetProducIdsByProductBrandId(int productBrandId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public DateTime? GetNextOCSDeliveryDate(int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool HasLocation(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<LocationModel> GetLocation(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<LocationModel> GetLocations(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<PromotionView> GetCurrentPromotion(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool HasPrintOption(int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ZeroInvTransferDetailQty(InvTransferDetailModel invTransferDetail)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int InsertInvTransfer(InvTransferModel invTransfer, IList<InvTransferDetailModel> transactions, bool isInProgress)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int UpdateInvTransfer(InvTransferModel invTransfer, IList<InvTransferDetailModel> transactions)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetInvoiceCreated(int invTranferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateExistingInvGLInformation(int invTransferId, string description, decimal value)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertInvGLInformation(int invTransferId, string description, decimal value)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteDeliveryCharges(int invTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<InvTransferModel> GetRouteInvTransfers()
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetProductNumber(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteInvTransfer(int id)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GenerateInvoiceNumber()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateInvTransferStatus(int confirmed, int value)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<InvTransferDetailModel> GetInvTransferDetails(int invTransferId, int? accountId = null)
+        {
+            throw new NotImplementedException();
+        }
+
+        public SyncInvTransferModel GetInvTransferFromId(int invTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool GetRestockSynced(int restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<InvTransferModel> GetInvTransfers()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<int> LoadProductIdsWithoutImages()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveProductImages(List<ProductImageModel> pims)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void CreateProductImageTable()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateAccountHasInvTransfer(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SignedInvoiceSummary> GetSignedInvoices()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<PlanogramBuilderDetailModel> LoadPlanogramBuilderDetail(int assetId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SelectionModel> GetSeletionsBySelectionMatrixId(int selectionMatrixId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdatePlanogramDetails(List<PlanogramBuilderDetailModel> details)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SyncPlanogramBuilderDetailModel> GetEditedPlanogramBuilderData()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetNextAvailableMachineLaneId()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ModelModel> GetModels()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateModelId(int assetId, int modelId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeletePlanogramBuilderDetailsByAssetId(int assetId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<InvTransferModel> GetOCSTransactions()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ExistingGLInformationModel> GetExistingGLInformationById(int invTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public SyncInvTransferModel ConvertOCSTransactionToSyncInvTransferModel(InvTransferModel transaction, List<InvTransferDetailModel> list, List<ExistingGLInformationModel> glInfomation)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveSyncError(SyncType SyncType, int SyncId, string errorMessage)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SyncError> SyncErrorsById(SyncType syncType, int SyncId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SyncError> SyncErrorsBySyncType(SyncType syncType)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ClearSyncError(SyncType syncType, int SyncId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ClearSyncError(SyncType syncType)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SyncError> SyncErrorsByRestock(int restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<InvTransferModel> GetSyncedInvTranfers()
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<InvGLCodeModel> GetGLCodes()
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool HasOnSiteOCSDeliveryNote(int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool HasOnSiteOCSInvoice(int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountEmailModel> GetAccountEmail()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<MarketProductCountModel> GetMarketProductCounts()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int ProductCategoryId(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountStandardOrderParModel> GetAccountStandardOrderParModels(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountStandardOrderParModel> GetAccountStandardOrderParModelsForSync()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveAccountStandardOrderParModel(AccountStandardOrderParModel accountStandardOrderPar)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountModel> GetFoodAccounts()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountProductModel> GetAccountPriceProductModel(int AccountId, int LocationId, bool AccountProductOnly = false, bool GroupProductOnly = false)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<InvTransferModel> GetEnteredSalesInvoices()
+        {
+            throw new NotImplementedException();
+        }
+
+        public LocationModel GetLocationById(int id)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveMultiLocationItem(MultiLocationItem item)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<MultiLocationItem> GetMultiLocationItems(int InvTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteMultiLocationItems(int InvTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateInvTransferInvoiceUsesOrderPrice(int orderId, bool setFlag)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<GPSDataModel> GetGpsData()
+        {
+            throw new NotImplementedException();
+        }
+
+        public VendsysLoginModel GetVendsysUser()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveVendsysUser(VendsysLoginModel vendSysLogin)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertServiceCallComplaints(TechnicianServiceCallComplaint[] serviceCallComplaints)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertServiceCallCauses(TechnicianServiceCallCause[] serviceCallCauses)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertServiceCallCause(TechnicianServiceCallCause serviceCallCause)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertServiceCallCorrections(TechnicianServiceCallCorrection[] serviceCallCorrections)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertServiceCallCorrection(TechnicianServiceCallCorrection serviceCallCorrection)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteServiceCallComplaints()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteServiceCallCauses(int complaintId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteServiceCallCorrections(int causeId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallCause> GetServiceCallCauses(int complaintId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallCause> GetServiceCallCauses()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallCorrection> GetServiceCallCorrections(int causeId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallCorrection> GetServiceCallCorrections()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallHistoryItem> GetServiceCallHistory(int serviceCallId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<TechnicianServiceCallProduct> GetServiceCallProductsNew(int serviceCallId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void EditServiceCallComplaint(int complaintId, string newDescription)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void EditServiceCallCause(int causeId, string newDescription)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void EditServiceCallCorrection(int correctionId, string newDescription)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void RenameTable(string tableName, string newTableName)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool ColumnExists(string tableName, string columnName)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void RenameTableColumn(string tableName, string columnName, string newColumnName)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddTableColumn(string tableName, string columnDefinition)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertDebugInfo(string info, DebugInfoType type)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<DebugInfoModel> GetDebugInfo()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteDebugInfo()
+        {
+            throw new NotImplementedException();
+        }
+
+        public InvTransferPhotoModel GetInvTransferPhoto(int invTransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<InvTransferPhotoModel> GetInvTransferPhotosToSync()
+        {
+            throw new NotImplementedException();
+        }
+
+        #region Members nothing calls
+
+        public List<AccountModel> GetAccounts(int? routeId = null)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AccountModel> GetAccountsForPlanogramBuilder()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AccountModel> GetScheduledAccounts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AccountModel> LoadAccounts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockModel> GetMachinesOnAccount(int accountId, bool showAll)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockModel> GetMachinesOnAccountAndRouteId(int accountId, int routeId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockModel> GetRestocksByBarcode(string assetNumberBarcode)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockModel> GetRestockByThirdPartyAssetNumber(string thirdPartyAssetNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockDetailModel> GetRestockDetails(int assetId, int? restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockDetailView> GetRestockDetails(int assetId, int? restockId, bool showOrders, bool showIngredientsOnly, bool hasSpaceToSales, bool isNonBarcodedFood, bool isMicromarket, bool isBillChanger)
+        {
+            throw new NotSupportedException();
+        }
+
+        public CashBagModel GetCashBagByNumber(string bagNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public CashBagModel GetCashBagByBarcode(string barcode)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetAssignedCashBagInfo(int cashBagId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<CashBagModel> GetAvailableCashBags(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetEnteredRestocksCount()
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetScheduledRestocksCount()
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool HasSKUProducts(RestockModel restock, List<RestockDetailView> restockDetail)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateRestockDetails(List<RestockDetailView> details)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateRestockDetailsPrices(List<RestockDetailView> details)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<DexMetersModel> GetDEXMetersByRestockId(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateDEXMeter(string selection, int restockId, decimal price, int vendMeter, decimal valueVended)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertDEXMeter(string selection, int restockId, decimal price, int vendMeter, decimal valueVended)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteDEXMetersByRestockId(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearCashBagId(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<ProductBarcodeModel> GetProductBarcodes()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearDEXValidationsByRestockId(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearDEXValidations(int restockId, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveDEXValidations(int restockId, List<DexValidationModel> errors, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveDEXValidations(int restockId, List<DexValidationModel> errors)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertDEXValidation(int restockId, string laneCode, string validationMessage, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteDEXValidation(int restockId, string message, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteDetailsWithIsDeletedLane(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public RestockModel GetNextVisit(int assetId, int visitNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateRestockForFoodMachine(RestockModel restockModel, List<RestockDetailView> restockDetails, List<FoodProductScanView> scanList, List<FoodProductFillView> fillList)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertRestockDetail(RestockDetailView detail, int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateFillFoodProduct(int id, int foodStatusId, int trayNumber, int restockId, DateTime? fillDate, int productIndex, int modified, int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AccountContactModel> GetAccountContacts(int accountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<ProductPackageModel> GetProductPackages()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<TaxCodeModel> GetTaxCodes()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<TaxRateModel> GetTaxRates()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<WarehouseProductModel> GetWarehouseProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<WarehouseProductModel> GetWarehouseFoodProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<WarehouseProductModel> GetWarehouseOCSProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveFoodOrderId(FoodOrderIdModel foodOrderIdModel)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteFoodOrderId(int foodOrderId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateScanFoodProduct(int id, int foodStatusId, int? trayNumber, int restockId, DateTime? fillDate, int modified)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<FoodProductModel> GetFoodProductsInMachine(int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteSavedTransactions()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteSavedServiceCalls()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteSavedDeliveryInstructions()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearAllModifiedFoodProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<FoodProductView> GetModifiedFoodProducts(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<InvTransferCategoryModel> GetInvTransferCategory()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetInvTransferSyncingTimedOut(int invtransferId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateRestockId(int oldId, int newId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public SyncModel GetSynchronizeData()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearDebugInfoAndScreenshots()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearScreenshots()
+        {
+            throw new NotSupportedException();
+        }
+
+        public BillChangerSetModel GetBillChangerSet(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<BillChangerSetModel> GetBillChangerSets()
+        {
+            throw new NotSupportedException();
+        }
+
+        public BillChangerSchedule GetBillChangerSchedule(int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetBillChangerSetDescription(int assetId, DateTime scheduleDate)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int CreateRestock(int assetId, RestockType type, bool forceMachineCount = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductModel> GetProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductModel> GetProductsForVending()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductGroupModel> GetProductGroups()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductFamilyDetailModel> GetProductFamilyDetails()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductFamilyDetailModel> GetProductFamilyDetailsByProductFamilyId(int productFamilyId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetIsDeletedLane(bool isDeletedLane, int restockId, int laneIndex, int productIndex)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveAssetPhoto(int assetId, DateTime timeStamp, int restockId, byte[] photo)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveAssetPhoto(AssetPhotoModel assetPhotoModel)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteAssetPhoto(AssetPhotoModel assetPhotoModel)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteAssetPhotosByRestock(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveProductBarcode(ProductBarcodeModel newProductBarcodeModel)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteProductBarcode(ProductBarcodeModel newProductBarcodeModel)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetAssetPhotoCount(int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AssetPhotoModel> GetAssetPhotosByRestock(int restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertCompanyInfo(CompanyInfoModel companyInfo)
+        {
+            throw new NotSupportedException();
+        }
+
+        public PickListSummaryView GetProductWithGroupInfo(int productId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<PickListItem> GetPickList(int warehouseId, IEnumerable<int> restockIds, IEnumerable<int> transactionIds)
+        {
+            throw new NotSupportedException();
+        }
+
+        public PrintSettings GetPrintSettings()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallView> GetServiceCallsByAccountId(int accountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCall(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public ServiceCallModel GetServiceCallById(int serviceCallId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallComplaintModel> GetServiceCallComplaints()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallProductModel> GetServiceCallProductsByServiceCallId(int serviceCallId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int SaveServiceCall(int accountId, int assetId, int complaintId, DateTime incidentDate, string notes, int? serviceCallId, DateTime dateCreated, DateTime dateUpdated, string callreaseon, ObservableCollection<ServiceCallProductItem> serviceCallProducts, bool forceSetDateUpdatedForInsert = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public SyncServiceCallModel GetSyncServiceCall(ServiceCallModel serviceCall)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetServiceCallSyncingStarted(int serviceCallId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetServiceCallSyncingCompleted(int serviceCallId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateServiceCallId(int oldId, int newId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RegionModel> GetRegions()
+        {
+            throw new NotSupportedException();
+        }
+
+        public int HasWarehouseCategory()
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool IsWarehouseDatabase()
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool HasInventorySections(int warehouseId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<WarehouseSectionModel> GetWarehouseSections()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductPackageModel> GetProductPackagesByProductId(int productId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<SyncInvTransferDetailModel> BuildInvTransferDetails(int invTransferId, List<InvTransferDetailItem> productRows, bool isRemoval, int transferTypeId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteInvTransferDetail(int id, InvTransferDetailModel[] details = null)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal RoundAwayFromZero(decimal startValue, int digits)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal GetProductCost(int productId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<InvTransferDetailModel> ConvertInvTransferDetail(List<SyncInvTransferDetailModel> productRows)
+        {
+            throw new NotSupportedException();
+        }
+
+        public SyncInvTransferModel ConvertToSyncInvTransferModel(InvTransferModel invTransfer, List<SyncInvTransferDetailModel> details, List<SyncFoodProductModel> foodItems)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetProductPackageUnits(SyncInvTransferModel model)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetWarehouseProductPackageUnits(SyncInvTransferModel model)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetInvTransferInventoryTypeId(int? sourceRouteId, int? destinationRouteId, int? sourceWarehouseId, int? destinationWarehouseId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveInvTransfer(InvTransferModel invTransfer, bool isUpdate = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<InvTransferModel> GetPendingTransactions()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearModifiedFlagFromProductBarcode(string barcode)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<PurchaseOrderModel> GetPurchaseOrders()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<PurchaseOrderDisplay> GetPurchaseOrderDisplay()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<PurchaseInvoiceDisplay> GetPurchaseInvoiceDisplay()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<PurchaseOrderDetailModel> GetPurchaseOrderDetails(int PurchaseOrderId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<SupplierModel> GetSuppliers()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<SupplierModel> GetSuppliersWithProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductWithPackageModel> GetSupplierProducts(int SupplierId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetPurchaseOrderStatus(int purchaseOrderId, int status)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<InvTransferModel> GetSalesTransactions(int accountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetProductPackageDescription(int productPackageId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal GetTaxFromAccountProductFullList(int accountId, int productId, int? productPackageId, int qty, decimal? eachPrice, bool? overridePrice, bool fromLoadTransaction, int? locationId, int? sumQty)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetTaxTypeById(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal GetTaxRate(int taxCodeId, int productGroupId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int? GetParentTaxCodeId(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public ProductGroupModel GetProductGroupById(int productGroupId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal GetWarehouseProductFloorPrice(int productId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal GetDeliveryCharges(int accountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool OneChargePerAccountVisit(int accountId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetProductDescription(int productId, int? productPackageId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<LocationModel> GetLocations()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertInvTransferDetail(int type, IList<InvTransferDetailModel> transactions, bool isInProgress)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<InvTransferDetailModel> GetInvTransferDetailRefunds(int invTransferId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetRestockSynced(int restockId, bool hasSynced)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateAllRestocksWithHasSyncedFlag()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearRestockWithHasSyncedById(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<InvoiceHistoryDetailView> GetInvoiceHistory(int accountId, int? locationId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockModel> GetAllMachines()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductModel> LoadProducts(bool includedVendedAndIngredientProductsOnly = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<int> LoadProductIds()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductImageModel> LoadProductImages()
+        {
+            throw new NotSupportedException();
+        }
+
+        public ProductImageModel GetProductImage(int productId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveProductImage(ProductImageModel pim)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<ProductPackageModel> LoadProductPackages()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UpdateToBeScheduledAccount(int accountId, TransferType transferType)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<PlanogramBuilderDetailModel> LoadPlanogramBuildDetails()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<SyncError> SyncErrors()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveSyncResult(SyncResult syncResult)
+        {
+            throw new NotSupportedException();
+        }
+
+        public SyncResult SyncResultById(string SyncType, int SyncId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IList<InvGLCodeRegion> GetGLCodeRegions()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveAccountEmail(AccountEmailModel aem)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void AccountEmailSent(AccountEmailModel aem)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockDetailModel> WasteFromRestocks()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<RestockModel> GetAllMicromarkets()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveMicromarketCount(List<MicromarketInventoryCountModel> counts)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void MicromarketCountDidSync(int assetId, int productId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AccountModel> GetOCSAccounts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public AccountPricingGroupModel GetAccountPricingGroup(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ProductModel> GetMenuProducts(int MenuId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<AccountPriceFullModel> GetAccountPriceProducts(int AccountId, int LocationId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool GetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertGpsData(GPSDataModel gPSData)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void TruncateGpsData(int routeId, DateTime fromTime)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetVendsysUserId()
+        {
+            throw new NotSupportedException();
+        }
+
+        public SessionSettingModel GetSessionSetting(string label)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteSessionTable()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetSessionValue(string sessionKey)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetSessionValue(SessionKeyValue sessionKeyValue)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceMachineAccountAssets(ServiceMachineAccountAsset[] serviceMachineAccountAssets)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceMachineAccountAssetFills(ServiceMachineAccountAssetFill[] serviceMachineAccountAssetFills)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceMachineAccountAssetHistory(ServiceMachineAccountAssetHistory[] serviceMachineAccountAssetHistory)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceMachineAccountAssetAlerts(ServiceMachineAccountAssetAlert[] serviceMachineAccountAssetAlerts)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceMachineAccountAssets()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceMachineAccountAssetFills(int assetId = 0)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceMachineAccountAssetHistory(int assetId = 0)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceMachineAccountAssetAlerts(int assetId = 0)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceMachineAccountAsset> GetServiceMachineAccountAssets()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceMachineAccountAssetFill> GetServiceMachineAccountAssetFills(int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceMachineAccountAssetHistory> GetServiceMachineAccountAssetHistory(int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceMachineAccountAssetAlert> GetServiceMachineAccountAssetAlerts(int assetId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void CreateServiceTechnicianServiceCallTables()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceCalls(TechnicianServiceCallModel[] serviceCalls)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceCallProducts(TechnicianServiceCallProduct[] serviceCallProducts)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceCallHistory(TechnicianServiceCallHistoryItem[] serviceCallHistory)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceCallStatuses(ServiceCallStatus[] serviceCallStatuses)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InsertServiceCallTechnicians(ServiceCallTechnician[] serviceCallTechnicians)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCalls()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallHistory()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallProducts(int serviceCallId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallCauses()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallCorrections()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallStatuses()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallTechnicians()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallProductModel> GetServiceCallProducts(int serviceCallId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<TechnicianServiceCallProduct> GetServiceCallProducts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallStatus> GetServiceCallStatuses()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallTechnician> GetServiceCallTechnicians()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<WebAppSettingModel> GetWebAppSettings()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void AddInvTransferPhoto(InvTransferPhotoModel photo)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteInvTransferPhoto(int invTransferId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetInvTransferPhotoHasSynced(int invTransferId)
+        {
+            throw new NotSupportedException();
+        }
+
+        #endregion
+    }
+}
