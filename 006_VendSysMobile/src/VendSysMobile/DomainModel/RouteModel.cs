@@ -1,8 +1,11 @@
+using SQLite;
+
 namespace VendSysMobile.DomainModel
 {
     /// <summary>
     /// Route settings for the driver. ToString returns Description, so list pickers display it.
     /// </summary>
+    [Table("Route")]
     public class RouteModel
     {
         public int Id { get; set; }

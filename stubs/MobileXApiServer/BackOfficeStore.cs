@@ -1,0 +1,58 @@
+// Stand-in for the back-office server: its data. Seeded from seed.json (beside the assembly) with
+// 003's and 006's own classes; the uploads the app sends are kept here too, and those that touch
+// the seeded data (lanes, pars, service calls, synced invoices) change it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using Cytatra.VendsysMobileX.Model;
+using MobileXApiModel.Model;
+using MobileXApiModel.Model.Technician;
+using VendSysMobile.DomainModel;
+
+namespace MobileXApiServer
+{
+    public class BackOfficeStore
+    {
+        public CompanyInfoModel Company { get; set; }
+        public List<SessionSettingModel> SessionSettings { get; set; } = new();
+        public List<WebAppSettingModel> WebAppSettings { get; set; } = new();
+        public List<WarehouseModel> Warehouses { get; set; } = new();
+        /// <summary>A route and its driver; DriverPIN is the PIN a driver login must give.</summary>
+        public List<RouteDriver> Routes { get; set; } = new();
+        /// <summary>VendSys users; Password is the one a VendSys login must give.</summary>
+        public List<UserSessionModel> Users { get; set; } = new();
+        /// <summary>Permission ids by UserId.</summary>
+        public Dictionary<int, List<int>> UserPermissions { get; set; } = new();
+        public List<AccountModel> Accounts { get; set; } = new();
+        public List<LocationModel> Locations { get; set; } = new();
+        /// <summary>Machines (assets), with their account, location and route.</summary>
+        public List<RestockModel> Machines { get; set; } = new();
+        public List<PlanogramBuilderDetailModelServer> Lanes { get; set; } = new();
+        public List<ProductModel> Products { get; set; } = new();
+        public Dictionary<int, byte[]> ProductImages { get; set; } = new();
+        public List<AccountPriceFullModel> Prices { get; set; } = new();
+        /// <summary>Cash bags by route id.</summary>
+        public Dictionary<int, List<CashBagModel>> CashBags { get; set; } = new();
+        public List<ServiceCallStatus> ServiceCallStatuses { get; set; } = new();
+        public List<TechnicianServiceCallComplaint> Complaints { get; set; } = new();
+        public List<TechnicianServiceCallCause> Causes { get; set; } = new();
+        public List<TechnicianServiceCallCorrection> Corrections { get; set; } = new();
+        public List<TechnicianServiceCallModel> ServiceCalls { get; set; } = new();
+
+        /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
+        public int NextId { get; set; } = 90001;
+
+        /// <summary>Everything uploaded, in arrival order: the operation, the route of the
+        /// credential and what was sent.</summary>
+        public List<Upload> Uploads { get; } = new();
+
+        public static BackOfficeStore LoadSeed()
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, "seed.json");
+            return JsonSerializer.Deserialize<BackOfficeStore>(File.ReadAllText(path));
+        }
+    }
+
+    public record Upload(string Operation, int RouteId, object Data);
+}

@@ -1,0 +1,380 @@
+// Stand-in for the back-office server: the operations the app reaches, each a public method named
+// as the SOAP operation, with parameters named as in 004's IMobileXApi (SoapEndpoint matches them
+// by name; a parameter left out here is simply not read). Every answer is computed from the store
+// and the request. A new response object's Response is ResponseCode.Success (0).
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Xml;
+using System.Xml.Linq;
+using MobileXApiModel.Model;
+using MobileXApiModel.Model.Technician;
+using MobileXApiModel.Response;
+using VendSysMobile.DomainModel;
+
+namespace MobileXApiServer
+{
+    public class MobileXApiService
+    {
+        readonly BackOfficeStore store;
+
+        public MobileXApiService(BackOfficeStore store)
+        {
+            this.store = store;
+        }
+
+        // ---- licence and logins ----
+
+        public LicenseResult Validate(string licenseKey)
+        {
+            return new LicenseResult { Response = ResponseCode.Error, Validated = false, ErrorMessage = "This server validates no licence." };
+        }
+
+        public LoginResponse DriverLogin(Credential credential, DateTime scheduleDate)
+        {
+            var route = store.Routes.FirstOrDefault(r => r.Id == credential?.RouteID);
+            if (route == null)
+            {
+                return new LoginResponse { Response = ResponseCode.InvalidCredentials, ErrorMessage = $"Route {credential?.RouteID} is not known." };
+            }
+            if (route.DriverPIN != credential.PIN)
+            {
+                return new LoginResponse { Response = ResponseCode.InvalidLogin, ErrorMessage = $"Wrong PIN for {route.Description}." };
+            }
+            return new LoginResponse { database = RouteDatabaseBuilder.RouteDatabase(store, route.Id, scheduleDate) };
+        }
+
+        public DoVendSysLoginResponse VendSysDoLogin(Credential credential)
+        {
+            var user = store.Users.FirstOrDefault(u => string.Equals(u.Username, credential?.Username, StringComparison.OrdinalIgnoreCase));
+            if (user == null)
+            {
+                return new DoVendSysLoginResponse { Response = ResponseCode.InvalidCredentials, ErrorMessage = $"User '{credential?.Username}' is not known." };
+            }
+            if (user.Password != credential.Password)
+            {
+                return new DoVendSysLoginResponse { Response = ResponseCode.InvalidLogin, ErrorMessage = "Wrong password." };
+            }
+            var session = RouteDatabaseBuilder.Copy<UserSessionModel>(user);
+            session.Password = null;
+            session.SessionStartDate = DateTime.Now;
+            return new DoVendSysLoginResponse
+            {
+                DatabaseTemplate = RouteDatabaseBuilder.UserDatabase(store, session),
+                vendsysLoginModel = new VendsysLoginModel
+                {
+                    UserSession = session,
+                    Permissions = RouteDatabaseBuilder.Permissions(store, user.UserId),
+                    Settings = store.SessionSettings,
+                    CompanyInfo = store.Company,
+                },
+            };
+        }
+
+        public RouteDriverResponse GetRouteDrivers(int warehouseId)
+        {
+            return new RouteDriverResponse { RouteDrivers = store.Routes.Where(r => r.WarehouseId == warehouseId).ToArray() };
+        }
+
+        public GetWarehousesResponse VendSysGetWarehouses(GetWarehousesRequest request)
+        {
+            var list = store.Warehouses
+                .Where(w => (w.Active || request?.IncludeInactive == true) && (request == null || request.RegionId == 0 || w.RegionId == request.RegionId))
+                .Select(w => new GetWarehousesResponse.WarehouseModel { Id = w.Id, Description = w.Description, RegionId = w.RegionId, Active = w.Active })
+                .ToList();
+            if (request?.IncludeNullRow == true)
+            {
+                list.Insert(0, new GetWarehousesResponse.WarehouseModel { Description = "" });
+            }
+            return new GetWarehousesResponse { Warehouses = list };
+        }
+
+        public WarehouseResponse GetWarehouses()
+        {
+            return new WarehouseResponse { Warehouses = store.Warehouses.Select(w => new Warehouse(w)).ToArray() };
+        }
+
+        public Response<byte[]> GetVendSysLoginRouteData(GetVendSysLoginRouteDataRequest request)
+        {
+            if (!store.Routes.Any(r => r.Id == request.RouteId && r.WarehouseId == request.WarehouseId))
+            {
+                return new Response<byte[]> { Response = ResponseCode.Error, ErrorMessage = $"Route {request.RouteId} is not in warehouse {request.WarehouseId}." };
+            }
+            return new Response<byte[]> { Result = RouteDatabaseBuilder.MergeData(request.Database, store, request.WarehouseId, request.RouteId, request.PickDate, request.DeleteDataTablesBeforeUpdate) };
+        }
+
+        public Response<byte[]> GetVendSysLoginWarehouseData(GetVendSysLoginWarehouseDataRequest request)
+        {
+            if (!store.Warehouses.Any(w => w.Id == request.WarehouseId))
+            {
+                return new Response<byte[]> { Response = ResponseCode.Error, ErrorMessage = $"Warehouse {request.WarehouseId} is not known." };
+            }
+            return new Response<byte[]> { Result = RouteDatabaseBuilder.MergeData(request.Database, store, request.WarehouseId, null, request.PickDate, request.DeleteDataTablesBeforeUpdate) };
+        }
+
+        public ProductImagesResponse GetProductImages(string productIds)
+        {
+            var ids = (productIds ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse);
+            return new ProductImagesResponse
+            {
+                productImages = ids.Select(id => new ProductImageResponseModel { productId = id, productImage = store.ProductImages.GetValueOrDefault(id) }).ToArray()
+            };
+        }
+
+        // ---- uploads ----
+
+        /// <summary>
+        /// Keeps the sync XML. Every element in it named InvTransfer, InvTransferModel or
+        /// SyncInvTransferModel with an Id child is an invoice: it gets a server id and invoice
+        /// number, sent back in InvTransferIdMapping.
+        /// </summary>
+        public SynchronizeResponse Synchronize(Credential credential, string syncXml)
+        {
+            if (string.IsNullOrWhiteSpace(syncXml))
+            {
+                return new SynchronizeResponse { Response = ResponseCode.Error, ErrorMessage = "Empty XML String Received" };
+            }
+            XDocument doc;
+            try
+            {
+                doc = XDocument.Parse(syncXml);
+            }
+            catch (XmlException ex)
+            {
+                return new SynchronizeResponse { Response = ResponseCode.Error, ErrorMessage = "Invalid sync XML: " + ex.Message };
+            }
+            Keep(credential, syncXml);
+            var mappings = doc.Descendants()
+                .Where(e => e.Name.LocalName is "InvTransfer" or "InvTransferModel" or "SyncInvTransferModel")
+                .Select(e => e.Elements().FirstOrDefault(c => c.Name.LocalName == "Id"))
+                .Where(id => id != null && int.TryParse(id.Value, out _))
+                .Select(id => NewInvoice(int.Parse(id.Value)))
+                .ToArray();
+            return new SynchronizeResponse { IdMapping = new IdMappingModel[0], InvTransferIdMapping = mappings };
+        }
+
+        public InvTransferResponse SaveInvTransfer(Credential credential, SyncInvTransferModel invTransfer)
+        {
+            Keep(credential, invTransfer);
+            var map = NewInvoice(invTransfer.Id);
+            invTransfer.Id = map.NewId;
+            invTransfer.InvoiceNumber = string.IsNullOrEmpty(invTransfer.InvoiceNumber) ? map.NewInvoiceNumber : invTransfer.InvoiceNumber;
+            return new InvTransferResponse { InvTransferId = invTransfer.Id, UpdatedInvoiceNumber = invTransfer.InvoiceNumber };
+        }
+
+        /// <summary>Saves the lane over the machine's lane of the same index (or adds it); the
+        /// next route database holds it.</summary>
+        public BaseResponse SaveMachineLane(Credential credential, SyncPlanogramBuilderDetailModel model)
+        {
+            if (!store.Machines.Any(m => m.AssetId == model.AssetId))
+            {
+                return new BaseResponse { Response = ResponseCode.Error, ErrorMessage = $"Machine {model.AssetId} is not known." };
+            }
+            var lane = store.Lanes.FirstOrDefault(l => l.AssetId == model.AssetId && l.LaneIndex == model.LaneIndex);
+            if (lane == null)
+            {
+                lane = new PlanogramBuilderDetailModelServer { MachineLaneId = store.NextId++, AssetId = model.AssetId, LaneIndex = model.LaneIndex };
+                store.Lanes.Add(lane);
+            }
+            lane.ProductId = model.ProductId;
+            lane.Price = model.Price;
+            lane.Par = model.Par;
+            lane.Max = model.Max;
+            lane.Enabled = model.Enabled;
+            return Keep(credential, model);
+        }
+
+        /// <summary>Sets the par and standard order quantity of the matching account prices.</summary>
+        public BaseResponse SaveStandingOrderPar(Credential credential, ObservableCollection<SyncAccountStandardOrderPar> asops)
+        {
+            foreach (var par in asops ?? new ObservableCollection<SyncAccountStandardOrderPar>())
+            {
+                foreach (var price in store.Prices.Where(p => p.AccountId == par.AccountId && p.ProductId == par.ProductId && p.LocationId == par.LocationId))
+                {
+                    price.Par = par.Par;
+                    price.StandardOrderQty = par.StandardOrderQty;
+                }
+            }
+            return Keep(credential, asops);
+        }
+
+        public Response<AvailableRouteCashBagsResponse> GetAvailableRouteCashBags(int routeId)
+        {
+            return new Response<AvailableRouteCashBagsResponse> { Result = new AvailableRouteCashBagsResponse { RouteCashBags = store.CashBags.GetValueOrDefault(routeId, new List<CashBagModel>()).ToList() } };
+        }
+
+        public BaseResponse SendDatabase(Credential credential, byte[] database, bool isRecoveryDatabase) => Keep(credential, database);
+        public BaseResponse SendAccountEmail(Credential credential, SyncAccountEmailModel syncAccountEmailModel) => Keep(credential, syncAccountEmailModel);
+        public BaseResponse SyncRouteSession(Credential credential, SyncSessionModel routeSession) => Keep(credential, routeSession);
+        public BaseResponse SyncDebugInfo(Credential credential, ObservableCollection<string> debugInfo) => Keep(credential, debugInfo);
+        public BaseResponse SendErrorEmail(Credential credential, SendEmailRequest request) => Keep(credential, request);
+        public BaseResponse SaveRestockPhoto(Credential credential, ObservableCollection<SyncAssetPhotoModel> assetPhotos) => Keep(credential, assetPhotos);
+        public BaseResponse SaveProductBarcode(Credential credential, ProductBarcodeModel pbm) => Keep(credential, pbm);
+        public BaseResponse SaveMarketProductCount(Credential credential, ObservableCollection<MarketProductCountModel> marketProductCounts) => Keep(credential, marketProductCounts);
+        public BaseResponse SaveGpsData(Credential credential, string GPSDataXml) => Keep(credential, GPSDataXml);
+        public BaseResponse SaveCrashLog(Credential credential, string crashLog) => Keep(credential, crashLog);
+
+        // ---- service calls ----
+
+        public Response<ServiceCalls> GetServiceCalls()
+        {
+            return new Response<ServiceCalls>
+            {
+                Result = new ServiceCalls
+                {
+                    ServiceCallList = store.ServiceCalls,
+                    ServiceCallProductList = store.ServiceCalls.SelectMany(c => c.Products ?? new ObservableCollection<TechnicianServiceCallProduct>()).ToList(),
+                    ServiceCallHistory = store.ServiceCalls.SelectMany(c => c.History ?? new List<TechnicianServiceCallHistoryItem>()).ToList(),
+                    ServiceCallComplaints = store.Complaints,
+                    ServiceCallStatuses = store.ServiceCallStatuses,
+                    Technicians = Technicians().ToList(),
+                }
+            };
+        }
+
+        public Response<NewServiceCallDetails> GetNewServiceCallDetails()
+        {
+            return new Response<NewServiceCallDetails>
+            {
+                Result = new NewServiceCallDetails
+                {
+                    Warehouses = store.Warehouses.ToDictionary(w => w.Id, w => w.Description),
+                    Accounts = store.Accounts.ToDictionary(a => a.Id, a => a.AccountName),
+                    Contacts = new List<ServiceCallAccountContact>(),
+                    Technicians = Technicians().ToList(),
+                    Statuses = store.ServiceCallStatuses,
+                    Complaints = store.Complaints,
+                }
+            };
+        }
+
+        public Response<ObservableCollection<TechnicianServiceCallComplaint>> GetServiceCallComplaints() => Ok(store.Complaints);
+        public Response<ObservableCollection<TechnicianServiceCallCause>> GetServiceCallCauses(int complaintId) => Ok(store.Causes.Where(c => c.ComplaintId == complaintId));
+        public Response<ObservableCollection<TechnicianServiceCallCorrection>> GetServiceCallCorrections(int causeId) => Ok(store.Corrections.Where(c => c.CauseId == causeId));
+        public Response<ObservableCollection<ServiceCallTechnician>> GetServiceCallTechnicians() => Ok(Technicians());
+
+        public Response<ObservableCollection<ServiceCallPhoto>> GetServiceCallPhotos(int serviceCallId)
+        {
+            return Ok(store.ServiceCalls.Where(c => c.Id == serviceCallId).SelectMany(c => c.Photos ?? new ObservableCollection<ServiceCallPhoto>()));
+        }
+
+        public Response<ObservableCollection<TechnicianServiceCallProduct>> SearchServiceCallProducts()
+        {
+            return Ok(store.Products.Select(p => new TechnicianServiceCallProduct { ProductId = p.Id, Description = p.Description, Cost = p.Cost, Enabled = true }));
+        }
+
+        public Response<ObservableCollection<ServiceCallAsset>> SearchServiceCallAssets(int routeId, int accountId, int locationId, bool onlyRemoteMonitored, bool onlyAssetsWithMenu)
+        {
+            return Ok(store.Machines
+                .Where(m => (routeId == 0 || m.RouteId == routeId) && (accountId == 0 || m.AccountId == accountId) && (locationId == 0 || m.LocationId == locationId))
+                .Where(m => (!onlyRemoteMonitored || m.IsAssetMonitored) && (!onlyAssetsWithMenu || m.MenuId > 0))
+                .Select(Asset));
+        }
+
+        public Response<ObservableCollection<ServiceCallAsset>> GetServiceCallWarehouseMachines(int warehouseId)
+        {
+            return Ok(store.Machines.Where(m => store.Routes.Any(r => r.Id == m.RouteId && r.WarehouseId == warehouseId)).Select(Asset));
+        }
+
+        public Response<ObservableCollection<RouteModel>> GetServiceCallAccountRoutes(int accountId)
+        {
+            var routeIds = store.Accounts.Where(a => a.Id == accountId).Select(a => a.RouteId)
+                .Concat(store.Machines.Where(m => m.AccountId == accountId).Select(m => m.RouteId));
+            return Ok(store.Routes.Where(r => routeIds.Contains(r.Id)).Select(RouteDatabaseBuilder.Copy<RouteModel>));
+        }
+
+        /// <summary>
+        /// Adds the new complaints, causes and corrections under server ids (rewriting the links
+        /// to them), then adds the service call (a new id when it has none the server knows) or
+        /// replaces the stored one.
+        /// </summary>
+        public BaseResponse SaveServiceCallUpdates(Credential credential, UpdateServiceCallDetailsModel serviceCallUpdateDetails)
+        {
+            var d = serviceCallUpdateDetails;
+            var call = d.ServiceCall;
+            foreach (var complaint in d.NewServiceCallComplaints ?? new TechnicianServiceCallComplaint[0])
+            {
+                int id = store.NextId++;
+                foreach (var cause in d.NewServiceCallCauses ?? new TechnicianServiceCallCause[0])
+                {
+                    cause.ComplaintId = cause.ComplaintId == complaint.Id ? id : cause.ComplaintId;
+                }
+                call.ServiceCallComplaintId = call.ServiceCallComplaintId == complaint.Id ? id : call.ServiceCallComplaintId;
+                complaint.Id = id;
+                store.Complaints.Add(complaint);
+            }
+            foreach (var cause in d.NewServiceCallCauses ?? new TechnicianServiceCallCause[0])
+            {
+                int id = store.NextId++;
+                foreach (var correction in d.NewServiceCallCorrections ?? new TechnicianServiceCallCorrection[0])
+                {
+                    correction.CauseId = correction.CauseId == cause.Id ? id : correction.CauseId;
+                }
+                call.CauseId = call.CauseId == cause.Id ? id : call.CauseId;
+                cause.Id = id;
+                store.Causes.Add(cause);
+            }
+            foreach (var correction in d.NewServiceCallCorrections ?? new TechnicianServiceCallCorrection[0])
+            {
+                correction.Id = store.NextId++;
+                store.Corrections.Add(correction);
+            }
+            int index = store.ServiceCalls.FindIndex(c => c.Id == call.Id);
+            if (index < 0)
+            {
+                call.Id = call.Id > 0 ? call.Id : store.NextId++;
+                store.ServiceCalls.Add(call);
+            }
+            else
+            {
+                store.ServiceCalls[index] = call;
+            }
+            return Keep(credential, serviceCallUpdateDetails);
+        }
+
+        // ---- helpers ----
+
+        BaseResponse Keep(Credential credential, object data, [CallerMemberName] string operation = null)
+        {
+            store.Uploads.Add(new Upload(operation, credential?.RouteID ?? 0, data));
+            return new BaseResponse();
+        }
+
+        InvTransferIdMappingModel NewInvoice(int oldId)
+        {
+            int id = store.NextId++;
+            return new InvTransferIdMappingModel { OldId = oldId, NewId = id, NewInvoiceNumber = "S" + id };
+        }
+
+        IEnumerable<ServiceCallTechnician> Technicians()
+        {
+            return store.Users.Select(u => new ServiceCallTechnician { Id = u.UserId, FullName = $"{u.FirstName} {u.LastName}", IsAdministrator = u.IsAdministrator });
+        }
+
+        ServiceCallAsset Asset(RestockModel m)
+        {
+            var route = store.Routes.FirstOrDefault(r => r.Id == m.RouteId);
+            return new ServiceCallAsset
+            {
+                AssetId = m.AssetId,
+                AssetNumber = m.AssetNumber,
+                RouteId = m.RouteId,
+                Route = route?.Description,
+                WarehouseId = route?.WarehouseId ?? 0,
+                Warehouse = store.Warehouses.FirstOrDefault(w => w.Id == route?.WarehouseId)?.Description,
+                AccountId = m.AccountId,
+                Account = store.Accounts.FirstOrDefault(a => a.Id == m.AccountId)?.AccountName,
+                LocationId = m.LocationId ?? 0,
+                Location = m.Location,
+                Active = true,
+            };
+        }
+
+        static Response<ObservableCollection<T>> Ok<T>(IEnumerable<T> items)
+        {
+            return new Response<ObservableCollection<T>> { Result = new ObservableCollection<T>(items) };
+        }
+    }
+}

@@ -1,0 +1,161 @@
+// Stand-in for the back-office server: builds the SQLite files that the logins return, with
+// sqlite-net over the same classes that the app's IDataAccess reads each table with. The four
+// *Tables methods below are the one list of tables (class, and so table name) and their rows:
+//   company:   CompanyInfo (CompanyInfoModel), Warehouse (WarehouseModel), SessionSetting (SessionSettingModel),
+//              WebAppSettingModel (WebAppSettingModel)
+//   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
+//   warehouse: Route (RouteModel), Product (ProductModel)
+//   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
+//              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
+//              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer)
+// DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
+// GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using Cytatra.VendsysMobileX.Model;
+using MobileXApiModel.Model;
+using SQLite;
+using VendSysMobile.DomainModel;
+
+namespace MobileXApiServer
+{
+    public static class RouteDatabaseBuilder
+    {
+        static List<(Type, IEnumerable)> CompanyTables(BackOfficeStore s) => new()
+        {
+            (typeof(CompanyInfoModel), new[] { s.Company }),
+            (typeof(WarehouseModel), s.Warehouses),
+            (typeof(SessionSettingModel), s.SessionSettings),
+            (typeof(WebAppSettingModel), s.WebAppSettings),
+        };
+
+        static List<(Type, IEnumerable)> UserTables(BackOfficeStore s, UserSessionModel user) => new()
+        {
+            (typeof(UserSessionModel), new[] { user }),
+            (typeof(UserPermissionModel), Permissions(s, user.UserId)),
+        };
+
+        static List<(Type, IEnumerable)> WarehouseTables(BackOfficeStore s, int warehouseId) => new()
+        {
+            (typeof(RouteModel), s.Routes.Where(r => r.WarehouseId == warehouseId).Select(Copy<RouteModel>).ToList()),
+            (typeof(ProductModel), s.Products),
+        };
+
+        static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
+        {
+            var drivers = s.Routes.Where(r => r.Id == routeId).Select(Copy<DriverModel>).ToList();
+            drivers.ForEach(d => d.ScheduleDate = scheduleDate);
+            var accountIds = s.Accounts.Where(a => a.RouteId == routeId).Select(a => a.Id).ToHashSet();
+            var assetIds = s.Machines.Where(m => m.RouteId == routeId).Select(m => m.AssetId).ToHashSet();
+            return new()
+            {
+                (typeof(DriverModel), drivers),
+                (typeof(AccountModel), s.Accounts.Where(a => accountIds.Contains(a.Id)).ToList()),
+                (typeof(LocationModel), s.Locations.Where(l => accountIds.Contains(l.AccountId)).ToList()),
+                (typeof(RestockModel), s.Machines.Where(m => assetIds.Contains(m.AssetId)).ToList()),
+                (typeof(AccountPriceFullModel), s.Prices.Where(p => accountIds.Contains(p.AccountId)).ToList()),
+                (typeof(PlanogramBuilderDetailModelServer), s.Lanes.Where(l => assetIds.Contains(l.AssetId)).ToList()),
+            };
+        }
+
+        /// <summary>
+        /// Writes the database a driver login returns for a route and a schedule date: the
+        /// company's tables, the route's warehouse (its routes, the products) and the route's data.
+        /// </summary>
+        public static void BuildRouteDatabase(string path, BackOfficeStore store, int routeId, DateTime scheduleDate)
+        {
+            int warehouseId = store.Routes.First(r => r.Id == routeId).WarehouseId;
+            using var db = new SQLiteConnection(path);
+            Fill(db, CompanyTables(store).Concat(WarehouseTables(store, warehouseId)).Concat(RouteTables(store, routeId, scheduleDate)));
+        }
+
+        internal static byte[] RouteDatabase(BackOfficeStore store, int routeId, DateTime scheduleDate)
+        {
+            return WithFile(null, path => BuildRouteDatabase(path, store, routeId, scheduleDate));
+        }
+
+        /// <summary>VendSysDoLogin's DatabaseTemplate: the company's and the user's tables.</summary>
+        internal static byte[] UserDatabase(BackOfficeStore store, UserSessionModel user)
+        {
+            return WithFile(null, path =>
+            {
+                using var db = new SQLiteConnection(path);
+                Fill(db, CompanyTables(store).Concat(UserTables(store, user)));
+            });
+        }
+
+        /// <summary>
+        /// The device's file with a warehouse's tables (and, given a route, that route's) put in
+        /// place of what they held; clearAll also empties the route tables when no route is given.
+        /// </summary>
+        internal static byte[] MergeData(byte[] database, BackOfficeStore store, int warehouseId, int? routeId, DateTime scheduleDate, bool clearAll)
+        {
+            return WithFile(database, path =>
+            {
+                using var db = new SQLiteConnection(path);
+                var tables = WarehouseTables(store, warehouseId);
+                if (routeId.HasValue || clearAll)
+                {
+                    tables.AddRange(RouteTables(store, routeId, scheduleDate));
+                }
+                Fill(db, tables);
+            });
+        }
+
+        internal static List<UserPermissionModel> Permissions(BackOfficeStore s, int userId)
+        {
+            return s.UserPermissions.GetValueOrDefault(userId, new List<int>()).Select(id => new UserPermissionModel { PermissionId = id }).ToList();
+        }
+
+        internal static T Copy<T>(object item)
+        {
+            return JsonSerializer.Deserialize<T>(JsonSerializer.Serialize(item));
+        }
+
+        static void Fill(SQLiteConnection db, IEnumerable<(Type, IEnumerable)> tables)
+        {
+            foreach (var (type, rows) in tables)
+            {
+                CreateTable(db, type);
+                db.DeleteAll(db.GetMapping(type));
+                db.InsertAll(rows, type);
+            }
+        }
+
+        /// <summary>
+        /// RestockModel marks both AssetId and RestockId [PrimaryKey], which sqlite-net's
+        /// CreateTable refuses ("more than one primary key"); such a table gets the same columns
+        /// as sqlite-net maps them, with no key.
+        /// </summary>
+        static void CreateTable(SQLiteConnection db, Type type)
+        {
+            var map = db.GetMapping(type);
+            if (map.Columns.Count(c => c.IsPK) < 2)
+            {
+                db.CreateTable(type);
+                return;
+            }
+            var columns = map.Columns.Select(c => $"\"{c.Name}\" {Orm.SqlType(c, db.StoreDateTimeAsTicks, db.StoreTimeSpanAsTicks)}");
+            db.Execute($"create table if not exists \"{map.TableName}\" ({string.Join(", ", columns)})");
+        }
+
+        static byte[] WithFile(byte[] content, Action<string> build)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "mobilexapi-" + Guid.NewGuid().ToString("N") + ".db");
+            try
+            {
+                File.WriteAllBytes(path, content ?? Array.Empty<byte>());
+                build(path);
+                return File.ReadAllBytes(path);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}
