@@ -11,12 +11,25 @@ namespace Cytatra.VendSysMobileX.Forms
     public partial class LoginPage : ContentPage
     {
         /// <summary>
-        /// Page for signing in; all behavior is declared in the compiled XAML, so the constructor
-        /// only builds the component tree.
+        /// Page for signing in; the XAML gives it a new LoginViewModel.
         /// </summary>
         public LoginPage()
         {
             InitializeComponent();
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            var viewModel = (LoginViewModel)BindingContext;
+            viewModel.Page = this;
+            viewModel.OnPageAppearing();
+        }
+
+        private async void SelectedWarehouseLabel_Tapped(object sender, System.EventArgs e)
+        {
+            await ((LoginViewModel)BindingContext).OnWarehousePickerLabelTapped();
         }
     }
 }

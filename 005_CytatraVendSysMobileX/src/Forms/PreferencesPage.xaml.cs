@@ -1,5 +1,3 @@
-using Cytatra.VendSysMobileX.Converters;
-using Cytatra.VendSysMobileX.Enums;
 using Cytatra.VendSysMobileX.Extensions;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Services;

@@ -1,5 +1,5 @@
 using System;
-using Cytatra.VendSysMobileX.Helpers.MessageTypes;
+using static Cytatra.VendSysMobileX.Helpers.MessageTypes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -12,7 +12,7 @@ namespace Cytatra.VendSysMobileX.Forms
     {
         public RecoverDatabase()
         {
-            NavigationPage.SetHasNavigationBar(this, false);
+            Xamarin.Forms.NavigationPage.SetHasNavigationBar(this, false);
             #pragma warning disable 0618
             On<iOS>().SetUseSafeArea(true);
             InitializeComponent();
@@ -33,7 +33,7 @@ namespace Cytatra.VendSysMobileX.Forms
         {
             var vm = BindingContext as ViewModel;
 
-            vm?.OnSizeChanged(sender as VisualElement);
+            vm?.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
         }
 
         /// <summary>

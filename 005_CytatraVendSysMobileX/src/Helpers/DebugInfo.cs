@@ -36,7 +36,7 @@ namespace Cytatra.VendSysMobileX.Helpers
         /// <summary>
         /// Holds lines logged during a database transaction until the next write outside one.
         /// </summary>
-        private static List<VendSysMobile.DomainModel.DebugInfoModel> DelayedDebugInfoLines { get; set; } = new List<VendSysMobile.DomainModel.DebugInfoModel>();
+        private static List<global::VendSysMobile.DomainModel.DebugInfoModel> DelayedDebugInfoLines { get; set; } = new List<global::VendSysMobile.DomainModel.DebugInfoModel>();
 
         private static bool FailedToSyncDebugInfo { get; set; }
         private static bool FailedToLogDebugInfo { get; set; }
@@ -62,7 +62,7 @@ namespace Cytatra.VendSysMobileX.Helpers
                         // flushed later.
                         if (Session.VendSysdataBaseIsInTransaction)
                         {
-                            DelayedDebugInfoLines.Add(new VendSysMobile.DomainModel.DebugInfoModel() { Info = line, Type = type });
+                            DelayedDebugInfoLines.Add(new global::VendSysMobile.DomainModel.DebugInfoModel() { Info = line, Type = type });
                             return;
                         }
 

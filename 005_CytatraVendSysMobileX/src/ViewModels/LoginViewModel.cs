@@ -4,15 +4,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using CommunityToolkit.Mvvm.Input;
-using MobileXApiModel.Enums;
 using MobileXApiModel.Model;
 using MobileXApiModel.Response;
-using Cytatra.VendSysMobileX.DAL.Repositories;
 using Cytatra.VendSysMobileX.Extensions;
 using Cytatra.VendSysMobileX.Forms;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Services;
-using VendSys.Data.Models.SqliteModels;
 using VendSysMobile.DomainModel;
 using Xamarin.Forms;
 

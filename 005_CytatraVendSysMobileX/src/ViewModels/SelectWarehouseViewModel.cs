@@ -1,4 +1,3 @@
-using Cytatra.VendSysMobileX.Core.Types;
 using Cytatra.VendSysMobileX.Forms;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Services;

@@ -1,10 +1,7 @@
 using MobileXApiModel.Model;
 using MobileXApiModel.Response;
-using Plugin.Media;
-using Plugin.Media.Abstractions;
 using Cytatra.VendSysMobileX.Controls;
 using Cytatra.VendSysMobileX.Extensions;
-using Cytatra.VendSysMobileX.FilteringService;
 using Cytatra.VendSysMobileX.Forms;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
