@@ -40,5 +40,6 @@ namespace MobileXApiModel.Model
         public bool NotDiscountable { get; set; }
 
         public int PantryForecastQty { get; set; }
+        public bool IsPantry { get; set; }
     }
 }

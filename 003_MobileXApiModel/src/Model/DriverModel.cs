@@ -22,6 +22,9 @@ namespace MobileXApiModel.Model
         public bool CanServiceAnyVendingAccount { get; set; }
 
         [DataMember]
+        public bool AllowOcsAccountProductChanges { get; set; }
+
+        [DataMember]
         public bool AllowOcsStandardOrderQtyUpdate { get; set; }
 
         [DataMember]

@@ -14,6 +14,6 @@ namespace MobileXApiModel.Model
         public int AccountId { get; set; }
         public int LocationId { get; set; }
         public DateTime DeliveryDate { get; set; }
-        public List<MenuProductModel> Products { get; set; }
+        public List<FoodOrderItemModel> FoodOrderItems { get; set; }
     }
 }

@@ -33,6 +33,11 @@ namespace MobileXApiModel.Model
         public int? Recipe_ProductId { get ; set ; }
         public int? FoodProductionLineId { get ; set ; }
         public bool NotDiscountable { get ; set ; }
+        public int QtyOrdered { get ; set ; }
+        public int? InvGlCodeTypeId { get ; set ; }
+        public int? RefundId { get ; set ; }
+        public bool IsKitContent { get ; set ; }
+        public bool IsSellKit { get ; set ; }
 
         /// <summary>
         /// The fields from here down carry display and device-tracking data alongside the stored

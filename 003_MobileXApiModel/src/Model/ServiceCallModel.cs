@@ -33,5 +33,10 @@ namespace MobileXApiModel.Model
         /// </summary>
         [Ignore]
         public List<ServiceCallItemModel> History { get; set; }
+
+        /// <summary>
+        /// Set once the call has been uploaded in a synchronize.
+        /// </summary>
+        public bool SyncingCompleted { get; set; }
     }
 }

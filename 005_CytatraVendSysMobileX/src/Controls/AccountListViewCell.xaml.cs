@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 
 namespace Cytatra.VendSysMobileX.Controls
 {
-    [XamlFilePath("Controls\\AccountListViewCell.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AccountListViewCell : ViewCell
     {

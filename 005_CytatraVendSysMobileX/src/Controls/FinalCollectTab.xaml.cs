@@ -5,8 +5,8 @@ using Cytatra.VendSysMobileX.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Syncfusion.ListView.XForms;
+using ScrollToPosition = Xamarin.Forms.ScrollToPosition;
 using System.Threading.Tasks;
-using Depends;
 using System.Runtime.CompilerServices;
 
 namespace Cytatra.VendSysMobileX.Controls

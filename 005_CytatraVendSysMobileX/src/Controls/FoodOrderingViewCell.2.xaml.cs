@@ -1,9 +1,5 @@
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.MobileXApiModel;
 using Xamarin.Forms;
-using Cytatra.VendSysMobileX.Tools.Converters;
-using Cytatra.VendSysMobileX.Tools;
-using Cytatra.VendSysMobileX.Tools.Resources;
 using Xamarin.Essentials;
 
 namespace Cytatra.VendSysMobileX.Controls

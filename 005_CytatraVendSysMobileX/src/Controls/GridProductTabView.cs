@@ -7,11 +7,10 @@ using Xamarin.Forms.Xaml;
 using Cytatra.VendSysMobileX.Helpers;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms.StyleSheets;
-using MobileXClient.Interfaces;
 using MobileXClient;
 using MobileXApiModel;
-using Cytatra.VendsysMobileX.Helpers;
 using Syncfusion.ListView.XForms;
+using ScrollToPosition = Xamarin.Forms.ScrollToPosition;
 
 namespace Cytatra.VendSysMobileX.Controls
 {

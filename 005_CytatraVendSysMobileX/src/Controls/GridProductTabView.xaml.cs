@@ -4,10 +4,7 @@ using Syncfusion.ListView.XForms;
 using Cytatra.VendSysMobileX.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using VendSysMobileX;
 using Cytatra.VendSysMobileX.Models;
-using VendSysMobileX.Services.Models;
-using Cytatra.VendSysMobileX.ViewModels.TransferAndRestock;
 
 namespace Cytatra.VendSysMobileX.Controls
 {

@@ -1,4 +1,3 @@
-using Cytatra.VendSysMobileX.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

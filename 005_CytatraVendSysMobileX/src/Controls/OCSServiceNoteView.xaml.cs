@@ -3,8 +3,6 @@ using Xamarin.Forms.Xaml;
 
 using Cytatra.VendSysMobileX.Model;
 
-using MobileX.Api.Model.OCS;
-
 namespace Cytatra.VendSysMobileX.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

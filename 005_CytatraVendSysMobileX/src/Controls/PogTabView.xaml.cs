@@ -1,9 +1,7 @@
 using System;
 using Xamarin.Forms;
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.VendSysMobileX.DataAccess;
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.ServiceBll;
 using Cytatra.VendSysMobileX.ViewModels;
 using Xamarin.Forms.Xaml;
 using Cytatra.VendSysMobileX.Model;

@@ -4,14 +4,8 @@ using Cytatra.VendSysMobileX.Model;
 
 namespace Cytatra.VendSysMobileX.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PurchaseInvoiceChoice : ContentView
     {
-        public PurchaseInvoiceChoice()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one row template whose values all come from bindings on the row's BindingContext,
         /// so the same cell can serve every order in the list.

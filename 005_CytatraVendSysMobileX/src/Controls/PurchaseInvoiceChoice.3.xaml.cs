@@ -2,15 +2,11 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using Cytatra.VendSysMobileX.DataModels;
-using Cytatra.VendSysMobileX.Views;
-using Syncfusion.Data.Extensions;
 using Cytatra.VendSysMobileX.ViewModels;
 using CommunityToolkit.Mvvm.Input;
 
 namespace Cytatra.VendSysMobileX.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PurchaseInvoiceChoice : ContentView
     {
         public PurchaseInvoiceChoice()
@@ -22,9 +18,14 @@ namespace Cytatra.VendSysMobileX.Controls
             BindingContext = new PurchaseInvoiceDeliverySelectionViewModel();
         }
 
+        /// <summary>
+        /// A row shows as selected while its order or invoice is the selected one.
+        /// </summary>
         private void ViewCell_Appearing(object sender, EventArgs e)
         {
-            VisualStateManager.GoToState(GridRootContainer, (bool)BindingContext == true ? "Selected" : "Normal");
+            var cell = (ViewCell)sender;
+            var vm = (PurchaseInvoiceDeliverySelectionViewModel)BindingContext;
+            VisualStateManager.GoToState(cell.View, cell.BindingContext == vm.SelectedPurchaseOrder || cell.BindingContext == vm.SelectedPurchaseInvoice ? "Selected" : "Normal");
         }
 
         private DataTemplate CreateDeliveryItemTemplate()
@@ -92,21 +93,6 @@ namespace Cytatra.VendSysMobileX.Controls
                 viewCell.View = outerGrid;
                 return viewCell;
             });
-        }
-
-        /// <summary>
-        /// Looks in this control's resources first, then the application's. It returns null if
-        /// neither has the key, and the cast throws if the key holds something other than a Style.
-        /// </summary>
-        private Style FindStyle(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-                return (Style)value;
-
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-                return (Style)value;
-
-            return null;
         }
     }
 }

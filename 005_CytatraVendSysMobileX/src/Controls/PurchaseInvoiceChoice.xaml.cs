@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using Syncfusion.XForms.Buttons;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Newtonsoft.Json;
-using MobileXApiModel.Models;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using CommunityToolkit.Mvvm.Messaging.Messages;
@@ -20,11 +18,6 @@ namespace Cytatra.VendSysMobileX.Controls
         private ListView purchaseOrderListView;
         private ListView supplierListView;
         private ListView purchaseInvoiceListView;
-
-        public PurchaseInvoiceChoice()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// A missing key throws, and a resource of the wrong type fails the caller's cast.
@@ -371,6 +364,50 @@ namespace Cytatra.VendSysMobileX.Controls
             mainGrid.Children.Add(cancelButton);
 
             Content = mainGrid;
+        }
+
+        /// <summary>
+        /// Builds a purchase order row.
+        /// </summary>
+        private sealed class bom
+        {
+            internal PurchaseInvoiceChoice root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate()
+            {
+                return root.CreateInvoiceCell();
+            }
+        }
+
+        /// <summary>
+        /// Builds a supplier row.
+        /// </summary>
+        private sealed class bon
+        {
+            internal PurchaseInvoiceChoice root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate()
+            {
+                var cell = new TextCell();
+                cell.SetBinding(TextCell.TextProperty, "SupplierName");
+                return cell;
+            }
+        }
+
+        /// <summary>
+        /// Builds a saved invoice row.
+        /// </summary>
+        private sealed class boo
+        {
+            internal PurchaseInvoiceChoice root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate()
+            {
+                return root.CreateDeliveryItemTemplate().CreateContent();
+            }
         }
     }
 

@@ -1,5 +1,5 @@
 using Cytatra.VendSysMobileX.Model;
-using Cytatra.VendSysMobileX.PageModels.ServicePageModels;
+using Cytatra.VendSysMobileX.ViewModels;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -13,6 +13,27 @@ namespace Cytatra.VendSysMobileX.Controls
         private Label FillsTabLabel;
         private Label HistoryTabLabel;
         private Label AlertsTabLabel;
+
+        private ServiceMachinesViewModel ViewModel => (ServiceMachinesViewModel)BindingContext;
+
+        // The selected tab is kept by the view model, which the lists and headers bind to.
+        private bool AssetInfoFillsSelected
+        {
+            get => ViewModel.AssetInfoFillsSelected;
+            set => ViewModel.AssetInfoFillsSelected = value;
+        }
+
+        private bool AssetInfoHistorySelected
+        {
+            get => ViewModel.AssetInfoHistorySelected;
+            set => ViewModel.AssetInfoHistorySelected = value;
+        }
+
+        private bool AssetInfoAlertsSelected
+        {
+            get => ViewModel.AssetInfoAlertsSelected;
+            set => ViewModel.AssetInfoAlertsSelected = value;
+        }
 
         public ServiceMachinesAssetInfoView()
         {
@@ -136,7 +157,8 @@ namespace Cytatra.VendSysMobileX.Controls
             {
                 Margin = new Thickness(5),
                 Padding = new Thickness(5),
-                HorizontalOptions = horizontalOptions
+                HorizontalOptions = horizontalOptions,
+                ClassId = label.Text.ToLower()
             };
             Grid.SetColumn(tab, column);
             // The tab colour is bound to a property on the BindingContext, so the page's data
@@ -280,6 +302,51 @@ namespace Cytatra.VendSysMobileX.Controls
                     AlertsTabLabel.FontAttributes = FontAttributes.Bold;
                 }
                 
+            }
+        }
+
+        private sealed class FillsTemplateLoader
+        {
+            internal ServiceMachinesAssetInfoView root;
+
+            internal object LoadDataTemplate()
+            {
+                return root.LoadAssetRowTemplate();
+            }
+        }
+
+        /// <summary>
+        /// A history row: date, type and sales under the 3:4:3 history header.
+        /// </summary>
+        private sealed class HistoryTemplateLoader
+        {
+            internal ServiceMachinesAssetInfoView root;
+
+            internal object LoadDataTemplate()
+            {
+                var grid = new Grid { HorizontalOptions = LayoutOptions.Fill };
+                string[] paths = { "Date", "Type", "Sales" };
+                double[] widths = { 3, 4, 3 };
+                for (int i = 0; i < paths.Length; i++)
+                {
+                    grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(widths[i], GridUnitType.Star) });
+                    var label = new Label();
+                    label.SetBinding(Label.TextProperty, paths[i], stringFormat: i == 0 ? "{0:d}" : null);
+                    SetIdiomFontSize(label);
+                    Grid.SetColumn(label, i);
+                    grid.Children.Add(label);
+                }
+                return grid;
+            }
+        }
+
+        private sealed class AlertsTemplateLoader
+        {
+            internal ServiceMachinesAssetInfoView root;
+
+            internal object LoadDataTemplate()
+            {
+                return root.CreateAssetInfoTemplate().CreateContent();
             }
         }
     }

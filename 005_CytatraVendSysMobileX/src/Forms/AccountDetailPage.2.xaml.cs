@@ -7,6 +7,8 @@ namespace Cytatra.VendSysMobileX.Forms {
     public partial class AccountDetailPage : ContentPage {
         
         private sealed partial class bfd {
+
+            internal object[] parentValues;
             
             internal object LoadDataTemplate() {
                 // This can be null when no name scope in parentValues knows "accountDetailPage".

@@ -7,6 +7,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using Application = Xamarin.Forms.Application;
+using ListView = Xamarin.Forms.ListView;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace Cytatra.VendSysMobileX.Forms;
 
@@ -16,6 +19,9 @@ public partial class AccountDetailPage : ContentPage
     {
         InitializeComponent();
         On<iOS>().SetUseSafeArea(true);
+        BindableLayout.SetItemTemplate(InstructionList, CreateInstructionLabelTemplate());
+        ButtonListCollectionView.ItemTemplate = CreateOptionButtonTemplate();
+        ContactList.ItemTemplate = new DataTemplate(new bfd { parentValues = new object[] { this } }.LoadDataTemplate);
     }
     
     protected override void OnAppearing()

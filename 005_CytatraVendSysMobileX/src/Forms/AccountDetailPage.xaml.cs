@@ -1,7 +1,4 @@
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.VendSysMobileX.Services.ViewMessages;
-using Cytatra.VendSysMobileX.ViewModel;
-using Cytatra.VendSysMobileX.ViewModel.LocalModel;
 using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -10,7 +7,6 @@ using VSModel = Cytatra.VendsysMobileX.Model;
 namespace Cytatra.VendSysMobileX.Forms
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Forms\\AccountDetailPage.xaml")]
     public partial class AccountDetailPage : ContentPage
     {
         /// <summary>

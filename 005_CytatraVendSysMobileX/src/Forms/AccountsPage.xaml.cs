@@ -5,6 +5,7 @@ using Cytatra.VendSysMobileX.ViewModels;
 using Cytatra.VendSysMobileX.Helpers;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace Cytatra.VendSysMobileX.Forms
 {

@@ -17,7 +17,7 @@ namespace Cytatra.VendSysMobileX.Forms
 		{
 			InitializeComponent();
 
-			NavigationPage.SetHasNavigationBar(this, false);
+			Xamarin.Forms.NavigationPage.SetHasNavigationBar(this, false);
 
 			On<iOS>().SetUseSafeArea(true);
 
@@ -57,7 +57,7 @@ namespace Cytatra.VendSysMobileX.Forms
 			// Size changes reach the binding context only when it is a ViewModel; any other
 			// context, or none, makes this a no-op.
 			var container = this.BindingContext as ViewModel;
-			container?.OnSizeChanged(sender as VisualElement);
+			container?.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
 		}
 	}
 }

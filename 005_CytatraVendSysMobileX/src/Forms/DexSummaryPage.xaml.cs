@@ -2,7 +2,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.Helpers.MessageTypes;
+using static Cytatra.VendSysMobileX.Helpers.MessageTypes;
 using Cytatra.VendSysMobileX.ViewModels;
 
 namespace Cytatra.VendSysMobileX.Forms

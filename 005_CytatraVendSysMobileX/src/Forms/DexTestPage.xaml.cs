@@ -11,7 +11,7 @@ namespace Cytatra.VendSysMobileX.Forms
         public DexTestPage()
         {
             InitializeComponent();
-            NavigationPage.SetHasNavigationBar(this, true);
+            Xamarin.Forms.NavigationPage.SetHasNavigationBar(this, true);
             DebugInfo.WriteInfoLine("DexTestPage constructor, setting BindingContext...", true);
             On<Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
         }
@@ -49,7 +49,7 @@ namespace Cytatra.VendSysMobileX.Forms
             var vm = BindingContext as ViewModel;
             if(vm != null)
             {
-                vm.OnSizeChanged(sender as VisualElement);
+                vm.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
             }
         }
     }

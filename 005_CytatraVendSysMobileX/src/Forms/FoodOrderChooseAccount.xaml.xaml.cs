@@ -4,13 +4,12 @@ using System.Runtime.CompilerServices;
 using Cytatra.VendSysMobileX;
 using Cytatra.VendSysMobileX.ViewModels;
 using System.Xml.Serialization;
-using Plugin.Media;
-using Plugin.Media.Abstractions;
-using Plugin.ImageEdit;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Essentials;
 using Xamarin.Forms.Xaml;
+using NavigationPage = Xamarin.Forms.NavigationPage;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace Cytatra.VendSysMobileX.Forms
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Cytatra.VendSysMobileX.Controls;
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.Resources;
-using Cytatra.VendSysMobileX.ViewModel;
+using Cytatra.VendSysMobileX.Models;
+using Cytatra.VendSysMobileX.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -31,7 +31,13 @@ namespace Cytatra.VendSysMobileX.Forms
         public InvTransferPage()
         {
             this.InitializeComponent();
+            this.BindingContext = this.vm = App.Locator.InvTransferViewModel;
         }
+
+        /// <summary>
+        /// Lets the page that opens this one set up the view model before the push.
+        /// </summary>
+        public InvTransferViewModel viewModel => this.vm;
 
         #endregion Constructor
 
@@ -46,14 +52,13 @@ namespace Cytatra.VendSysMobileX.Forms
         {
             base.OnAppearing();
 
-            // The view model is taken from the BindingContext set by whoever pushed the page, so
-            // it must be set before the page appears; every handler below uses vm and relies on
-            // this assignment having run.
+            // The view model is taken from the BindingContext; every handler below uses vm and
+            // relies on this assignment having run.
             this.vm = this.BindingContext as InvTransferViewModel;
-            // LoadData is not awaited, so the page shows before the data arrives, and its
-            // exceptions go to IErrorHandler. This runs on every appearance, including the return
-            // from InvTransferAddProductsPage, so the list is reloaded then.
-            this.vm.LoadData().FireAndForgetSafeAsync(DependencyService.Get<IErrorHandler>());
+            // LoadData is not awaited, so the page shows before the data arrives; it reports its
+            // own errors. This runs on every appearance, including the return from
+            // InvTransferAddProductsPage, so the list is reloaded then.
+            _ = this.vm.LoadData();
         }
 
         /// <summary>
@@ -92,10 +97,10 @@ namespace Cytatra.VendSysMobileX.Forms
         {
             try
             {
-                // The ImageButton's BindingContext is the row's InvTransferDetail, which is how
+                // The ImageButton's BindingContext is the row's InvTransferDetailItem, which is how
                 // the tapped line is identified. Nothing is removed unless the view model
                 // currently allows editing.
-                if ((sender as ImageButton).BindingContext is InvTransferDetail itd && this.vm.AllowEdit)
+                if ((sender as ImageButton).BindingContext is InvTransferDetailItem itd && this.vm.AllowEdit)
                 {
                     this.vm.LstInvTransferDetails.Remove(itd);
 
@@ -127,10 +132,8 @@ namespace Cytatra.VendSysMobileX.Forms
             try
             {
                 var result = await this.vm.TransferDocument();
-                // The parent's header and status are set before the pop so the parent shows the
-                // transfer result as soon as it reappears.
-                this.vm.ParentViewModel.Header = I18N.InvoiceMessageTitle;
-                I18N.ApplyStatusMessage(this.vm.ParentViewModel, result);
+                // The user reads what became of the transfer before the page closes.
+                await this.vm.ShowOkMessageAsync(this.Title, result);
 
                 await this.Navigation.PopAsync();
                 return;
@@ -223,6 +226,17 @@ namespace Cytatra.VendSysMobileX.Forms
         {
             // Any quantity entry taking focus switches editing on.
             this.vm.AllowEdit = true;
+        }
+
+        /// <summary>
+        /// Line tapped event handler: selects or deselects the line
+        /// </summary>
+        void TapGestureRecognizer_Tapped(object sender, System.EventArgs e)
+        {
+            if ((sender as BindableObject)?.BindingContext is InvTransferDetailItem line)
+            {
+                line.IsSelected = !line.IsSelected;
+            }
         }
 
         /// <summary>
@@ -358,11 +372,8 @@ namespace Cytatra.VendSysMobileX.Forms
             // The error is logged before the message box is shown, so it is recorded even if the
             // dialog fails. As async void, this returns to the caller without waiting for the user
             // to close the dialog.
-            var logService = DependencyService.Get<ILogService>();
-            logService.LogError(ex);
-
-            var mbox = DependencyService.Get<IMessageboxService>();
-            await mbox.Show(I18N.UnhandledException, ex.Message, I18N.OK, null);
+            DebugInfo.WriteErrorLine(ex.ToString());
+            await App.Locator.MessageBoxService.ShowOkMessageAsync(Strings.Error, ex.Message);
         }
 
         #endregion Private methods

@@ -1,4 +1,5 @@
 using Cytatra.VendSysMobileX.Code;
+using Cytatra.VendSysMobileX.ViewModels;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -9,10 +10,34 @@ namespace Cytatra.VendSysMobileX.Forms
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InventoryTransactionPage : ContentPage
     {
+        public readonly InventoryTransactionViewModel viewModel;
+        ListView TransactionListView;
+
+        /// <summary>
+        /// Width of the two button grids, kept by RedrawPage.
+        /// </summary>
+        public double MainWidth { get; set; }
+
         public InventoryTransactionPage()
         {
             //...Renders the virtual view framework of the page.
             InitializeComponent();
+            viewModel = App.Locator.InventoryTransactionViewModel;
+            BindingContext = viewModel;
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            viewModel.OnAppearing();
+        }
+
+        private static object LoadTransactionTemplate()
+        {
+            TextCell LCell = new TextCell();
+            LCell.SetBinding(TextCell.TextProperty, "Description");
+            LCell.SetBinding(TextCell.DetailProperty, "DisplayDetail");
+            return LCell;
         }
 
         private void InitializeComponent()
@@ -77,6 +102,7 @@ namespace Cytatra.VendSysMobileX.Forms
                 BackgroundColor = Color.Transparent,
                 ItemTemplate = new DataTemplate(LoadTransactionTemplate)
             };
+            TransactionListView.SetBinding(ListView.ItemsSourceProperty, "InventoryTransactionList");
             TransactionListView.SetBinding(ListView.SelectedItemProperty, "SelectedTransaction");
 
             Frame LExistingFrame = CreateSectionFrame(2, 3, CreateSectionGrid("Existing Inventory Transaction", TransactionListView));
@@ -200,9 +226,9 @@ namespace Cytatra.VendSysMobileX.Forms
                 RowSpacing = 1,
                 Margin = new Thickness(0, 0, 0, 5)
             };
-            // The width comes from MainWidth on the binding context, so both button grids follow
-            // RedrawPage on every size change.
-            LGrid.SetBinding(VisualElement.WidthRequestProperty, "MainWidth");
+            // The width comes from the page's MainWidth, so both button grids follow RedrawPage on
+            // every size change.
+            LGrid.SetBinding(VisualElement.WidthRequestProperty, new Binding(nameof(MainWidth), source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(InventoryTransactionPage))));
             for (int LRow = 0; LRow < 4; LRow++)
                 LGrid.RowDefinitions.Add(new RowDefinition { Height = GetIdiomRowHeight() });
             LGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });

@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Cytatra.MobileX.Mobile.Client;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.ViewModels;
@@ -79,7 +78,7 @@ namespace Cytatra.VendSysMobileX.Forms
 		{
 			if (BindingContext is ViewModel vm)
 			{
-				vm.OnSizeChanged(sender as VisualElement);
+				vm.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
 			}
 		}
 		

@@ -14,7 +14,7 @@ namespace Cytatra.VendSysMobileX.Forms
         /// </summary>
         private void InitializeComponent()
         {
-            SetBinding(TitleProperty, "PickListLabel");
+            this.SetBinding(TitleProperty, "PickListLabel");
             Style = (Style)Application.Current.Resources["DefaultPage"];
             SizeChanged += ContentPage_SizeChanged;
 

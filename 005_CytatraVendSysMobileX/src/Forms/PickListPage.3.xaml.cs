@@ -1,4 +1,3 @@
-using System.Drawing.Text;
 using Syncfusion.XForms.ComboBox;
 using Xamarin.Forms;
 

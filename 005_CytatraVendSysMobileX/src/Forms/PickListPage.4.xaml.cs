@@ -12,6 +12,8 @@ namespace Cytatra.VendSysMobileX.Forms
 	{
 		private sealed partial class PickItemTemplate
 		{
+			internal object[] parentValues;
+
 			internal object LoadDataTemplate()
 			{
 				RowDefinition rowDefinition = new RowDefinition();

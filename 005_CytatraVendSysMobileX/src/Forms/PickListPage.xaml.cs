@@ -3,13 +3,14 @@ using System;
 using Xamarin.Forms;
 using Syncfusion.XForms.ComboBox;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
-using MobileXApiModel.Content;
+using Xamarin.Forms.PlatformConfiguration;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Forms.Xaml;
 using MobileXApiModel;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 using Cytatra.VendSysMobileX.Controls;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace Cytatra.VendSysMobileX.Forms
 {
@@ -17,6 +18,15 @@ namespace Cytatra.VendSysMobileX.Forms
 	[XamlFilePath("Forms\\PickListPage.xaml")]
 	public partial class PickListPage : ContentPage
 	{
+		private PickListPage pickListPage;
+		private StackLayout MainStack;
+		private Grid HeaderGrid;
+		private SfCheckBox checkBox;
+		private SfComboBox cbItems;
+		private Xamarin.Forms.ListView ItemsListView;
+		private Xamarin.Forms.ListView TransactionListView;
+		private Xamarin.Forms.ListView MachineListView;
+
 		public PickListPage()
 		{
 			InitializeComponent();
@@ -40,6 +50,14 @@ namespace Cytatra.VendSysMobileX.Forms
 			(BindingContext as PickListViewModel).ScrollToItemGroup(ItemsListView, e.Value);
 
 		}
+
+		// Row and group header builders of the three lists.
+		private object CreateItemsListGroupHeader() => CreateGroupHeaderTemplate().CreateContent();
+		private object CreateItemsListCell() => new PickItemTemplate().LoadDataTemplate();
+		private object CreateTransactionListGroupHeader() => CreateBoldGroupHeaderTemplate().CreateContent();
+		private object CreateTransactionListCell() => CreatePickItemTemplate().CreateContent();
+		private object CreateMachineListGroupHeader() => CreateBoldGroupHeaderTemplate().CreateContent();
+		private object CreateMachineListCell() => new bgj().LoadDataTemplate();
 
 		private void ContentPage_SizeChanged(object sender, EventArgs e)
 		{

@@ -13,7 +13,7 @@ namespace Cytatra.VendSysMobileX.Forms
         public PlanogramBuilderAccountPage()
         {
             InitializeComponent();
-            On<iOS>().SetUseSafeArea(true);
+            On<Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
 
             BindingContext = App.Locator.PlanogramBuilderAccountViewModel;
         }
@@ -32,7 +32,7 @@ namespace Cytatra.VendSysMobileX.Forms
             // they are ignored.
             if (BindingContext is ViewModels.ViewModel vm)
             {
-                vm.OnSizeChanged(sender as VisualElement);
+                vm.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
             }
         }
     }

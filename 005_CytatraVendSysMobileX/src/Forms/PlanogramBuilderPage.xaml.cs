@@ -109,7 +109,7 @@ namespace Cytatra.VendSysMobileX.Forms
             // null is skipped here.
             if (viewModel != null)
             {
-                viewModel.OnSizeChanged(sender as VisualElement);
+                viewModel.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
             }
         }
 

@@ -1,4 +1,4 @@
-using Cytatra.VendSysMobileX.Helpers.MessageTypes;
+using static Cytatra.VendSysMobileX.Helpers.MessageTypes;
 using Xamarin.Forms;
 using System;
 using Xamarin.Forms.PlatformConfiguration;
@@ -32,7 +32,7 @@ namespace Cytatra.VendSysMobileX.Forms
         {
             var customViewModel = BindingContext as ViewModels.ViewModel;
             // Does nothing when the binding context is not a ViewModel.
-            customViewModel?.OnSizeChanged(sender as VisualElement);
+            customViewModel?.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
         }
         #endregion
     }

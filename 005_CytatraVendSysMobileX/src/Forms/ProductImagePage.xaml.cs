@@ -45,7 +45,7 @@ namespace Cytatra.VendSysMobileX.Forms
             ViewModels.ViewModel _Vm = this.BindingContext as ViewModels.ViewModel;
             if (_Vm != null)
             {
-                _Vm.OnSizeChanged(sender as VisualElement);
+                _Vm.OnSizeChanged(sender as Xamarin.Forms.VisualElement);
             }
         }
     }

@@ -2,6 +2,8 @@ using Cytatra.VendSysMobileX.ViewModels;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using NavigationPage = Xamarin.Forms.NavigationPage;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 
 namespace Cytatra.VendSysMobileX.Forms

@@ -8,6 +8,8 @@ namespace Cytatra.VendSysMobileX.Forms
     {
         private sealed partial class ServiceCallPhotoTemplate
         {
+            internal ServiceCallEditView root;
+
             /// <summary>
             /// Builds one photo tile per bound item; each call returns a fresh element tree, so
             /// tiles never share views. Bindings without a source resolve against the item's

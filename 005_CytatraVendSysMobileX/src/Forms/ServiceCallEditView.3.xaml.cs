@@ -1,19 +1,9 @@
-using MobileXModel.Helpers;
 using Cytatra.VendSysMobileX.Controls;
 using Cytatra.VendSysMobileX.Models;
-using Cytatra.VendSysMobileX.ViewModel;
-using Cytatra.VendSysMobileX.Models.Zebra;
 using System;
-using Syncfusion.SfDataGrid.XForms;
-using Cytatra.VendSysMobileX.CustomHandlers;
-using MobileXModel;
-using VendSysServices.ViewModel;
+using MobileXApiModel.Model.Technician;
 
 using Xamarin.Forms;
-using Cytatra.VendSysMobileX.Forms.CallForms;
-using static Cytatra.VendSysMobileX.UI.GlobalMessages;
-using Cytatra.VendSysMobileX.Models.AUA;
-using Cytatra.VendSysMobileX.Controls.AUAControl.Extension;
 
 namespace Cytatra.VendSysMobileX.Forms
 {
@@ -125,39 +115,43 @@ namespace Cytatra.VendSysMobileX.Forms
             });
         }
 
-        private void PlannedQty_DoubleTapped(object sender, EventArgs e)
+        /// <summary>
+        /// Shows the product line's planned and used quantities and cost.
+        /// </summary>
+        private async void ServiceCallProduct_DoubleTapped(object sender, EventArgs e)
         {
-            // The service is resolved before the setting is checked, so this lookup happens even
-            // when number display is off.
-            var service = Locator.Container.Get<ILabel>();
-            var value = ((BindableObject)sender).BindingContext as ServiceCallProduct;
-            // With number display switched off, the double tap opens nothing.
-            if (!GlobalSettings.HideDisplayNumbers)
+            var value = ((BindableObject)sender).BindingContext as TechnicianServiceCallProduct;
+            await DisplayAlert(value.Description, $"Planned: {value.PlannedQty}\nUsed: {value.UsedQty}\nCost: {value.Cost:C}", Strings.OK);
+        }
+
+        /// <summary>
+        /// Each quantity or cost column asks for its new value; an answer that is not a number
+        /// leaves it as it was.
+        /// </summary>
+        private async void PlannedQty_DoubleTapped(object sender, EventArgs e)
+        {
+            var value = ((BindableObject)sender).BindingContext as TechnicianServiceCallProduct;
+            if (decimal.TryParse(await DisplayPromptAsync("Planned Qty", value.Description, initialValue: value.PlannedQty.ToString(), keyboard: Keyboard.Numeric), out var qty))
             {
-                // Each quantity or cost column passes its own item package id, together with the
-                // service call id, under the service call transaction type.
-                service.ShowDransaction(value.PlannedItemPackageId, Enums.DransactionsTransactionTypeEnum.ServiceCall, value.ServiceCallId);
+                value.PlannedQty = qty;
             }
         }
 
-        private void UsedQty_DoubleTapped(object sender, EventArgs e)
+        private async void UsedQty_DoubleTapped(object sender, EventArgs e)
         {
-            var service = Locator.Container.Get<ILabel>();
-            var value = ((BindableObject)sender).BindingContext as ServiceCallProduct;
-            if (!GlobalSettings.HideDisplayNumbers)
+            var value = ((BindableObject)sender).BindingContext as TechnicianServiceCallProduct;
+            if (decimal.TryParse(await DisplayPromptAsync("Used Qty", value.Description, initialValue: value.UsedQty.ToString(), keyboard: Keyboard.Numeric), out var qty))
             {
-                service.ShowDransaction(value.UsedItemPackageId, Enums.DransactionsTransactionTypeEnum.ServiceCall,value.ServiceCallId);
+                value.UsedQty = qty;
             }
-
         }
 
-        private void Cost_DoubleTapped(object sender, EventArgs e)
+        private async void Cost_DoubleTapped(object sender, EventArgs e)
         {
-            var service = Locator.Container.Get<ILabel>();
-            var value = ((BindableObject)sender).BindingContext as ServiceCallProduct;
-            if (!GlobalSettings.HideDisplayNumbers)
+            var value = ((BindableObject)sender).BindingContext as TechnicianServiceCallProduct;
+            if (decimal.TryParse(await DisplayPromptAsync("Cost", value.Description, initialValue: value.Cost.ToString(), keyboard: Keyboard.Numeric), out var cost))
             {
-                service.ShowDransaction(value.CostItemPackageId, Enums.DransactionsTransactionTypeEnum.ServiceCall, value.ServiceCallId);
+                value.Cost = cost;
             }
         }
     }

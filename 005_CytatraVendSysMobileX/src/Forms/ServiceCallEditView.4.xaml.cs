@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using MobileXApiModel.Model.Technician;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -17,7 +18,7 @@ namespace Cytatra.VendSysMobileX.Forms
             try
             {
                 bool found = false;
-                foreach (ScHistory row in Model.ScHistory)
+                foreach (TechnicianServiceCallHistoryItem row in Model.History)
                 {
                     // Rows with a null status are passed over in this pass.
                     if (row.Status != null)
@@ -33,7 +34,7 @@ namespace Cytatra.VendSysMobileX.Forms
 
                 if (found == false)
                 {
-                    foreach (ScHistory row in Model.ScHistory)
+                    foreach (TechnicianServiceCallHistoryItem row in Model.History)
                     {
                         // Reached only when no row is "Open"; Key 0 marks an entry not yet saved.
                         if (row.Key == 0)
@@ -47,9 +48,9 @@ namespace Cytatra.VendSysMobileX.Forms
 
                 if (found == false)
                 {
-                    if (Model.ScHistory.Count > 0)
+                    if (Model.History.Count > 0)
                     {
-                        ServiceCallItemHistory(Model.ScHistory.List[0]);
+                        ServiceCallItemHistory(Model.History[0]);
                     }
                 }
 
@@ -61,6 +62,14 @@ namespace Cytatra.VendSysMobileX.Forms
             }
 
             return;
+        }
+
+        /// <summary>
+        /// Shows one history entry in full.
+        /// </summary>
+        private async void ServiceCallItemHistory(TechnicianServiceCallHistoryItem row)
+        {
+            await DisplayAlert(row.Status, $"{row.Updated}\n{row.Assigned}\n{row.Cause}\n{row.Correction}\n{row.Notes}", Strings.OK);
         }
     }
 }

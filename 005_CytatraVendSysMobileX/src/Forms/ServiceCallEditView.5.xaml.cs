@@ -1,13 +1,11 @@
 using Cytatra.VendSysMobileX.Controls;
 using MobileXClient;
-using Syncfusion.SfPdfViewer.XForms;
 
 using System;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Syncfusion.Data;
 
 
 namespace Cytatra.VendSysMobileX.Forms

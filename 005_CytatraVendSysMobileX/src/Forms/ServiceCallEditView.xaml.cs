@@ -1,30 +1,88 @@
 using Cytatra.VendsysMobileX.Model;
-using Cytatra.VendsysMobileX.Rendering;
-using Syncfusion.SfNumericUpDown.XForms;
-using Cytatra.VendSysMobile.Integration;
 using Cytatra.VendSysMobileX.Controls;
-using Cytatra.VendSysMobileX.Forms.ViewModel;
+using Cytatra.VendSysMobileX.ViewModels;
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using VendSysMobile.DomainModel.ViewModel;
-using VendSysMobile.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Threading.Tasks;
-using Cytatra.VendSysMobile.Common;
 using MobileXApiModel.Model.Technician;
 using MobileXApiModel.Model;
-using Cytatra.VendSysMobile.Client;
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.Managers;
 using MobileXClient;
-using Cytatra.VendSysMobileX.Controls.PopupComponent;
 
 namespace Cytatra.VendSysMobileX.Forms
 {
     public partial class ServiceCallEditView : ContentPage
     {
+        private readonly ServiceCallsViewModel serviceCallsViewModel;
+        private readonly Func<bool> _providedBackAction;
+
+        /// <summary>
+        /// Edits the service call with the id, or a new one when the id is 0. Back cancels the
+        /// edit; Save sends the call's updates.
+        /// </summary>
+        public ServiceCallEditView(ServiceCallsViewModel serviceCallsViewModel, int serviceCallId)
+            : this()
+        {
+            this.serviceCallsViewModel = serviceCallsViewModel;
+            _providedBackAction = () =>
+            {
+                _ = serviceCallsViewModel.OnCancelEditServiceCall();
+                return true;
+            };
+            ToolbarItems.Add(new ToolbarItem("Save", null, async () => await serviceCallsViewModel.OnUpdateServiceCallDetails()));
+            LoadServiceCall(serviceCallId);
+        }
+
+        private async void LoadServiceCall(int serviceCallId)
+        {
+            await serviceCallsViewModel.OnLoadServiceCallCommand(serviceCallId);
+            BindingContext = serviceCallsViewModel.SelectedServiceCall;
+        }
+
+        private bool IsLoading
+        {
+            get => serviceCallsViewModel.IsBusy;
+            set => serviceCallsViewModel.IsBusy = value;
+        }
+
+        private List<TechnicianServiceCallProduct> AllServiceCallProducts => serviceCallsViewModel.AllServiceCallProducts;
+
+        private TechnicianServiceCallModel Model => serviceCallsViewModel.SelectedServiceCall;
+
+        /// <summary>
+        /// Ends choosing products: no product stays ticked.
+        /// </summary>
+        void CancelSelectServiceCallProduct_Clicked(object sender, EventArgs e)
+        {
+            AllServiceCallProducts.ForEach(p => p.Selected = false);
+        }
+
+        /// <summary>
+        /// Shows who took the photo, and when, under its caption.
+        /// </summary>
+        async void ServiceCallPhoto_Tapped(object sender, EventArgs e)
+        {
+            if ((sender as BindableObject)?.BindingContext is ServiceCallPhoto photo)
+            {
+                await DisplayAlert(photo.Caption, $"{photo.TakenBy} {photo.DateTimeTaken}", Strings.OK);
+            }
+        }
+
+        /// <summary>
+        /// Takes a photo that was not saved yet off the call.
+        /// </summary>
+        void DeleteImageButton_Clicked(object sender, EventArgs e)
+        {
+            if ((sender as BindableObject)?.BindingContext is ServiceCallPhoto photo)
+            {
+                Model.Photos.Remove(photo);
+            }
+        }
+
         async void SaveNewServiceCallProducts_Clicked(object sender, System.EventArgs e)
         {
             try

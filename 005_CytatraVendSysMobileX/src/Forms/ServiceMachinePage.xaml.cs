@@ -1,10 +1,6 @@
 using CommunityToolkit.Mvvm.Messaging;
-using Cytatra.VendSysMobile.Code;
-using Cytatra.MobileX.View.Interfaces;
 using Cytatra.VendSysMobileX.Controls;
 using System;
-using Cytatra.MobileX.View.Messaging;
-using Cytatra.MobileXApiModel.Interface.DTO;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -25,11 +21,19 @@ namespace Cytatra.VendSysMobileX.Forms
         }
 
         /// <summary>
-        /// Wired to SizeChanged in the XAML, so removing it breaks XAML compilation; it currently
-        /// does nothing.
+        /// The grid the view model shows the current tab in, and the scan button it locks while a
+        /// scanned row is scrolled to.
+        /// </summary>
+        public Grid TabPagePresenter => tabPagePresenter;
+        public Button ScanButtonElement => ScanButton;
+
+        /// <summary>
+        /// Wired to SizeChanged in the XAML; the popups take their size from the view model.
         /// </summary>
         private void ContentPage_SizeChanged(object sender, System.EventArgs e)
         {
+            if (BindingContext is ViewModels.ViewModel vm)
+                vm.OnSizeChanged(sender as VisualElement);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Cytatra.VendSysMobileX.Controls;
+using Cytatra.VendSysMobileX.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -16,6 +17,67 @@ namespace Cytatra.VendSysMobileX.Forms
         private Grid AssetInfoDetailsGrid;
         private StackLayout CreateAndPrintServicesOptions;
         private StackLayout CreateAndPrintServicesStatus;
+        private readonly ServiceMachinesViewModel viewModel;
+
+        public ServiceMachinesPage()
+        {
+            InitializeComponent();
+            viewModel = App.Locator.ServiceMachinesViewModel;
+            BindingContext = viewModel;
+            AssetInfoDetailsGrid.Children.Add(new ServiceMachinesAssetInfoView());
+        }
+
+        protected override async void OnAppearing()
+        {
+            base.OnAppearing();
+            await viewModel.LoadServiceMachines();
+        }
+
+        private void ContentPage_SizeChanged(object sender, EventArgs e)
+        {
+            viewModel.OnSizeChanged(this);
+        }
+
+        /// <summary>
+        /// A tapped machine row opens the machine popup.
+        /// </summary>
+        private async void TapGestureRecognizer_Tapped(object sender, EventArgs e)
+        {
+            if ((sender as BindableObject)?.BindingContext is ServiceMachinesViewModel.AssetItem asset)
+            {
+                await viewModel.ShowAssetInfo(asset);
+            }
+        }
+
+        /// <summary>
+        /// The check box of a row selects the machine for service or takes it off.
+        /// </summary>
+        private async void Frame_OnTapped(object sender, EventArgs e)
+        {
+            if ((sender as BindableObject)?.BindingContext is ServiceMachinesViewModel.AssetItem asset)
+            {
+                await viewModel.ToggleAsset(asset);
+            }
+        }
+
+        /// <summary>
+        /// Builds an account location: its name over its machine rows.
+        /// </summary>
+        private sealed class AccountLocationsAssetsTemplateLoader
+        {
+            internal ServiceMachinesPage root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate()
+            {
+                var header = new Label { Style = root.FindResource<Style>("PrimaryLabel"), FontAttributes = FontAttributes.Bold };
+                header.SetBinding(Label.TextProperty, "AccountLocation");
+                var assets = new StackLayout { Spacing = 0 };
+                assets.SetBinding(BindableLayout.ItemsSourceProperty, "Assets");
+                BindableLayout.SetItemTemplate(assets, root.CreateAssetRowTemplate());
+                return new StackLayout { Children = { header, assets } };
+            }
+        }
 
         /// <summary>
         /// Looks in the page's own resources first, then falls back to the application dictionary;

@@ -1,16 +1,77 @@
+using System;
 using MobileXApiModel;
-using Cytatra.VendSysMobileX.Data;
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.VendSysMobileX.Utility;
-using Cytatra.VendSysMobileX.Utility.BackgroundTasks;
-using Cytatra.VendSysMobileX.Utility.Messages;
-using Cytatra.VendSysMobileX.ViewModel;
+using Cytatra.VendSysMobileX.ViewModels;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace Cytatra.VendSysMobileX.Forms
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SynchronizePage : ContentPage
     {
+        private int currentPage;
+
+        public SynchronizePage()
+        {
+            InitializeComponent();
+            NavigationPage.SetHasNavigationBar(this, false);
+            var viewModel = App.Locator.SynchronizeViewModel;
+            viewModel.Page = this;
+            BindingContext = viewModel;
+            OcsList.ItemTemplate = CreateAccountSalesTemplate();
+            CurrentPage = 0;
+        }
+
+        private SynchronizeViewModel ViewModel => (SynchronizeViewModel)BindingContext;
+
+        /// <summary>
+        /// Index of the tab on show; the other tabs are hidden.
+        /// </summary>
+        public int CurrentPage
+        {
+            get => currentPage;
+            set
+            {
+                currentPage = value;
+                for (int i = 0; i < TabPages.Children.Count; i++)
+                {
+                    TabPages.Children[i].IsVisible = i == value;
+                }
+            }
+        }
+
+        public int TabPageCount => TabPages.Children.Count;
+
+        public StackLayout StatusLayout => FinalizeStatus.StatusStackLayout;
+
+        public ScrollView StatusScroll => FinalizeStatus.StatusScrollView;
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            ViewModel.OnPageAppearing();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            ViewModel.OnPageDisappearing();
+        }
+
+        /// <summary>
+        /// The hardware back key does nothing while a sync runs.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            return !ViewModel.CanGoBack || base.OnBackButtonPressed();
+        }
+
+        private void ContentPage_SizeChanged(object sender, EventArgs e)
+        {
+            ViewModel?.OnSizeChanged(sender as VisualElement);
+        }
+
         private DataTemplate CreateAccountSalesTemplate()
         {
             // The factory runs once per cell the list creates, so each row gets its own grid and

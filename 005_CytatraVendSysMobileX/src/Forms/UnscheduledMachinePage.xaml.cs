@@ -8,6 +8,43 @@ namespace Cytatra.VendSysMobileX.Forms
 {
     public partial class UnscheduledMachinePage : ContentPage
     {
+        private SfTabView SfTabView;
+        private SfListView MachineListView;
+
+        public UnscheduledMachinePage()
+        {
+            InitializeComponent();
+            BindingContext = App.Locator.UnscheduledMachineViewModel;
+        }
+
+        private void ContentPage_SizeChanged(object sender, System.EventArgs e)
+        {
+            if (BindingContext is ViewModels.ViewModel vm)
+                vm.OnSizeChanged(sender as VisualElement);
+        }
+
+        private object LoadAccountItemTemplate()
+        {
+            return CreateTwoLineItem("AccountName", "FullAddress");
+        }
+
+        private object LoadMachineItemTemplate()
+        {
+            return CreateTwoLineItem("AssetNumber", "Description");
+        }
+
+        /// <summary>
+        /// A list row with a bold first line and a second line under it.
+        /// </summary>
+        private static View CreateTwoLineItem(string firstPath, string secondPath)
+        {
+            var first = new Label { Style = (Style)GetResource("PrimaryLabelBegin"), FontAttributes = FontAttributes.Bold };
+            first.SetBinding(Label.TextProperty, firstPath);
+            var second = new Label { Style = (Style)GetResource("SecondaryLabel") };
+            second.SetBinding(Label.TextProperty, secondPath);
+            return new StackLayout { Padding = new Thickness(2), Spacing = 0, Children = { first, second } };
+        }
+
         private void InitializeComponent()
         {
             Title = "Unscheduled Machine";

@@ -75,11 +75,15 @@ namespace Cytatra.VendSysMobileX.Helpers
         public static byte[] Signature { get; set; }
         public static string SignatureName { get; set; }
         public static TaskCompletionSource<bool> SignatureTask { get; set; }
+        public static System.Collections.Generic.IList<global::VendSysMobile.DomainModel.ViewModels.InvoiceHistorySummaryView> InvoiceHistoryDetails { get; set; }
+        public static Models.ScheduledOCSListItem CurrentScheduledOCSListItem { get; set; }
         public static bool IsUpdatingTechnicianServiceCalls { get; set; }
         public static bool IsCreatingNewTechnicianServiceCall { get; set; }
         public static bool IsClosingCreateNewServiceCall { get; set; }
         public static bool PlanogramBuilderDEXRead { get; set; }
         public static TaskCompletionSource<bool> PlanogramBuilderDexReadTask { get; set; }
+        public static string PlanogramBuilderDEXAudit { get; set; }
+        public static Models.DexSummary DexSummary { get; set; }
         public static int PlanogramBuilderAssetId { get; set; }
         public static string PlanogramBuilderAssetNumber { get; set; }
         public static string PlanogramBuilderAccountDescription { get; set; }

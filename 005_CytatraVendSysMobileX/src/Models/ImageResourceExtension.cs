@@ -20,7 +20,7 @@ namespace Cytatra.VendSysMobileX.Models
                 return null;
             // On UWP the resource is looked up in this model's own assembly; on other platforms
             // the assembly is passed as null.
-            return Device.RuntimePlatform == "UWP" ? ImageSource.FromResource(Source, typeof(ImageResourceExtension).GetTypeInfo().Assembly) : ImageSource.FromResource(Source, null);
+            return Device.RuntimePlatform == "UWP" ? ImageSource.FromResource(Source, typeof(ImageResourceExtension).GetTypeInfo().Assembly) : ImageSource.FromResource(Source, (Assembly)null);
         }
     }
 }

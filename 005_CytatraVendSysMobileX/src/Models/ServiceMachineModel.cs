@@ -14,7 +14,7 @@ namespace Cytatra.VendSysMobileX.Models
     public int AccountId { get; set; }
     public bool IsOCS { get; set; }
     public DriverModel Driver { get; set; }
-    public VendSysMobile.DomainModel.RestockModel Restock { get; set; }
+    public global::VendSysMobile.DomainModel.RestockModel Restock { get; set; }
     /// <summary>
     /// Restock lines for this visit; the two lists below hold further restock line sets of the same
     /// view type.
@@ -24,16 +24,16 @@ namespace Cytatra.VendSysMobileX.Models
 
     public List<RestockDetailView> RestockDetailsWithNewPlanogramLanes { get; set; }
 
-    public VendSysMobile.DomainModel.AccountModel Account { get; set; }
-    public List<VendSysMobile.DomainModel.ViewModels.ServiceCallView> ServiceCalls { get; set; }
-    public List<VendSysMobile.DomainModel.ViewModels.ServiceCallView> ServiceTasks { get; set; }
+    public global::VendSysMobile.DomainModel.AccountModel Account { get; set; }
+    public List<global::VendSysMobile.DomainModel.ViewModels.ServiceCallView> ServiceCalls { get; set; }
+    public List<global::VendSysMobile.DomainModel.ViewModels.ServiceCallView> ServiceTasks { get; set; }
     public bool IsFood { get; set; }
-    public List<VendSysMobile.DomainModel.ViewModels.FoodProductFillView> foodProductFilledView { get; set; }
-    public List<VendSysMobile.DomainModel.ViewModels.FoodProductFillView> filledfoodProducts { get; set; }
-    public List<VendSysMobile.DomainModel.ViewModels.FoodProductScanView> scannedFoodProducts { get; set; }
+    public List<global::VendSysMobile.DomainModel.ViewModels.FoodProductFillView> foodProductFilledView { get; set; }
+    public List<global::VendSysMobile.DomainModel.ViewModels.FoodProductFillView> filledfoodProducts { get; set; }
+    public List<global::VendSysMobile.DomainModel.ViewModels.FoodProductScanView> scannedFoodProducts { get; set; }
     public List<AssetPhotoModel> AssetPhotos { get; set; }
-    public List<VendSysMobile.DomainModel.DexMetersModel> DEXMeters { get; set; }
-    public List<VendSysMobile.DomainModel.DexValidationModel> DexValidationMessages { get; set; }
+    public List<global::VendSysMobile.DomainModel.DexMetersModel> DEXMeters { get; set; }
+    public List<global::VendSysMobile.DomainModel.DexValidationModel> DexValidationMessages { get; set; }
 
     /// <summary>
     /// Next id to hand to a new product scan; the caller advances it after each use.

@@ -16,6 +16,7 @@ namespace Cytatra.VendSysMobileX.Models
 		RouteInvTransfer,
 		StandardOrderPar,
 		SyncXml,
-        ServiceCall
+        ServiceCall,
+        RouteLaneTransaction
 	}
 }

@@ -1,4 +1,8 @@
 using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Cytatra.VendSysMobileX.Helpers;
+using SQLite;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Cytatra.VendSysMobileX.Models;
@@ -16,6 +20,11 @@ namespace Cytatra.VendSysMobileX.Services
     /// </summary>
     public class DataAccess : IDataAccess
     {
+        private static readonly object connectionLock = new object();
+        private static readonly Dictionary<SqliteDbType, SQLiteConnection> sharedConnections = new Dictionary<SqliteDbType, SQLiteConnection>();
+        private readonly Dictionary<SqliteDbType, SQLiteConnection> ownConnections = new Dictionary<SqliteDbType, SQLiteConnection>();
+        private readonly Dictionary<SqliteDbType, string> ownPaths;
+
         /// <summary>
         /// While set, every DataAccess made with the default constructor reads the archive
         /// ArchiveName instead of the current database.
@@ -24,13 +33,456 @@ namespace Cytatra.VendSysMobileX.Services
 
         public static string ArchiveName { get; set; }
 
+        /// <summary>
+        /// Works on the app's current database and photo database, through connections that every
+        /// DataAccess made this way shares.
+        /// </summary>
         public DataAccess()
         {
         }
 
+        /// <summary>
+        /// Works on the given files through connections of its own, so opening an archive this way
+        /// doesn't switch the app's shared connections.
+        /// </summary>
         public DataAccess(string databasePath, string photoDatabasePath)
         {
+            ownPaths = new Dictionary<SqliteDbType, string>
+            {
+                { SqliteDbType.VendSys, databasePath },
+                { SqliteDbType.VendSysPhoto, photoDatabasePath }
+            };
         }
+
+        #region Connections and schema
+
+        private SQLiteConnection Db(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            lock (connectionLock)
+            {
+                var connections = ownPaths == null ? sharedConnections : ownConnections;
+                if (!connections.TryGetValue(sqliteDbType, out var connection))
+                {
+                    connection = new SQLiteConnection(DatabasePath(sqliteDbType));
+                    connections[sqliteDbType] = connection;
+                }
+                return connection;
+            }
+        }
+
+        private string DatabasePath(SqliteDbType sqliteDbType)
+        {
+            if (ownPaths != null)
+            {
+                return ownPaths[sqliteDbType];
+            }
+
+            var fileName = sqliteDbType == SqliteDbType.VendSysPhoto ? "photoDb.sqlite"
+                : UseArchive ? ArchiveName : Settings.SQLiteDbFilename;
+            return Depends.LocalFileService.GetFullAppDataPath(fileName);
+        }
+
+        /// <summary>
+        /// The rows of T's table; a database without that table holds none.
+        /// </summary>
+        private List<T> Rows<T>(SqliteDbType sqliteDbType = SqliteDbType.VendSys) where T : new()
+        {
+            var db = Db(sqliteDbType);
+            return TableExists(db, db.GetMapping<T>().TableName) ? db.Table<T>().ToList() : new List<T>();
+        }
+
+        private static bool TableExists(SQLiteConnection db, string tableName)
+        {
+            return db.ExecuteScalar<int>("select count(*) from sqlite_master where type = 'table' and name = ?", tableName) > 0;
+        }
+
+        /// <summary>
+        /// A table or column name for a schema statement, quoted; the surrounding blanks and a
+        /// trailing comma that the upgrade routine's arguments carry are dropped.
+        /// </summary>
+        private static string Identifier(string name)
+        {
+            name = name.Trim().TrimEnd(',').Trim();
+            if (!Regex.IsMatch(name, "^[A-Za-z_][A-Za-z0-9_]*$"))
+            {
+                throw new ArgumentException($"Not a table or column name: {name}");
+            }
+            return "\"" + name + "\"";
+        }
+
+        public void RefreshConnection(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            lock (connectionLock)
+            {
+                var connections = ownPaths == null ? sharedConnections : ownConnections;
+                if (connections.TryGetValue(sqliteDbType, out var connection))
+                {
+                    connections.Remove(sqliteDbType);
+                    connection.Close();
+                }
+            }
+        }
+
+        public bool IsInTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            return Db(sqliteDbType).IsInTransaction;
+        }
+
+        public void BeginTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            Db(sqliteDbType).BeginTransaction();
+            Session.VendSysdataBaseIsInTransaction = true;
+        }
+
+        public void CommitTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            var db = Db(sqliteDbType);
+            if (db.IsInTransaction)
+            {
+                db.Commit();
+            }
+            Session.VendSysdataBaseIsInTransaction = false;
+        }
+
+        public void RollbackTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
+        {
+            var db = Db(sqliteDbType);
+            if (db.IsInTransaction)
+            {
+                db.Rollback();
+            }
+            Session.VendSysdataBaseIsInTransaction = false;
+        }
+
+        /// <summary>
+        /// True when SQLite finds the current database sound; a file that isn't a database isn't.
+        /// </summary>
+        public bool CheckDbIntegrity()
+        {
+            try
+            {
+                return GetDbIntegrityStrings().Select(i => i.Integrity_Check).SequenceEqual(new[] { "ok" });
+            }
+            catch (SQLiteException)
+            {
+                return false;
+            }
+        }
+
+        public List<IntegrityCheckModel> GetDbIntegrityStrings()
+        {
+            return Db().Query<IntegrityCheckModel>("PRAGMA integrity_check");
+        }
+
+        /// <summary>
+        /// The version of the database's data, as the back office recorded it; null when unknown.
+        /// </summary>
+        public System.Version GetVersion()
+        {
+            return System.Version.TryParse(GetCompanyInfo()?.DBVersion, out var version) ? version : null;
+        }
+
+        public bool ColumnExists(string tableName, string columnName)
+        {
+            var column = Identifier(columnName).Trim('"');
+            return Db().Query<SQLiteConnection.ColumnInfo>($"PRAGMA table_info({Identifier(tableName)})")
+                .Any(c => string.Equals(c.Name, column, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public void AddTableColumn(string tableName, string columnDefinition)
+        {
+            Db().Execute($"ALTER TABLE {Identifier(tableName)} ADD COLUMN {columnDefinition}");
+        }
+
+        /// <summary>
+        /// Renames a table that exists to a name that isn't taken; otherwise does nothing.
+        /// </summary>
+        public void RenameTable(string tableName, string newTableName)
+        {
+            var db = Db();
+            if (TableExists(db, Identifier(tableName).Trim('"')) && !TableExists(db, Identifier(newTableName).Trim('"')))
+            {
+                db.Execute($"ALTER TABLE {Identifier(tableName)} RENAME TO {Identifier(newTableName)}");
+            }
+        }
+
+        /// <summary>
+        /// Renames a column that exists to a name that isn't taken; otherwise does nothing.
+        /// </summary>
+        public void RenameTableColumn(string tableName, string columnName, string newColumnName)
+        {
+            if (ColumnExists(tableName, columnName) && !ColumnExists(tableName, newColumnName))
+            {
+                Db().Execute($"ALTER TABLE {Identifier(tableName)} RENAME COLUMN {Identifier(columnName)} TO {Identifier(newColumnName)}");
+            }
+        }
+
+        #endregion
+
+        #region Login, session and settings
+
+        /// <summary>
+        /// The route's driver, with the schedule date being worked; null when the database holds
+        /// no route.
+        /// </summary>
+        public DriverModel GetDriver()
+        {
+            return Rows<DriverModel>().FirstOrDefault();
+        }
+
+        public DateTime? GetScheduleDate()
+        {
+            return GetDriver()?.ScheduleDate;
+        }
+
+        public CompanyInfoModel GetCompanyInfo()
+        {
+            return Rows<CompanyInfoModel>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The VendSys user of the database, with the permissions, settings and company; null when
+        /// no VendSys user logged in to it.
+        /// </summary>
+        public VendsysLoginModel GetVendsysUser()
+        {
+            var userSession = Rows<UserSessionModel>().FirstOrDefault();
+            if (userSession == null)
+            {
+                return null;
+            }
+
+            return new VendsysLoginModel
+            {
+                UserSession = userSession,
+                Permissions = Rows<UserPermissionModel>(),
+                Settings = Rows<SessionSettingModel>(),
+                CompanyInfo = GetCompanyInfo()
+            };
+        }
+
+        public void SaveVendsysUser(VendsysLoginModel vendSysLogin)
+        {
+            var db = Db();
+            db.CreateTable<UserSessionModel>();
+            db.InsertOrReplace(vendSysLogin.UserSession);
+            if (vendSysLogin.Permissions != null)
+            {
+                db.CreateTable<UserPermissionModel>();
+                db.DeleteAll<UserPermissionModel>();
+                db.InsertAll(vendSysLogin.Permissions);
+            }
+        }
+
+        public List<WarehouseModel> GetWarehouses()
+        {
+            return Rows<WarehouseModel>();
+        }
+
+        public void InsertWarehouses(List<WarehouseModel> warehouses)
+        {
+            var db = Db();
+            db.CreateTable<WarehouseModel>();
+            db.InsertAll(warehouses);
+        }
+
+        public void DeleteWarehouses()
+        {
+            var db = Db();
+            db.CreateTable<WarehouseModel>();
+            db.DeleteAll<WarehouseModel>();
+        }
+
+        /// <summary>
+        /// Puts the warehouses in the Warehouse table, replacing rows with the same Id.
+        /// </summary>
+        public void SaveWarehouses(IEnumerable<Warehouse> warehouses)
+        {
+            var db = Db();
+            db.CreateTable<Warehouse>();
+            foreach (var warehouse in warehouses)
+            {
+                db.InsertOrReplace(warehouse);
+            }
+        }
+
+        public List<RouteModel> GetRoutes(int warehouseId)
+        {
+            return Rows<RouteModel>().Where(r => r.WarehouseId == warehouseId).ToList();
+        }
+
+        /// <summary>
+        /// Stores the warehouse's routes; a route already in the table is replaced.
+        /// </summary>
+        public void InsertRoutes(List<RouteDriver> routes, int warehouseId)
+        {
+            var db = Db();
+            db.CreateTable<RouteModel>();
+            var table = db.GetMapping<RouteModel>().TableName;
+            db.RunInTransaction(() =>
+            {
+                foreach (var route in routes)
+                {
+                    db.Execute($"delete from \"{table}\" where Id = ?", route.Id);
+                    db.Insert(new RouteModel
+                    {
+                        Id = route.Id,
+                        WarehouseId = warehouseId,
+                        Description = route.Description,
+                        AutoConfirmStockCounts = route.AutoConfirmStockCounts,
+                        DriverPIN = route.DriverPIN,
+                        InventoryTypeId = route.InventoryTypeId,
+                        MobileXPreventCreatingServiceCalls = route.MobileXPreventCreatingServiceCalls
+                    });
+                }
+            });
+        }
+
+        public void DeleteWarehouseRoutes(int warehouseId)
+        {
+            var db = Db();
+            db.CreateTable<RouteModel>();
+            db.Execute($"delete from \"{db.GetMapping<RouteModel>().TableName}\" where WarehouseId = ?", warehouseId);
+        }
+
+        public List<WebAppSettingModel> GetWebAppSettings()
+        {
+            return Rows<WebAppSettingModel>();
+        }
+
+        public void InsertDebugInfo(string info, DebugInfoType type)
+        {
+            var db = Db();
+            db.CreateTable<DebugInfoModel>();
+            db.Insert(new DebugInfoModel { Info = info, Type = type });
+        }
+
+        public List<DebugInfoModel> GetDebugInfo()
+        {
+            return Rows<DebugInfoModel>();
+        }
+
+        public void DeleteDebugInfo()
+        {
+            var db = Db();
+            db.CreateTable<DebugInfoModel>();
+            db.DeleteAll<DebugInfoModel>();
+        }
+
+        public void InsertGpsData(GPSDataModel gPSData)
+        {
+            var db = Db();
+            db.CreateTable<GPSDataModel>();
+            db.InsertOrReplace(gPSData);
+        }
+
+        #endregion
+
+        #region Route data and catalog read at login
+
+        public List<AccountModel> GetAccounts(int? routeId = null)
+        {
+            return Rows<AccountModel>().Where(a => routeId == null || a.RouteId == routeId).ToList();
+        }
+
+        public List<AccountModel> LoadAccounts()
+        {
+            return Rows<AccountModel>();
+        }
+
+        public List<RestockModel> GetAllMachines()
+        {
+            return Rows<RestockModel>();
+        }
+
+        public List<InvTransferModel> GetInvTransfers()
+        {
+            return Rows<InvTransferModel>();
+        }
+
+        public IList<LocationModel> GetLocations()
+        {
+            return Rows<LocationModel>();
+        }
+
+        public List<TaxRateModel> GetTaxRates()
+        {
+            return Rows<TaxRateModel>();
+        }
+
+        public List<TaxCodeModel> GetTaxCodes()
+        {
+            return Rows<TaxCodeModel>();
+        }
+
+        public List<ModelModel> GetModels()
+        {
+            return Rows<ModelModel>();
+        }
+
+        /// <summary>
+        /// All products; nothing asks for the vended-and-ingredient subset.
+        /// </summary>
+        public List<ProductModel> LoadProducts(bool includedVendedAndIngredientProductsOnly = false)
+        {
+            if (includedVendedAndIngredientProductsOnly)
+            {
+                throw new NotSupportedException();
+            }
+            return Rows<ProductModel>();
+        }
+
+        public List<ProductGroupModel> GetProductGroups()
+        {
+            return Rows<ProductGroupModel>();
+        }
+
+        public IList<ProductPackageModel> LoadProductPackages()
+        {
+            return Rows<ProductPackageModel>();
+        }
+
+        public List<WarehouseProductModel> GetWarehouseProducts()
+        {
+            return Rows<WarehouseProductModel>();
+        }
+
+        #endregion
+
+        #region Product images (the photo database)
+
+        public void CreateProductImageTable()
+        {
+            Db(SqliteDbType.VendSysPhoto).CreateTable<ProductImageModel>();
+        }
+
+        public List<ProductImageModel> LoadProductImages()
+        {
+            return Rows<ProductImageModel>(SqliteDbType.VendSysPhoto);
+        }
+
+        public void SaveProductImages(List<ProductImageModel> pims)
+        {
+            var db = Db(SqliteDbType.VendSysPhoto);
+            db.RunInTransaction(() =>
+            {
+                foreach (var image in pims)
+                {
+                    db.InsertOrReplace(image);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The route's products that have no image in the photo database yet.
+        /// </summary>
+        public List<int> LoadProductIdsWithoutImages()
+        {
+            var withImages = new HashSet<int>(LoadProductImages().Select(i => i.Id));
+            return Rows<ProductModel>().Select(p => p.Id).Where(id => !withImages.Contains(id)).ToList();
+        }
+
+        #endregion
 
         public List<RestockModel> GetRestocksByAssetIdOrRestockId(int? assetId, int? restockId)
         {
@@ -57,27 +509,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        public DateTime? GetScheduleDate()
-        {
-            throw new NotImplementedException();
-        }
-
-        public DriverModel GetDriver()
-        {
-            throw new NotImplementedException();
-        }
-
         public void UpdateRestock(RestockModel restockModel, List<RestockDetailView> details)
         {
             throw new NotImplementedException();
         }
 
         public IList<ProductBarcodeModel> GetModifiedBarcodes()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SaveWarehouses(IEnumerable<Warehouse> warehouses)
         {
             throw new NotImplementedException();
         }
@@ -187,57 +624,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        public CompanyInfoModel GetCompanyInfo()
-        {
-            throw new NotImplementedException();
-        }
-
         public WarehouseProductModel GetWarehouseProduct(int productId)
         {
             throw new NotImplementedException();
         }
 
         public ProductPackageModel GetProductPackage(int productPackageId)
-        {
-            throw new NotImplementedException();
-        }
-
-        public System.Version GetVersion()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void RefreshConnection(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool IsInTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void BeginTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void CommitTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void RollbackTransaction(SqliteDbType sqliteDbType = SqliteDbType.VendSys)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool CheckDbIntegrity()
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<IntegrityCheckModel> GetDbIntegrityStrings()
         {
             throw new NotImplementedException();
         }
@@ -287,42 +679,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        public List<WarehouseModel> GetWarehouses()
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<RouteModel> GetRoutes(int warehouseId)
-        {
-            throw new NotImplementedException();
-        }
-
         public int GetNextAvailableInvTransferDetailId()
         {
             throw new NotImplementedException();
         }
 
         public int GetNextAvailableInvTransferId()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void InsertRoutes(List<RouteDriver> routes, int warehouseId)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DeleteWarehouseRoutes(int warehouseId)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void InsertWarehouses(List<WarehouseModel> warehouses)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DeleteWarehouses()
         {
             throw new NotImplementedException();
         }
@@ -572,26 +934,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        public List<InvTransferModel> GetInvTransfers()
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<int> LoadProductIdsWithoutImages()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SaveProductImages(List<ProductImageModel> pims)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void CreateProductImageTable()
-        {
-            throw new NotImplementedException();
-        }
-
         public void UpdateAccountHasInvTransfer(int accountId)
         {
             throw new NotImplementedException();
@@ -623,11 +965,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public int GetNextAvailableMachineLaneId()
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<ModelModel> GetModels()
         {
             throw new NotImplementedException();
         }
@@ -782,16 +1119,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        public VendsysLoginModel GetVendsysUser()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SaveVendsysUser(VendsysLoginModel vendSysLogin)
-        {
-            throw new NotImplementedException();
-        }
-
         public void InsertServiceCallComplaints(TechnicianServiceCallComplaint[] serviceCallComplaints)
         {
             throw new NotImplementedException();
@@ -877,41 +1204,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        public void RenameTable(string tableName, string newTableName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool ColumnExists(string tableName, string columnName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void RenameTableColumn(string tableName, string columnName, string newColumnName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddTableColumn(string tableName, string columnDefinition)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void InsertDebugInfo(string info, DebugInfoType type)
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<DebugInfoModel> GetDebugInfo()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DeleteDebugInfo()
-        {
-            throw new NotImplementedException();
-        }
-
         public InvTransferPhotoModel GetInvTransferPhoto(int invTransferId)
         {
             throw new NotImplementedException();
@@ -924,22 +1216,12 @@ namespace Cytatra.VendSysMobileX.Services
 
         #region Members nothing calls
 
-        public List<AccountModel> GetAccounts(int? routeId = null)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<AccountModel> GetAccountsForPlanogramBuilder()
         {
             throw new NotSupportedException();
         }
 
         public List<AccountModel> GetScheduledAccounts()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<AccountModel> LoadAccounts()
         {
             throw new NotSupportedException();
         }
@@ -1114,21 +1396,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<TaxCodeModel> GetTaxCodes()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<TaxRateModel> GetTaxRates()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<WarehouseProductModel> GetWarehouseProducts()
-        {
-            throw new NotSupportedException();
-        }
-
         public List<WarehouseProductModel> GetWarehouseFoodProducts()
         {
             throw new NotSupportedException();
@@ -1245,11 +1512,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public List<ProductModel> GetProductsForVending()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<ProductGroupModel> GetProductGroups()
         {
             throw new NotSupportedException();
         }
@@ -1564,11 +1826,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public IList<LocationModel> GetLocations()
-        {
-            throw new NotSupportedException();
-        }
-
         public void InsertInvTransferDetail(int type, IList<InvTransferDetailModel> transactions, bool isInProgress)
         {
             throw new NotSupportedException();
@@ -1599,22 +1856,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<RestockModel> GetAllMachines()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<ProductModel> LoadProducts(bool includedVendedAndIngredientProductsOnly = false)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<int> LoadProductIds()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<ProductImageModel> LoadProductImages()
         {
             throw new NotSupportedException();
         }
@@ -1625,11 +1867,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public void SaveProductImage(ProductImageModel pim)
-        {
-            throw new NotSupportedException();
-        }
-
-        public IList<ProductPackageModel> LoadProductPackages()
         {
             throw new NotSupportedException();
         }
@@ -1720,11 +1957,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public bool GetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void InsertGpsData(GPSDataModel gPSData)
         {
             throw new NotSupportedException();
         }
@@ -1905,11 +2137,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public List<ServiceCallTechnician> GetServiceCallTechnicians()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<WebAppSettingModel> GetWebAppSettings()
         {
             throw new NotSupportedException();
         }

@@ -89,9 +89,9 @@ namespace Cytatra.VendSysMobileX.Services
         /// Updates restockModel and restockdetails
         /// </summary>
         /// <param name="restockModel"></param>
-        /// <param name="details"></param>
+        /// <param name="details">null updates the restock alone</param>
         /// <returns></returns>
-        void UpdateRestock(RestockModel restockModel, List<RestockDetailView> details);
+        void UpdateRestock(RestockModel restockModel, List<RestockDetailView> details = null);
         /// <summary>
         /// Updates RestockDetails
         /// </summary>

@@ -289,6 +289,21 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
+        /// <summary>
+        /// Done on a quantity moves the focus to the next product; after the last one the
+        /// keyboard closes.
+        /// </summary>
+        private Task OnSingleEntryDone(AccountStandardOrderParModel item, List<AccountStandardOrderParModel> list)
+        {
+            Utility.SaveMethodName($"EditParsAndStandingOrdersViewModel: Function: {Utility.GetMethodName()}");
+            int index = list.IndexOf(item);
+            if (index >= 0 && index < list.Count - 1)
+                list[index + 1].IsFocused = true;
+            else
+                Depends.KeyboardListener.HideSoftKeyboard();
+            return Task.CompletedTask;
+        }
+
         private async Task CloseView() {
           Utility.SaveMethodName($"EditParsAndStandingOrdersViewModel: Function: {Utility.GetMethodName()}");  
             DetachBarcodeEventHandlers();

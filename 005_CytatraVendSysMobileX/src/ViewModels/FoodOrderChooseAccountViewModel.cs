@@ -7,7 +7,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
     using Microsoft.Extensions.DependencyInjection;
     using MobileXApiModel.Model;
     using Cytatra.VendSysMobileX.Helpers;
-    using VendSysMobile.DomainModel;
+    using global::VendSysMobile.DomainModel;
     using Xamarin.Forms;
 
     /// <summary>

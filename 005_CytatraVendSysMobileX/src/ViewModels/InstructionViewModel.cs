@@ -6,6 +6,7 @@ using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
 using VendSysMobile.DomainModel;
+using VendSysMobile.DomainModel.ViewModels;
 using Xamarin.Forms;
 
 
@@ -365,7 +366,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 // The account is read from Session each time the page appears, so the same view
                 // model instance can serve different accounts.
-                accountId = Session.AccountId;
+                accountId = Session.AccountId.Value;
                 AccountModel account = dal.GetAccountById(accountId);
                 AccountName = account.AccountName;
                 RefreshPage();

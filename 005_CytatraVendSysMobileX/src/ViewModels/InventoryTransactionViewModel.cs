@@ -67,6 +67,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public string MicromarketStockCount => Strings.MicromarketStockCount;
         public bool MicromarketStockCountVisible => true;
         public bool TransactionSelected => SelectedTransaction != null;
+        /// <summary>
+        /// A confirmed or posted transfer opens read-only, so the button offers to view it.
+        /// </summary>
+        bool SelectedTransactionPosted => SelectedTransaction?.InvTransferStatus == TransferStatus.Confirmed || SelectedTransaction?.InvTransferStatus == TransferStatus.Posted;
+        public string TransactionViewEditText => SelectedTransactionPosted ? "View" : "Edit";
+        public string TransactionViewEditImage => SelectedTransactionPosted ? "view.png" : "edit.png";
 
 
 
@@ -126,15 +132,15 @@ namespace Cytatra.VendSysMobileX.ViewModels
             PrintReportClicked = new Command(() => OnPrintReportClicked(), () => TransactionSelected);
             EditInvTransferClicked = new Command(() => OnEditInvTransferClicked(), () => TransactionSelected);
             CancelClicked = new Command(async () => { await Nav.PopAsync(true); });
-            RequisitionClicked = new Command(async () => { await OnRouteClicked(TransferType.Requisition); });
-            WasteClicked = new Command(async () => { await OnRouteClicked(TransferType.Waste); });
-            ReturnClicked = new Command(async () => { await OnRouteClicked(TransferType.Return); });
-            StockCountClicked = new Command(async () => { await OnRouteClicked(TransferType.StockCount); });
-            StockRecountClicked = new Command(async () => { await OnRouteClicked(TransferType.StockCount, true); });
+            RequisitionClicked = new Command(async () => { await OnRouteClicked(TransferType.RouteRequisition); });
+            WasteClicked = new Command(async () => { await OnRouteClicked(TransferType.RouteWaste); });
+            ReturnClicked = new Command(async () => { await OnRouteClicked(TransferType.RouteReturn); });
+            StockCountClicked = new Command(async () => { await OnRouteClicked(TransferType.RouteStockCount); });
+            StockRecountClicked = new Command(async () => { await OnRouteClicked(TransferType.RouteStockCount, true); });
             WarehouseStockCountClicked = new Command(async () => { await OnRouteClicked(TransferType.WarehouseStockCount); });
             WarehouseStockRecountClicked = new Command(async () => { await OnRouteClicked(TransferType.WarehouseStockCount, true); });
-            WarehouseAdjustmentClicked = new Command(async () => { await OnRouteClicked(TransferType.WarehouseAdjustment); });
-            WarehouseTransferClicked = new Command(async () => { await OnRouteClicked(TransferType.WarehouseTransfer); });
+            WarehouseAdjustmentClicked = new Command(async () => { await OnRouteClicked(TransferType.InventoryAdjustment); });
+            WarehouseTransferClicked = new Command(async () => { await OnRouteClicked(TransferType.InterWarehouseTransfer); });
             InterRouteTransferClicked = new Command(async () => { await OnRouteClicked(TransferType.RouteTransfer); });
             MicromarketStockCountClicked = new Command(async () => { await OnMicromarketStockCountClicked(); });
             #endregion
@@ -240,7 +246,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 // Report type 3 is the default. Count transfers let the driver pick instead, and
                 // "Stock Variance" switches to 2. Any other choice keeps 3.
                 int reportType = 3;
-                if (SelectedTransaction.TransferType == TransferType.StockCount || SelectedTransaction.TransferType == TransferType.WarehouseStockCount)
+                if (SelectedTransaction.TransferType == TransferType.RouteStockCount || SelectedTransaction.TransferType == TransferType.WarehouseStockCount)
                 {
                     var list = new string[] { "Stock Count", "Stock Variance" };
                     var tresult = await Application.Current.MainPage.Navigation.NavigationStack.Last().DisplayActionSheet("Choose Report Type", Strings.Cancel, null, list);
@@ -313,22 +319,22 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                             switch ((TransferType)x.TransferTypeId)
                             {
-                                case TransferType.Requisition:
+                                case TransferType.RouteRequisition:
                                     description = "Route Requisition";
                                     shouldAdd = true;
                                     break;
-                                case TransferType.Return:
+                                case TransferType.RouteReturn:
                                     shouldAdd = true;
                                     description = "Route Return";
                                     break;
-                                case TransferType.Waste:
+                                case TransferType.RouteWaste:
                                     // Waste and stock counts belong to one view only, while
                                     // requisitions, returns and inter-route transfers show in
                                     // both.
                                     shouldAdd = ShowRouteTransactions;
                                     description = "Route Waste";
                                     break;
-                                case TransferType.StockCount:
+                                case TransferType.RouteStockCount:
                                     shouldAdd = ShowRouteTransactions;
                                     description = "Route Stock Count";
                                     break;
@@ -340,11 +346,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                     shouldAdd = true;
                                     description = "Inter-Route Transfer";
                                     break;
-                                case TransferType.WarehouseTransfer:
+                                case TransferType.InterWarehouseTransfer:
                                     shouldAdd = ShowWarehouseTransactions;
                                     description = "Inter-Warehouse Transfer";
                                     break;
-                                case TransferType.WarehouseAdjustment:
+                                case TransferType.InventoryAdjustment:
                                     shouldAdd = ShowWarehouseTransactions;
                                     description = "Warehouse Adjustment";
                                     break;

@@ -155,7 +155,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                 // The asset's model and its selections are loaded first because both branches
                 // below need CurrSelections to label or create slots.
-                var thisAsset = dal.GetRestocksByAssetIdOrRestockId(AssetId).FirstOrDefault();
+                var thisAsset = dal.GetRestocksByAssetIdOrRestockId(AssetId, null).FirstOrDefault();
                 if (thisAsset != null)
                 {
                     CurrAssetModelId = thisAsset.ModelId;
@@ -330,7 +330,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         {
             Utility.SaveMethodName($"PlanogramBuilderViewModel: Function: {Utility.GetMethodName()}");
             var item = (PlanogramBuilderDetailModel)rowObject;
-            var task = new TaskCompletionSource<VendSysMobile.DomainModel.ProductWithPackageModel>();
+            var task = new TaskCompletionSource<global::VendSysMobile.DomainModel.ProductWithPackageModel>();
             Session.ProductSelectedTask = task;
 
             // Marks an edit in progress so the page-disappearing handler keeps the scanner open

@@ -1,15 +1,9 @@
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.Implementations;
 using Cytatra.VendSysMobileX.Interfaces;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.VendSysMobileX.Services.Boomtown.WinnersProgram.DiscountCalculations;
-using Cytatra.VendSysMobileX.Views;
 using MobileXApiModel.Model;
 using MobileXClient;
-using SdkApi.Core.Implementations;
-using SdkApi.Core.Process;
-using Syncfusion.XForms.PdfViewer;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -310,7 +304,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     ProductPackageId = invoiceView.ProductPackageId,
                     OrderQty = 0,
                     Qty = invoiceView.Qty,
-                    Cost = dal.GetWarehouseProductPrice(warehouseProduct, productPackageId),
+                    Cost = dal.GetWarehouseProductPrice(warehouseProduct, productPackageId, false),
                     EachQty = 0,
                     Price = invoiceView.Price,
                     IsDeposit = isDeposit,
@@ -374,6 +368,66 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
 
             return calculatedPrice;
+        }
+
+        /// <summary>
+        /// Adds qty of a product the driver picked, scanned or took from history: to its existing
+        /// sales row when there is one, otherwise as a new row with its deposit rows. Returns the
+        /// unit price.
+        /// </summary>
+        private decimal HandleAddProduct(int productId, int? productPackageId, int qty, int? locationId, int? par, int pantryForecastQty = 0)
+        {
+            Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName()));
+            decimal price = 0;
+            try
+            {
+                var existing = InvoiceDetails.FirstOrDefault(d => d.ProductId == productId && d.ProductPackageId == productPackageId && !d.IsDeposit && !d.IsRefund);
+                if (existing != null)
+                {
+                    // The quantity change reprices the row through OnInvoiceDetailModified.
+                    existing.Qty += qty;
+                    price = existing.EachPrice;
+                }
+                else
+                {
+                    var glProduct = GlProducts.FirstOrDefault(g => g.ProductId == productId);
+                    var notDiscountable = glProduct != null ? glProduct.NotDiscountable : OcsDiscountPercent != 0 && dal.AccountProductNotDiscountable(accountId.Value, productId, productPackageId, qty);
+                    price = AddProduct(productId, productPackageId, qty, locationId, false, false, null, false, null, glProduct?.InvGlCodeTypeId, notDiscountable, par, pantryForecastQty);
+                    var depositProductId = dal.GetDepositProductId(productId);
+                    if (depositProductId != null)
+                    {
+                        HandleDepositProduct(depositProductId.Value, qty, locationId, productPackageId);
+                    }
+                }
+                SetSalesTaxTotal();
+                SetInvoiceTotal();
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return price;
+        }
+
+        /// <summary>
+        /// The quantity of the product already on the invoice, for tiered pricing.
+        /// </summary>
+        private int? GetTotalQtyForProduct(int productId)
+        {
+            return InvoiceDetails.Where(d => d.ProductId == productId).Sum(d => d.Qty);
+        }
+
+        private string GetNewMobileDeviceRecordId()
+        {
+            return Guid.NewGuid().ToString();
+        }
+
+        /// <summary>
+        /// Tax of a row at the given unit price, from the account's product tax settings.
+        /// </summary>
+        private decimal GetSalesTax(int productId, int? productPackageId, int qty, decimal eachPrice, bool? overridePrice, bool fromLoadTransaction)
+        {
+            return dal.GetTaxFromAccountProductFullList(accountId.Value, productId, productPackageId, qty, eachPrice, overridePrice, fromLoadTransaction, IsMultiLocation ? null : locationId, GetTotalQtyForProduct(productId));
         }
         
 

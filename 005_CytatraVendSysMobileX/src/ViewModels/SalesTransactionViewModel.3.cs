@@ -1,24 +1,11 @@
 using CommunityToolkit.Mvvm.Messaging;
 using CommunityToolkit.Mvvm.Messaging.Messages;
-using Depends;
-using Plugin.Media;
-using Plugin.Media.Abstractions;
-using SignaturePad.Forms;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
-using Cytatra.VendSysMobileX.Resources;
 using Cytatra.VendSysMobileX.Services;
 using Cytatra.VendsysMobileX.Model;
-using Cytatra.VendSysMobile.DomainModel;
-using Cytatra.VendSysMobile.DomainModel.ViewModels;
 using MobileXApiModel.Model;
-using MobileX.Device.Constants;
-using Syncfusion.Buttons.XForms;
-using Syncfusion.Licensing;
-using Syncfusion.SfComboBox.XForms;
 using Syncfusion.SfDataGrid.XForms;
-using Syncfusion.SfListView.XForms;
-using Syncfusion.SfTabView.XForms;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -30,18 +17,8 @@ using VendSysMobile.DomainModel;
 using VendSysMobile.DomainModel.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static Depends.Preferences;
-using static MobileXApiModel.Model.ApiLite;
-using static Cytatra.VendSysMobileX.Helpers.Container;
-using Cytatra.VendSysMobileX.CustomRenderers;
-using ZebraPrinterSDKXamarin.Services;
 using Syncfusion.SfImageEditor.XForms;
-using Cytatra.VendSysMobileX.Helpers.ConnectionStatusHelpers;
-using static Cytatra.VendSysMobileX.Helpers.ConnectionStatusHelpers.ConnectionStatuses;
-using static Cytatra.VendSysMobileX.Helpers.ConnectionStatusHelpers.ApiLiteResponses;
 using Syncfusion.SfNumericTextBox.XForms;
-using Plugin.ImageEdit;
-using Cytatra.Device.Constants;
 
 namespace Cytatra.VendSysMobileX.ViewModels
 {
@@ -156,22 +133,22 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     invTransfer.MobileDeviceRecordId = GetNewMobileDeviceRecordId();
                     //this allows the selection of new account from the view
                     BtnFindEnabled = true;
-                    InvTransfer.TransferStatusId = (int)TransferStatuses.New;
+                    InvTransfer.TransferStatusId = (int)TransferStatus.Open;
                     InvTransfer.TransferTypeId = Session.TransferTypeId;
 
                     string transactionType = "";
-                    if (Session.TransferTypeId == (int)TransferTypes.SalesOrder)
+                    if (Session.TransferTypeId == (int)TransferType.SalesOrder)
                     {
                         IsSalesOrder = true;
                         transactionType = "Sales Order";
                         RaisePropertyChanged("FinalizeLabel");
                     }
-                    else if (Session.TransferTypeId == (int)TransferTypes.SalesCredit)
+                    else if (Session.TransferTypeId == (int)TransferType.SalesCredit)
                     {
                         IsSalesCredit = true;
                         transactionType = "Sales Credit";
                     }
-                    else if (Session.TransferTypeId == (int)TransferTypes.SalesInvoice)
+                    else if (Session.TransferTypeId == (int)TransferType.SalesInvoice)
                     {
                         IsSalesInvoice = true;
                         transactionType = "Sales Invoice";
@@ -569,7 +546,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 InvTransfer.Id = invTransferId.Value;
                 if (IsSalesOrder)
                 {
-                    InvTransfer.TransferTypeId = (int)TransferTypes.SalesOrder;
+                    InvTransfer.TransferTypeId = (int)TransferType.SalesOrder;
                     // A new, unsynced order takes the route from its location when that is set,
                     // and from the account otherwise. Line 605 later overwrites Source_RouteId
                     // with the driver's route while syncing has not started.
@@ -580,7 +557,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 }
                 else if (IsSalesCredit)
                 {
-                    InvTransfer.TransferTypeId = (int)TransferTypes.SalesCredit;
+                    InvTransfer.TransferTypeId = (int)TransferType.SalesCredit;
                     // Once syncing has started, route and account fields are left alone so the
                     // server's copy is not changed. Delivery date and GL code are still reset
                     // below.
@@ -592,7 +569,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 }
                 else
                 {
-                    InvTransfer.TransferTypeId = (int)TransferTypes.SalesInvoice;
+                    InvTransfer.TransferTypeId = (int)TransferType.SalesInvoice;
                 }
                 
                 if (!InvTransfer.SyncingStarted)
@@ -614,7 +591,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 {
                     InvTransfer.OrderId = orderId.Value;
                 }
-                else if (InvTransfer.TransferTypeId != (int)TransferTypes.SalesInvoice)
+                else if (InvTransfer.TransferTypeId != (int)TransferType.SalesInvoice)
                 {
                     InvTransfer.OrderId = null;
                 }
@@ -624,6 +601,38 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 HandleException(exc, nameof(SetupInvTransfer));
             }
+        }
+
+        /// <summary>
+        /// An existing transaction keeps its location, category and delivery instructions.
+        /// </summary>
+        private void ViewExistingTransactionSetParameters()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            IsLocationEnabled = false;
+            IsCategoryEnabled = false;
+            TxtInstructionEnabled = false;
+        }
+
+        private void SetParamtersForNewInvTransferForm()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            BtnFindEnabled = true;
+            BtnFinalizeEnabled = true;
+            IsLocationEnabled = true;
+            IsCategoryEnabled = true;
+            TxtInstructionEnabled = true;
+            TxtNotesEnabled = true;
+            GridSalesTransactionEnabled = true;
+        }
+
+        /// <summary>
+        /// A transaction made on the device is open until it is saved in progress or finalized.
+        /// </summary>
+        private void SetInvTransferStatusId()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            InvTransfer.TransferStatusId = (int)TransferStatus.Open;
         }
     }
 }

@@ -1,12 +1,9 @@
-using MobileXApiModel.Helpers;
 using MobileXApiModel.Model;
-using Plugin.Geolocator;
 using Syncfusion.Data.Extensions;
 using Cytatra.VendsysMobileX.Model;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.VendSysMobileX.Views;
 using Syncfusion.DataSource;
 using Syncfusion.SfDataGrid.XForms;
 using System;
@@ -28,7 +25,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         /// canReloadAnyIfMultiple, then productRowId, then a user prompt. A productId of zero or
         /// less is ignored.
         /// </summary>
-        private async Task ReloadProductAsync(int productId, int? productPackageId, int qty, decimal unitPrice, decimal price, bool priceOverride, bool isDeposit, bool isRefund, bool canReloadAnyIfMultiple = false, int? productRowId = null)
+        private async Task ReloadProductAsync(int productId, int? productPackageId, int qty, decimal unitPrice, decimal price, bool priceOverride = false, bool isDeposit = false, bool isRefund = false, bool canReloadAnyIfMultiple = false, int? productRowId = null)
         {
             #region Setup
             Utility.SaveMethodName($"{nameof(SalesTransactionViewModel)}: " + $"Function: {Utility.GetMethodName()}");

@@ -8,11 +8,6 @@ using System.Collections.ObjectModel;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
-using Cytatra.VendSysMobileX.Popups.Views;
-using Cytatra.VendSysMobileX.Popups.ViewModels;
-using Cytatra.DeviceServices.Interfaces;
-using Cytatra.VendSysMobileX.ApiServices;
-using Cytatra.VendSysMobileX.ApiServices.interfaces;
 using MobileXApiModel.Model;
 
 using Syncfusion.Data.Extensions;
@@ -296,7 +291,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         // Delivery charge products can only come from account or location rules
                         // unless the driver may alter charges. A message is shown for each blocked
                         // row.
-                        if (!RouteDriver.AlterOcsDeliveryCharges && GlProducts.Any(gl => gl.InvGlCodeTypeId == (int)InvGLCodeTypeEnum.DELIVERY_CHARGE && gl.ProductId == row.ProductId))
+                        if (!RouteDriver.AlterOcsDeliveryCharges && GlProducts.Any(gl => gl.InvGlCodeTypeId == (int)InvGLCodeType.DeliveryCharge && gl.ProductId == row.ProductId))
                         {
                             // true - Traveller will not be alllowed to add Delivery Charges product into invoice
                             await ShowOkMessageAsync(Strings.Error, Strings.DeliveryChargeOnlyAddedBasedOnAccountAndLocation);
@@ -388,7 +383,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     switch (promotion.PromotionTypeId)
                     {
                         //percent off
-                        case (int)PromoTypeEnum.PERCENTAGE_OFF:
+                        case (int)PromotionType.PercentDiscount:
                             // Price is (OriginalPrice - EachDiscount) x (100 - percent) / 100. For
                             // example, 10.00 with 1.00 discount at 25% gives 9.00 x 0.75 = 6.75.
                             qualifiedItems.ForEach(i =>
@@ -411,7 +406,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             UpdateInvTransferDetail(items, details);
                             break;
                         //dollar off
-                        case (int)PromoTypeEnum.DOLLAR_OFF:
+                        case (int)PromotionType.DollarDiscount:
                             // The dollar amount is per unit, and the price is clamped at zero. For
                             // example, 12.00 with 1.50 off times qty 3 gives 7.50, and 3.00 with
                             // 2.00 off times qty 2 gives 0.
@@ -432,7 +427,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             UpdateInvTransferDetail(items, details);
                             break;
                         //fixed price
-                        case (int)PromoTypeEnum.FIXED_PRICE:
+                        case (int)PromotionType.FixedPrice:
                             // The fixed price is per unit. For example, 2.49 times qty 4 gives
                             // 9.96.
                             qualifiedItems.ForEach(i =>
@@ -448,8 +443,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             UpdateInvTransferDetail(items, details);
                             break;
                         //discounts and counts bonus product
-                        case (int)PromoTypeEnum.DISCOUNT_BONUS_PRODUCT:
-                        case (int)PromoTypeEnum.EVERY_COUNT_BONUS_PRODUCT:
+                        case (int)PromotionType.BuyXGetYFree:
+                        case (int)PromotionType.BuyXGetYPercentOffZProducts:
                             // Bonus products are looked up and added once for each qualifying
                             // line.
                             foreach (var i in qualifiedItems)
@@ -502,7 +497,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                         // Only every-count bonuses get a price and tax. Discount bonuses keep both
                         // at zero.
-                        if (promotion.PromotionTypeId == (int)PromoTypeEnum.EVERY_COUNT_BONUS_PRODUCT)
+                        if (promotion.PromotionTypeId == (int)PromotionType.BuyXGetYPercentOffZProducts)
                         {
                             price = dal.GetAccountProductPrice(accountId.Value, bonusProduct.ProductId, null, bonusProduct.Qty, null, IsMultiLocation ? (int?)null : locationId);
                             // For example, an account price of 2.00 at 50% off gives 1.00.

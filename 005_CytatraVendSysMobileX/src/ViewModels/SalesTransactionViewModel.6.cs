@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using MobileXApiModel.Model;
 using Cytatra.VendSysMobileX.Forms;
@@ -52,6 +53,61 @@ namespace Cytatra.VendSysMobileX.ViewModels
         private string addPricingGroupProductsText = Strings.LoadPricingGroupProducts;
 
         private bool loadAccountLocationProducts = true;
+
+        private IDataAccess dal;
+        private IWebClient webClient;
+        private IBarcodeScanner scanner;
+        private TransferType transferType;
+        private int? accountId;
+        private int? locationId;
+        private int? invTransferId;
+        private int? orderId;
+        private string accountName;
+        private LocationView location;
+        private List<LocationView> locations;
+        private InvTransferModel invTransfer;
+        private IList<InvTransferDetailModel> details;
+        private IList<InvTransferDetailModel> orderDetails;
+        private List<InvTransferDetailModel> originalDetailsLoaded;
+        private IList<InvoiceHistorySummaryView> invoiceHistories;
+        private ObservableCollection<SalesInvoiceView> invoiceDetails = new ObservableCollection<SalesInvoiceView>();
+        private IList<AccountProductModel> accountProductFilter;
+        private bool catFromOrder;
+        private bool poFromOrder;
+        private bool accountDetailsLoaded;
+        private bool finalizeClicked;
+        internal bool suppressOnAppearing;
+        private TaskCompletionSource<bool> paymentInfoTaskCompletionSource;
+        private TaskCompletionSource<bool> OCSInvoiceDeliveryPhotoTaskCompletionSource;
+        private TaskCompletionSource<bool> selectLocationsTaskCompletionSource;
+        private bool selectLocationsPopupVisible;
+        private string locationChoiceLabel;
+        private bool loadPricingGroupProducts;
+        private bool btnFindEnabled;
+        private bool txtInstructionEnabled = true;
+        private bool isLocationVisible;
+        private bool isCategoryVisible;
+        private bool nextDeliveryDateEnabled;
+        private bool nextDeliveryDateVisible;
+        private bool isSalesOrder;
+        private bool isSalesCredit;
+        private bool isSalesInvoice;
+        private bool isMultiLocation;
+        private bool isSelectingLocationOnFinalize;
+        private bool showTakePaymentPopup;
+        private bool showTakeSalesInvoiceDeliveryPhotoPopup;
+        private bool selectBarcodeProductPopupVisible;
+        private string title;
+        private string txtInstruction;
+        private string txtNotes;
+        private DateTime dtpNextOCSDeliveryDate = DateTime.Today;
+        private List<InvTransferCategoryModel> categories;
+        private int selectedCategoryIndex = -1;
+        private List<LocationView> locationsSelected;
+        private SalesInvoiceView selectedInvoiceDetailItem;
+        private byte[] ocsInvoiceDeliveryImageData;
+        private List<ProductWithPackageModel> foundBarcodeProducts;
+        private ProductWithPackageModel selectedBarcodeProduct;
 
         #region Location
         private async void ShowProductMessageWithBothSalesAndCredit()
@@ -171,7 +227,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 // normal checks.
                 if (item.InvGLCodeTypeId != null || item.ReadOnly == true)
                 {
-                    if (item.InvGLCodeTypeId == (int)GLCodeType.DeliveryCharge && RouteDriver.AlterOcsDeliveryCharges == false)
+                    if (item.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge && RouteDriver.AlterOcsDeliveryCharges == false)
                     {
                         await ShowOkMessageAsync(Strings.OCS, "Can not delete a delivery charge");
                         return;
@@ -180,11 +236,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                 // Once an OCS transfer has a positive id, lines are never deleted. The driver
                 // zeroes the price for delivery charges and the quantity for other lines.
-                if (this.transferType == TransferType.OCS)
+                if (this.transferType == TransferType.SalesInvoice)
                 {
                     if (this.invTransferId > 0)
                     {
-                        if (item.InvGLCodeTypeId == (int)GLCodeType.DeliveryCharge)
+                        if (item.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge)
                         {
                             await ShowOkMessageAsync(Strings.OCS, "Can not delete from an invoice, zero out the price instead");
                             return;
@@ -199,7 +255,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 {
                     // This records the driver's removal of the delivery charge so it can be
                     // checked when the invoice is handled later.
-                    if (item.InvGLCodeTypeId == (int)GLCodeType.DeliveryCharge)
+                    if (item.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge)
                     {
                         DriverDeletedDeliveryCharge = true;
                     }
@@ -258,7 +314,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 {
                     try
                     {
-                        var tcs = new System.Threading.Tasks.TaskCompletionSource<VendSysMobile.DomainModel.ProductWithPackageModel>();
+                        var tcs = new System.Threading.Tasks.TaskCompletionSource<ProductWithPackageModel>();
                         await System.Threading.Tasks.Task.Delay(100);
 
                         // The completion source must be stored in Session before the picker page
@@ -283,7 +339,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 
                                 if (this.RouteDriver.AlterOcsDeliveryCharges == false)
                                 {
-                                    if (selectedProduct != null && GlProducts.Any(gl => gl.InvGlCodeTypeId == (int)GLCodeType.DeliveryCharge && gl.ProductId == selectedProduct.Id))
+                                    if (selectedProduct != null && GlProducts.Any(gl => gl.InvGlCodeTypeId == (int)InvGLCodeType.DeliveryCharge && gl.ProductId == selectedProduct.Id))
                                     {
                                         await ShowOkMessageAsync(Strings.Error, Strings.DeliveryChargeOnlyAddedBasedOnAccountAndLocation);
                                         return;
@@ -326,7 +382,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                     // A par level is captured only for pantry-service accounts on
                                     // sales orders or OCS transfers. It comes from the account
                                     // product when one exists, otherwise the driver is prompted.
-                                    if (InvTransfer.TransferTypeId == (int)TransferType.SalesOrder || InvTransfer.TransferTypeId == (int)TransferType.OCS)
+                                    if (InvTransfer.TransferTypeId == (int)TransferType.SalesOrder || InvTransfer.TransferTypeId == (int)TransferType.SalesInvoice)
                                     {
                                         if (this.IsPantryService == true)
                                         {
@@ -520,8 +576,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     {
                         // Clearing zero-quantity lines is allowed on OCS only while the transfer
                         // has a negative, device-local id.
-                        if (transferType != TransferType.OCS
-                        || (transferType == TransferType.OCS && InvTransfer.Id < 0))
+                        if (transferType != TransferType.SalesInvoice
+                        || (transferType == TransferType.SalesInvoice && InvTransfer.Id < 0))
                         {
                             if (!transactionSigned)
                             {
@@ -530,7 +586,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         }
                     }
 
-                    if (transferType == TransferType.OCS)
+                    if (transferType == TransferType.SalesInvoice)
                     {
                         // A signed OCS transaction accepts a payment only if the route driver may
                         // change the amount received after signature.
@@ -540,7 +596,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         }
                     }
 
-                    if (transferType == TransferType.OCS)
+                    if (transferType == TransferType.SalesInvoice)
                     {
                         possibleOptions.Add(Strings.TakeInvoiceDeliveryPhoto);
                     }
@@ -623,7 +679,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             {
                                 if (InvTransfer.OrderId.Value > 0)
                                 {
-                                    dal.UpdateInvTransferStatus((int)InvTransferStatus.Voided, InvTransfer.OrderId.Value);
+                                    dal.UpdateInvTransferStatus((int)InvoiceStatus.Cancelled, InvTransfer.OrderId.Value);
                                     // Marking the order as new makes the sync below send the
                                     // voided status.
                                     dal.UpdateInvTransferIsNew(true, InvTransfer.OrderId.Value);
@@ -724,6 +780,134 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
+        private async void OnCancelClicked()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            try
+            {
+                await CloseView();
+            }
+            catch (Exception ex)
+            {
+                await HandleExceptionAsync(ex, nameof(OnCancelClicked));
+            }
+        }
+
+        private async Task CloseView()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            if (scanner != null)
+            {
+                scanner.BarcodeConnectionChanged -= Scanner_BarcodeConnectionChanged;
+                scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+            }
+            await Nav.PopAsync(true);
+        }
+
+        private Task<string> ShowActionSheetAsync(string title, string cancel, string destruction, params string[] buttons)
+        {
+            return _msgBoxService.ShowActionSheetAsync(title, cancel, destruction, buttons);
+        }
+
+        /// <summary>
+        /// Reorders the rows in place and keeps the choice for the next transaction.
+        /// </summary>
+        private void SortInvoiceDetails(ProductSort sort)
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            try
+            {
+                var sorted = (sort == ProductSort.ProductDescription ? InvoiceDetails.OrderBy(d => d.ProductName)
+                    : sort == ProductSort.BarCode ? InvoiceDetails.OrderBy(d => d.ProductNumber)
+                    : sort == ProductSort.ProductCategory ? InvoiceDetails.OrderBy(d => d.CategoryId).ThenBy(d => d.ProductName)
+                    : InvoiceDetails.OrderBy(d => d.InvTransferDetailId)).ToList();
+                for (int i = 0; i < sorted.Count; i++)
+                {
+                    InvoiceDetails.Move(InvoiceDetails.IndexOf(sorted[i]), i);
+                }
+                Depends.Preferences.SaveInt("SalesTransactionSort", (int)sort);
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex, nameof(SortInvoiceDetails));
+            }
+        }
+
+        private async Task OnTakeDeliveryPhotoClicked()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            try
+            {
+                var photo = await Xamarin.Essentials.MediaPicker.CapturePhotoAsync();
+                if (photo != null)
+                {
+                    using (var stream = await photo.OpenReadAsync())
+                    using (var memory = new System.IO.MemoryStream())
+                    {
+                        await stream.CopyToAsync(memory);
+                        OCSInvoiceDeliveryImageData = memory.ToArray();
+                    }
+                    InvTransfer.SalesInvoiceDeliveryPhoto = OCSInvoiceDeliveryImageData;
+                    ShowTakeSalesInvoiceDeliveryPhotoPopup = false;
+                    OCSInvoiceDeliveryPhotoTaskCompletionSource?.TrySetResult(true);
+                }
+            }
+            catch (Exception ex)
+            {
+                await HandleExceptionAsync(ex, nameof(OnTakeDeliveryPhotoClicked));
+            }
+        }
+
+        #region Barcode
+        private void AttachBarcodeEventHandlers()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            if (scanner != null)
+            {
+                scanner.BarcodeConnectionChanged -= Scanner_BarcodeConnectionChanged;
+                scanner.BarcodeConnectionChanged += Scanner_BarcodeConnectionChanged;
+                Scanner_BarcodeConnectionChanged(scanner, 0);
+            }
+        }
+
+        private void Scanner_BarcodeConnectionChanged(object sender, int status)
+        {
+            // The scan handler is attached only while the scanner reports itself connected.
+            scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+            if (scanner.IsConnected)
+            {
+                scanner.BarcodeScanned += Scanner_BarcodeScanned;
+            }
+            RaisePropertyChanged(nameof(BtnScanVisible));
+        }
+
+        private async void Scanner_BarcodeScanned(object sender, BarcodeScanEventArgs e)
+        {
+            if (e.EventHandled)
+            {
+                return;
+            }
+            e.EventHandled = true;
+            await HandleBarcodeScanAsync(e.Barcode);
+        }
+
+        /// <summary>
+        /// Returns the code read by the camera, or null when the scan is cancelled.
+        /// </summary>
+        private async Task<string> ScanBarcodeUsingCameraAsync()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            var tcs = new TaskCompletionSource<string>();
+            var page = new CognexScannerPage();
+            page.OnScanResult += result => tcs.TrySetResult(result?.ResultCode?.Trim());
+            suppressOnAppearing = true;
+            await Nav.PushModalAsync(page, true);
+            var barcode = await tcs.Task;
+            await Nav.PopModalAsync(true);
+            return barcode == "NO READ" ? null : barcode;
+        }
+        #endregion
+
         #endregion
 
         #region DeliveryMethods
@@ -774,6 +958,390 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #endregion
 
         private bool headerVisible = true;
+
+        private void SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            field = value;
+            RaisePropertyChanged(propertyName);
+        }
+
+        public SalesTransactionPage View { get; set; }
+
+        public Command BtnCancelClicked { get; }
+        public Command BtnOptionClicked { get; }
+        public Command BtnFinalizeClicked { get; }
+        public Command BtnFindClicked { get; }
+        public Command ScanClicked { get; }
+        public Command<object> NumberEntryDone { get; }
+        public Command SavePaymentClicked { get; }
+        public Command SelectBarcodeProductButtonClicked { get; }
+        public Command CancelSelectBarcodeProductButtonClicked { get; }
+        public Command CancelPaymentClicked => new Command(() => { ShowTakePaymentPopup = false; paymentInfoTaskCompletionSource?.TrySetResult(false); });
+        public Command TakeDeliveryPhotoClicked => new Command(async () => await OnTakeDeliveryPhotoClicked());
+        public Command CancelDeliveryPhotoClicked => new Command(() => { ShowTakeSalesInvoiceDeliveryPhotoPopup = false; OCSInvoiceDeliveryPhotoTaskCompletionSource?.TrySetResult(OCSInvoiceDeliveryImageData != null); });
+        public Command SelectLocationsOkClicked => new Command(async () => await OnSelectLocationsDone(true));
+        public Command SelectLocationsCancelClicked => new Command(async () => await OnSelectLocationsDone(false));
+
+        private DriverModel RouteDriver => Session.Driver;
+        private bool OcsTransactionsRequireLocation { get; set; }
+        private decimal OcsDiscountPercent => Account?.OCSDiscountPercent ?? 0;
+        private bool HidePrices => Account != null && Account.HidePrices;
+        private bool InvoiceMatchesCustomerPO => Location != null ? Location.InvoiceMatchesCustomerPO : Account != null && Account.InvoiceMatchesCustomerPO;
+        private IList<AccountProductModel> AccountProductFilter => accountProductFilter ?? (accountProductFilter = dal.GetAccountPriceProductModel(accountId.Value, 0));
+        private IList<AccountProductModel> LocationProductFilter => locationId > 0 ? dal.GetAccountPriceProductModel(accountId.Value, locationId.Value) : null;
+        /// <summary>
+        /// The account's products that stand for a charge (bottle deposit, recycling fee, delivery
+        /// charge) rather than goods.
+        /// </summary>
+        private IList<AccountProductModel> GlProducts => AccountProductFilter.Where(p => p.InvGlCodeTypeId > (int)InvGLCodeType.Standard).ToList();
+
+        public InvTransferModel InvTransfer
+        {
+            get => invTransfer;
+            set => SetProperty(ref invTransfer, value);
+        }
+
+        public ObservableCollection<SalesInvoiceView> InvoiceDetails
+        {
+            // In multi-location mode each selected location keeps its own rows, and the rows of
+            // the current location are the ones shown and edited.
+            get => IsMultiLocation && locationId.HasValue && MultiLocationInvoiceDetails.ContainsKey(locationId.Value) ? MultiLocationInvoiceDetails[locationId.Value] : invoiceDetails;
+            set => SetProperty(ref invoiceDetails, value);
+        }
+
+        public SalesInvoiceView SelectedInvoiceDetailItem
+        {
+            get => selectedInvoiceDetailItem;
+            set => SetProperty(ref selectedInvoiceDetailItem, value);
+        }
+
+        public List<LocationView> Locations => locations ?? (locations = accountId.HasValue ? dal.GetLocation(accountId.Value).Select(l => new LocationView(l)).ToList() : null);
+
+        public List<LocationView> LocationsSelected
+        {
+            get => locationsSelected;
+            set => SetProperty(ref locationsSelected, value);
+        }
+
+        public int SelectedLocationIndex
+        {
+            get => _selectedLocationIndex;
+            set
+            {
+                var list = IsMultiLocation ? LocationsSelected : Locations;
+                if (list != null && value >= 0 && value < list.Count)
+                {
+                    locationId = list[value].Id;
+                }
+                SetProperty(ref _selectedLocationIndex, value);
+                RaisePropertyChanged(nameof(InvoiceDetails));
+            }
+        }
+
+        public List<InvTransferCategoryModel> Categories
+        {
+            get => categories;
+            set => SetProperty(ref categories, value);
+        }
+
+        public int SelectedCategoryIndex
+        {
+            get => selectedCategoryIndex;
+            set => SetProperty(ref selectedCategoryIndex, value);
+        }
+
+        public string Title
+        {
+            get => title;
+            set => SetProperty(ref title, value);
+        }
+
+        public string PONumber
+        {
+            get => poNumber;
+            set => SetProperty(ref poNumber, value);
+        }
+
+        public string TxtInstruction
+        {
+            get => txtInstruction;
+            set => SetProperty(ref txtInstruction, value);
+        }
+
+        public string TxtNotes
+        {
+            get => txtNotes;
+            set => SetProperty(ref txtNotes, value);
+        }
+
+        public DateTime DtpNextOCSDeliveryDate
+        {
+            get => dtpNextOCSDeliveryDate;
+            set => SetProperty(ref dtpNextOCSDeliveryDate, value);
+        }
+
+        public bool IsSalesOrder
+        {
+            get => isSalesOrder;
+            set => SetProperty(ref isSalesOrder, value);
+        }
+
+        public bool IsSalesCredit
+        {
+            get => isSalesCredit;
+            set => SetProperty(ref isSalesCredit, value);
+        }
+
+        public bool IsSalesInvoice
+        {
+            get => isSalesInvoice;
+            set => SetProperty(ref isSalesInvoice, value);
+        }
+
+        public bool IsMultiLocation
+        {
+            get => isMultiLocation;
+            set => SetProperty(ref isMultiLocation, value);
+        }
+
+        public bool IsSelectingLocationOnFinalize
+        {
+            get => isSelectingLocationOnFinalize;
+            set
+            {
+                SetProperty(ref isSelectingLocationOnFinalize, value);
+                RaisePropertyChanged(nameof(AddAccountDetailsLabel));
+            }
+        }
+
+        public bool BtnCancelEnabled
+        {
+            get => _btnCancelEnabled;
+            set => SetProperty(ref _btnCancelEnabled, value);
+        }
+
+        public bool BtnOptionsEnabled
+        {
+            get => _btnOptionsEnabled;
+            set => SetProperty(ref _btnOptionsEnabled, value);
+        }
+
+        public bool BtnFinalizeEnabled
+        {
+            get => _btnFinalizeEnabled;
+            set
+            {
+                SetProperty(ref _btnFinalizeEnabled, value);
+                BtnFinalizeClicked?.ChangeCanExecute();
+            }
+        }
+
+        public bool BtnFindEnabled
+        {
+            get => btnFindEnabled;
+            set
+            {
+                SetProperty(ref btnFindEnabled, value);
+                BtnFindClicked?.ChangeCanExecute();
+                ScanClicked?.ChangeCanExecute();
+            }
+        }
+
+        public bool BtnScanVisible => scanner == null || !scanner.IsConnected;
+
+        public bool IsLocationEnabled
+        {
+            get => _isLocationEnabled;
+            set => SetProperty(ref _isLocationEnabled, value);
+        }
+
+        public bool IsLocationVisible
+        {
+            get => isLocationVisible;
+            set => SetProperty(ref isLocationVisible, value);
+        }
+
+        public bool IsCategoryEnabled
+        {
+            get => _isCategoryEnabled;
+            set => SetProperty(ref _isCategoryEnabled, value);
+        }
+
+        public bool IsCategoryVisible
+        {
+            get => isCategoryVisible;
+            set => SetProperty(ref isCategoryVisible, value);
+        }
+
+        public bool TxtNotesEnabled
+        {
+            get => _txtNotesEnabled;
+            set => SetProperty(ref _txtNotesEnabled, value);
+        }
+
+        public bool TxtInstructionEnabled
+        {
+            get => txtInstructionEnabled;
+            set => SetProperty(ref txtInstructionEnabled, value);
+        }
+
+        public bool GridSalesTransactionEnabled
+        {
+            get => _gridSalesTransactionEnabled;
+            set => SetProperty(ref _gridSalesTransactionEnabled, value);
+        }
+
+        public bool NextDeliveryDateEnabled
+        {
+            get => nextDeliveryDateEnabled;
+            set => SetProperty(ref nextDeliveryDateEnabled, value);
+        }
+
+        public bool NextDeliveryDateVisible
+        {
+            get => nextDeliveryDateVisible;
+            set => SetProperty(ref nextDeliveryDateVisible, value);
+        }
+
+        public bool CanSelectMultipleLocations => Session.TransferType == TransferType.SalesInvoice && Locations?.Count > 1;
+
+        public bool CannotSelectMultipleLocations => !CanSelectMultipleLocations;
+
+        public string SalesTaxLabel
+        {
+            get => _salesTaxLabel;
+            set => SetProperty(ref _salesTaxLabel, value);
+        }
+
+        public string DiscountLabel
+        {
+            get => _discountLabel;
+            set => SetProperty(ref _discountLabel, value);
+        }
+
+        public string InvoiceTotalLabel
+        {
+            get => _invoiceTotalLabel;
+            set => SetProperty(ref _invoiceTotalLabel, value);
+        }
+
+        public string DiscountPercentLabel => $"{Strings.Discount} {OcsDiscountPercent:0.##}%";
+
+        public string DiscountAmountLabel => $"{Strings.Discount} {InvoiceDetails.Sum(d => d.TotalDiscount):0.00}";
+
+        #region Payment
+        // The payment popup writes straight into the transfer, where finalize looks for it.
+        public bool RecordAPayment => Account != null && Account.MobileXRequireSalesInvoicePaymentInfo;
+
+        public bool ShowTakePaymentPopup
+        {
+            get => showTakePaymentPopup;
+            set => SetProperty(ref showTakePaymentPopup, value);
+        }
+
+        public bool PaymentCash
+        {
+            get => InvTransfer?.PaymentBy == (int)PaymentType.PaymentWithCash;
+            set => SetPaymentBy(value, PaymentType.PaymentWithCash);
+        }
+
+        public bool PaymentCheck
+        {
+            get => InvTransfer?.PaymentBy == (int)PaymentType.PaymentWithCheck;
+            set => SetPaymentBy(value, PaymentType.PaymentWithCheck);
+        }
+
+        public bool PaymentCard
+        {
+            get => InvTransfer?.PaymentBy == (int)PaymentType.PaymentWithCreditCard;
+            set => SetPaymentBy(value, PaymentType.PaymentWithCreditCard);
+        }
+
+        public decimal? PaymentValue
+        {
+            get => InvTransfer?.AmountRecieved;
+            set
+            {
+                InvTransfer.AmountRecieved = value;
+                RaisePropertyChanged(nameof(PaymentValue));
+            }
+        }
+
+        public string PaymentCheckNumber
+        {
+            get => InvTransfer?.CheckNumber;
+            set
+            {
+                InvTransfer.CheckNumber = value;
+                RaisePropertyChanged(nameof(PaymentCheckNumber));
+            }
+        }
+
+        private void SetPaymentBy(bool selected, PaymentType paymentType)
+        {
+            if (selected)
+            {
+                InvTransfer.PaymentBy = (int)paymentType;
+            }
+            else if (InvTransfer.PaymentBy == (int)paymentType)
+            {
+                InvTransfer.PaymentBy = null;
+            }
+            RaisePropertyChanged(nameof(PaymentCash));
+            RaisePropertyChanged(nameof(PaymentCheck));
+            RaisePropertyChanged(nameof(PaymentCard));
+        }
+        #endregion
+
+        #region Delivery photo
+        public bool OCSPhotoRequired => Account != null && Account.MobileXRequireSalesInvoiceDeliveryPhoto;
+
+        public Color OCSPhotoLabelColor => OCSPhotoRequired && OCSInvoiceDeliveryImageData == null ? Color.Red : Color.Black;
+
+        public string OCSPhotoLabel => OCSPhotoRequired ? $"{Strings.TakeInvoiceDeliveryPhoto} *" : Strings.TakeInvoiceDeliveryPhoto;
+
+        public bool ShowTakeSalesInvoiceDeliveryPhotoPopup
+        {
+            get => showTakeSalesInvoiceDeliveryPhotoPopup;
+            set => SetProperty(ref showTakeSalesInvoiceDeliveryPhotoPopup, value);
+        }
+
+        public byte[] OCSInvoiceDeliveryImageData
+        {
+            get => ocsInvoiceDeliveryImageData;
+            set
+            {
+                SetProperty(ref ocsInvoiceDeliveryImageData, value);
+                RaisePropertyChanged(nameof(OCSPhotoLabelColor));
+            }
+        }
+        #endregion
+
+        #region Barcode product selection
+        public bool SelectBarcodeProductPopupVisible
+        {
+            get => selectBarcodeProductPopupVisible;
+            set => SetProperty(ref selectBarcodeProductPopupVisible, value);
+        }
+
+        public List<ProductWithPackageModel> FoundBarcodeProducts
+        {
+            get => foundBarcodeProducts;
+            set => SetProperty(ref foundBarcodeProducts, value);
+        }
+
+        public ProductWithPackageModel SelectedBarcodeProduct
+        {
+            get => selectedBarcodeProduct;
+            set
+            {
+                SetProperty(ref selectedBarcodeProduct, value);
+                SelectBarcodeProductButtonClicked?.ChangeCanExecute();
+            }
+        }
+
+        public bool SelectBarcodeProductButtonEnabled => SelectedBarcodeProduct != null;
+        #endregion
 
         #endregion
     }

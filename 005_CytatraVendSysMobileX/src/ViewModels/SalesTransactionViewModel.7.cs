@@ -11,6 +11,7 @@ using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
 using Cytatra.VendsysMobileX.Model;
 using VendSysMobile.DomainModel;
+using VendSysMobile.DomainModel.ViewModels;
 using Xamarin.Forms;
 
 namespace Cytatra.VendSysMobileX.ViewModels
@@ -271,10 +272,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 ratePrice = DriverEditedDeliveryCharge.Value;
                             }
 
-                            dal.UpdateExistingInvGLInformation(InvTransfer.Id, description: info.Description, total: ratePrice);
+                            dal.UpdateExistingInvGLInformation(InvTransfer.Id, description: info.Description, value: ratePrice);
                         }
                         else
-                            dal.InsertInvGLInformation(InvTransfer.Id, description: info.Description, total: info.Price.Value);
+                            dal.InsertInvGLInformation(InvTransfer.Id, description: info.Description, value: info.Price.Value);
                     }
                 }
 
@@ -579,6 +580,52 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
 
             return printerModel;
+        }
+
+        private decimal GetSalesTaxTotal()
+        {
+            return Rounding.RoundAwayFromZero(Rounding.RoundAwayFromZero(InvoiceDetails.Sum(id => id.Tax), taxRoundingDp), 2);
+        }
+
+        /// <summary>
+        /// The rows' prices less their discounts, plus the sales tax.
+        /// </summary>
+        private decimal GetInvoiceTotal()
+        {
+            return Rounding.RoundAwayFromZero(InvoiceDetails.Sum(d => d.Price) - InvoiceDetails.Sum(d => d.TotalDiscount) + GetSalesTaxTotal(), 2);
+        }
+
+        private void SetSalesTaxTotal()
+        {
+            SalesTaxLabel = $"{Strings.SalesTax}: {GetSalesTaxTotal():0.00}";
+        }
+
+        private void SetInvoiceTotal()
+        {
+            DiscountLabel = $"{Strings.Discount}: {InvoiceDetails.Sum(d => d.TotalDiscount):0.00}";
+            InvoiceTotalLabel = $"{Strings.InvoiceTotal}: {GetInvoiceTotal():0.00}";
+        }
+
+        /// <summary>
+        /// The rows as the DSD invoice style prints them: packages as cases, loose items as units,
+        /// grouped by product group.
+        /// </summary>
+        private IList<DSDInvoiceView> SetupDSDInvoiceView()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            return InvoiceDetails.Select(d => new DSDInvoiceView
+            {
+                ProductDescription = d.ProductName ?? d.Product,
+                CaseQty = d.ProductPackageId.HasValue ? d.Qty : 0,
+                UnitQty = d.ProductPackageId.HasValue ? 0 : d.Qty,
+                ExtPrice = d.Price,
+                ProductId = d.ProductId,
+                ProductPackageId = d.ProductPackageId,
+                ProductGroupId = d.ProductGroupId,
+                ProductGroupDescription = d.ProductId > 0 ? dal.GetProductGroupById(d.ProductGroupId)?.Description : null,
+                IsCredit = IsSalesCredit || d.IsRefund,
+                IsGLCodes = d.InvGLCodeTypeId != null
+            }).OrderBy(d => d.ProductGroupDescription).ToList();
         }
     }
 }

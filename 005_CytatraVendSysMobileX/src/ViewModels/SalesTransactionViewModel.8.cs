@@ -1,11 +1,8 @@
 using CommunityToolkit.Mvvm.Input;
 using MobileXApiModel.Model;
-using MobileXClient.DataAccess;
-using MobileXClient.DataManager;
 using Syncfusion.Data.Extensions;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
-using Cytatra.VendSysMobileX.Resx;
 using Cytatra.VendSysMobileX.Services;
 using System;
 using System.Collections.Generic;
@@ -15,10 +12,8 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using VendSysMobile.DomainModel;
 using VendSysMobile.DomainModel.ViewModels;
-using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 
 
 namespace Cytatra.VendSysMobileX.ViewModels
@@ -534,6 +529,64 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Shows the location popup and waits for it. True when the driver confirmed the choice and
+        /// asked for the account products.
+        /// </summary>
+        private async Task<bool> ShowLocationsSelectionPopup()
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName(nameof(ShowLocationsSelectionPopup))}");
+            selectLocationsTaskCompletionSource = new TaskCompletionSource<bool>();
+            SelectLocationsPopupVisible = true;
+            return await selectLocationsTaskCompletionSource.Task;
+        }
+
+        private async Task OnSelectLocationsDone(bool confirmed)
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName(nameof(OnSelectLocationsDone))}");
+            try
+            {
+                if (confirmed)
+                {
+                    var selected = (Locations ?? new List<LocationView>()).Where(l => l.IsSelected).ToList();
+                    if (selected.Count > 1 && !CanSelectMultipleLocations)
+                    {
+                        await ShowOkMessageAsync(Strings.Warning, Strings.SelectALocation);
+                        return;
+                    }
+
+                    LocationsSelected = selected;
+                    IsMultiLocation = selected.Count > 1;
+                    if (IsMultiLocation)
+                    {
+                        selected.Where(l => !MultiLocationInvoiceDetails.ContainsKey(l.Id)).ToList()
+                            .ForEach(l => MultiLocationInvoiceDetails.Add(l.Id, new System.Collections.ObjectModel.ObservableCollection<SalesInvoiceView>()));
+                    }
+                    if (selected.Count > 0)
+                    {
+                        SetLocationId(selected.First().Id);
+                    }
+                }
+
+                SelectLocationsPopupVisible = false;
+                selectLocationsTaskCompletionSource?.TrySetResult(confirmed && LoadAccountLocationProducts);
+            }
+            catch (Exception ex)
+            {
+                await HandleExceptionAsync(ex, nameof(OnSelectLocationsDone));
+            }
+        }
+
+        private void ClearPaymentDetails()
+        {
+            InvTransfer.PaymentBy = null;
+            InvTransfer.AmountRecieved = null;
+            InvTransfer.CheckNumber = null;
+            SetPaymentBy(false, PaymentType.PaymentWithCash);
+            RaisePropertyChanged(nameof(PaymentValue));
+            RaisePropertyChanged(nameof(PaymentCheckNumber));
         }
 
 

@@ -1,9 +1,6 @@
 using MobileXApiModel;
 using MobileXApiModel.Model;
-using Plugin.ImageEdit;
-using Plugin.ImageEdit.Abstractions;
-using Cytatra.VendSysMobileX.CustomClasses;
-using Cytatra.VendSysMobileX.Enums;
+using VendSysMobile.DomainModel;
 using Cytatra.VendSysMobileX.Extensions;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Models;
@@ -15,23 +12,51 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 
 namespace Cytatra.VendSysMobileX.ViewModels
 {
     public partial class SalesTransactionViewModel : ViewModel
     {
+        private async Task HandleBarcodeScanAsync(string barcode)
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            try
+            {
+                var barcodeProduct = dal.GetProductBarcode(barcode);
+                if (barcodeProduct == null)
+                {
+                    await ShowOkMessageAsync(Strings.Error, Strings.ProductNotFound);
+                    return;
+                }
+                await HandleBarcodeScanAsync(barcodeProduct, barcodeProduct.ProductPackageId);
+            }
+            catch (Exception ex)
+            {
+                await HandleExceptionAsync(ex, nameof(HandleBarcodeScanAsync));
+            }
+        }
+
+        /// <summary>
+        /// Asks the driver for a pantry value (such as the par) of a product. Null when the driver
+        /// cancels or enters no whole number.
+        /// </summary>
+        private async Task<int?> GetPantryProductValueAsync(string product, string valueName, string defaultValue)
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            var value = await _msgBoxService.ShowNoteViewAsync($"{product}: {valueName}", defaultValue);
+            return int.TryParse(value, out int result) ? result : (int?)null;
+        }
+
         /// <summary>
         /// Adds a scanned product to a pantry restock or adjustment invoice. Any other transfer
         /// type, or a non-pantry service, leaves the invoice unchanged.
         /// </summary>
-        private async Task HandleBarcodeScanAsync(Product barcodeProduct, int? productPackage)
+        private async Task HandleBarcodeScanAsync(ProductBarcodeModel barcodeProduct, int? productPackage)
         {
             try
             {
-                if ((InvTransfer.TransferTypeId == (int)TransferTypeEnum.PantryRestock || InvTransfer.TransferTypeId == (int)TransferTypeEnum.PantryAdjustment) && IsPantryService)
+                if ((InvTransfer.TransferTypeId == (int)TransferType.SalesInvoice || InvTransfer.TransferTypeId == (int)TransferType.SalesOrder) && IsPantryService)
                 {
                     var accountProductFilter = AccountProductFilter ?? new List<AccountProductModel>();
 
@@ -46,7 +71,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     // The quantity is always 1 per scan. The returned price is used both as it is
                     // and rounded away from zero, so 2.345 is passed on as 2.35.
                     decimal price = HandleAddProduct(barcodeProduct.ProductId, productPackage, 1, locationId, par);
-                    decimal priceRounded = Rounding.RoundAwayFromZero(price);
+                    decimal priceRounded = Rounding.RoundAwayFromZero(price, 2);
 
                     // Unlike the match above, a null package here matches only rows whose package
                     // is also null. rows is a deferred query, so each Count() enumerates

@@ -1,7 +1,6 @@
 using Syncfusion.Data.Extensions;
 using Syncfusion.XForms.TabView;
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.Ioc;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
 using System;
@@ -232,13 +231,14 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                             x.ProductPackageId,
                                             x.Qty,
                                             locationId,
-                                            differentAccount: false,
-                                            isPar: false,
-                                            par: null,
-                                            addToOrder: false,
-                                            invGlCodeTypeId: invGlCodeTypeId,
+                                            false,
+                                            false,
+                                            null,
+                                            false,
+                                            null,
+                                            invGLCodeTypeId: invGlCodeTypeId,
                                             notDiscountable: notDiscountable,
-                                            parQty: x.Par,
+                                            par: x.Par,
                                             pantryForecastQty: x.PantryForecastQty);
                                     }
                                 });
@@ -562,6 +562,44 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (e.PropertyName == "Qty")
             {
                 HandleQtyChange(ivd, ivd.Qty, ivd.ProductId, ivd.ProductPackageId, ivd.PriceOverride);
+            }
+        }
+
+        /// <summary>
+        /// Adds the transfer's stored GL lines (delivery and other charges) to the invoice, each
+        /// paired with a detail row the way new charge lines are.
+        /// </summary>
+        private void LoadInvGLInformation(int invTransferId)
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            foreach (var gl in dal.GetExistingGLDetails(invTransferId, this))
+            {
+                gl.InvTransferDetailId = dal.GetNextAvailableInvTransferDetailId();
+                InvoiceDetails.Add(gl);
+                details.Add(new MobileXApiModel.Model.InvTransferDetailModel
+                {
+                    Id = gl.InvTransferDetailId,
+                    ProductId = gl.ProductId,
+                    Qty = gl.Qty,
+                    Price = gl.Price,
+                    Description = gl.Product,
+                    ViewRowId = gl.RowId,
+                    MobileDeviceRecordId = GetNewMobileDeviceRecordId()
+                });
+                AttachInvoiceDetailEventHandlers(gl);
+            }
+        }
+
+        /// <summary>
+        /// Shows the delivery instructions stored on the transfer.
+        /// </summary>
+        private void ViewInstruction(int? invTransferId)
+        {
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName()}");
+            var transfer = invTransferId.HasValue ? dal.GetInvTransfer(invTransferId.Value) : null;
+            if (!string.IsNullOrEmpty(transfer?.DeliveryInstructions))
+            {
+                TxtInstruction = transfer.DeliveryInstructions;
             }
         }
 

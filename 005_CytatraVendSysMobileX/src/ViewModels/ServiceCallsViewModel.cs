@@ -3,7 +3,7 @@ using MobileXApiModel.Model.Technician;
 using MobileXApiModel.Response;
 using Cytatra.VendSysMobileX.Forms;
 using Cytatra.VendSysMobileX.Helpers;
-using Cytatra.VendSysMobileX.Helpers.LocationHelper;
+using static Cytatra.VendSysMobileX.Helpers.LocationHelper;
 using Cytatra.VendSysMobileX.Services;
 using VendSysMobile.DomainModel;
 using System;
@@ -12,13 +12,11 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
-using Cytatra.VendSysMobileX.Helpers.Session;
+using static Cytatra.VendSysMobileX.Helpers.Session;
 using System.Collections.ObjectModel;
-using MobileXApiModel.Extensions;
 using Application = Xamarin.Forms.Application;
 using System.ComponentModel;
 using Permission = Cytatra.VendsysMobileX.Model.Permission;
-using Cytatra.VendSysMobileX.Views.Templates;
 
 namespace Cytatra.VendSysMobileX.ViewModels
 {
@@ -160,6 +158,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
         {
             get => new Command(async () => await OnRefreshCommand(true));
         }
+        public ICommand SelectServiceCallCommand
+        {
+            get => new Command<TechnicianServiceCallModel>(async serviceCall => await OnEditServiceCallCommand(serviceCall.Id));
+        }
         public ICommand ViewLocationCommand
         {
             get => new Command((serviceCall) =>
@@ -231,7 +233,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         ServiceCallStatuses = res.Result.ServiceCallStatuses ?? new List<ServiceCallStatus>();
                         // Statuses that close a call are removed for users without the permission
                         // to set a closing status.
-                        if (!HasPermission(Permission.CanSetClosingServiceCallStatus))
+                        if (!HasPermission(Permission.ServiceCallClosing))
                         {
                             ServiceCallStatuses = ServiceCallStatuses.Where(s => !s.IsClosingStatus).ToList();
                         }
@@ -357,7 +359,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         return;
                     }
                     ServiceCallStatuses = newSC.Result.Statuses;
-                    if (!HasPermission(Permission.CanSetClosingServiceCallStatus))
+                    if (!HasPermission(Permission.ServiceCallClosing))
                     {
                         ServiceCallStatuses = ServiceCallStatuses.Where(s => !s.IsClosingStatus).ToList();
                     }
@@ -1021,7 +1023,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             Description = complaintDescription.Trim()
                         };
 
-                        dal.InsertServiceCallComplaints(complaint);
+                        dal.InsertServiceCallComplaints(new[] { complaint });
                     }
                     else
                     {

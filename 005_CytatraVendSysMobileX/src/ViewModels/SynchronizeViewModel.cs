@@ -17,7 +17,6 @@ using Cytatra.VendSysMobileX.Forms;
 using Newtonsoft.Json;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using MobileXApiModel.Model.Depends;
 using MobileXApiModel.Model.Technician;
 using Cytatra.VendSysMobileX.Extensions;
 
@@ -433,7 +432,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     rParams.Params.Add("warehouseId", Session.Driver.WarehouseId.ToString());
                     WarehouseModel warehouse = (await GetWarehouses(true)).FirstOrDefault(w => w.Id == Session.Driver.WarehouseId);
                     rParams.Params.Add("warehouse", warehouse == null ? "" : warehouse.Description);
-                    rParams.Params.Add("transferTypeId", ((int)TransferType.Inventory).ToString());
+                    rParams.Params.Add("transferTypeId", ((int)TransferType.RouteStockCount).ToString());
                     rParams.Params.Add("invTransferSort", Depends.Preferences.GetInt("InvTransferSort", 0).ToString());
                     rParams.Params.Add("routeDescription", Session.Driver.Description.ToString());
                     await ShowReport(rParams, webClient);
@@ -1516,7 +1515,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 if (routeStockTransfer == null)
                 {
-                    routeStockTransfer = InvTransferModels.Where(i => i.TransferTypeId == (int)TransferType.Inventory).FirstOrDefault();
+                    routeStockTransfer = InvTransferModels.Where(i => i.TransferTypeId == (int)TransferType.RouteStockCount).FirstOrDefault();
                 }
 
                 return routeStockTransfer; }
@@ -1537,7 +1536,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 RaisePropertyChanged(nameof(CancelEnabled));
                 RaisePropertyChanged(nameof(LogoutEnabled));
                 RaisePropertyChanged(nameof(QuitEnabled));
-
+                // These commands can run only after a sync, so their buttons are told to ask again.
+                (LogoutClicked as Command)?.ChangeCanExecute();
+                (QuitClicked as Command)?.ChangeCanExecute();
+                (ShowServiceCardStatusReport as Command)?.ChangeCanExecute();
+                (ShowStockCountVarianceReport as Command)?.ChangeCanExecute();
             }
         }
 
@@ -1580,7 +1583,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                         if (response.Response == MobileXApiModel.Response.ResponseCode.OK)
                         {
-                            AddSyncStatus($"Route source id: {data.Source_RouteId}, transfer type: {(VendSysMobile.DomainModel.TransferType)data.TransferTypeId} uploaded successfully", Color.Green);
+                            AddSyncStatus($"Route source id: {data.Source_RouteId}, transfer type: {(global::VendSysMobile.DomainModel.TransferType)data.TransferTypeId} uploaded successfully", Color.Green);
                             dal.DeleteInvTransfer(transfer.Id);
                         }
                         else
@@ -2117,7 +2120,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 var companyInfoModel = dal.GetCompanyInfo();
 
                 printerModel.CompanyName = companyInfoModel.CompanyName;
-                printerModel.PrintType = (int)PrintType.Settlement;
+                printerModel.PrintType = (int)OCSPrintOutType.Settlement;
 
                 printerModel.SettlementView = GetSettlementView();
                 if (PrintModelIsNotValid)

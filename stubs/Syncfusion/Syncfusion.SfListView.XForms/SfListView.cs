@@ -167,7 +167,7 @@ namespace Syncfusion.ListView.XForms
 
         View CreateView(DataTemplate template, object context, double size)
         {
-            var content = template.SelectDataTemplate(context, this).CreateContent();
+            var content = ((template as DataTemplateSelector)?.SelectTemplate(context, this) ?? template).CreateContent();
             if (content is ViewCell cell)
             {
                 cell.BindingContext = context;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
@@ -17,5 +18,16 @@ namespace MobileXApiModel.Model.Technician
         public bool EmailAccountContactUpdates { get; set; }
         public List<TechnicianServiceCallHistoryItem> History { get; set; }
         public ObservableCollection<ServiceCallPhoto> Photos { get; set; }
+
+        // What the service call list shows of the call, and where it is for the map.
+        public string ServiceCode { get; set; }
+        public string Description { get; set; }
+        public string Contact { get; set; }
+        public string AddressLocation { get; set; }
+        public string PriorityDescription { get; set; }
+        public DateTime? ExecutionDate { get; set; }
+        public string Address { get; set; }
+        public double? Latitude { get; set; }
+        public double? Longitude { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using SQLite;
 
 namespace MobileXApiModel.Model.Technician
 {
@@ -24,6 +25,12 @@ namespace MobileXApiModel.Model.Technician
         }
 
         public string ViewId { get; private set; }
+
+        /// <summary>
+        /// Ticked in the product choice of the service call editor; not stored.
+        /// </summary>
+        [Ignore]
+        public bool Selected { get; set; }
 
         public void SetViewId()
         {

@@ -75,6 +75,8 @@ namespace VendSysMobile.DomainModel
 
         public bool MobileXRequireSalesInvoicePaymentInfo { get; set; }
         public bool MobileXRequireSalesInvoiceDeliveryPhoto { get; set; }
+        public bool IsPantryAccount { get; set; }
+        public bool IncludeDeliveryPhotoInSalesInvoiceEmails { get; set; }
 
         /// <summary>
         /// Only Id is compared; two accounts with different names but the same Id count as equal.

@@ -61,5 +61,17 @@ namespace Cytatra.VendsysMobileX.Model
             get;
             set;
         }
+
+        public int? Par
+        {
+            get;
+            set;
+        }
+
+        public int PantryForecastQty
+        {
+            get;
+            set;
+        }
     }
 }

@@ -88,6 +88,18 @@ namespace VendSysMobile.DomainModel.ViewModels
             set;
         }
 
+        public int? Par
+        {
+            get;
+            set;
+        }
+
+        public int PantryForecastQty
+        {
+            get;
+            set;
+        }
+
         /// <summary>
         /// Created on first read and then kept, so one object always returns the same key, while
         /// two objects with equal data get different keys. There is no setter, so the key cannot be

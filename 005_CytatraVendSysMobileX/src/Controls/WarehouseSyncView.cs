@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace Cytatra.VendSysMobileX.Controls
+{
+    /// <summary>
+    /// The synchronize area of the warehouse menu page.
+    /// </summary>
+    public class WarehouseSyncView : ContentView
+    {
+    }
+}
