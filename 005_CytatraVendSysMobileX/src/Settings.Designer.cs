@@ -84,7 +84,7 @@ namespace Cytatra.VendSysMobileX {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to synX.db.
+        ///   Looks up a localized string similar to Database.sqlite.
         /// </summary>
         public static string SQLiteDbFilename {
             get {

@@ -534,7 +534,7 @@ namespace Cytatra.VendSysMobileX {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error loading warehouses: {0}.
+        ///   Looks up a localized string similar to Error loading warehouses.
         /// </summary>
         public static string Login_ErrorLoadingWarehouses {
             get {

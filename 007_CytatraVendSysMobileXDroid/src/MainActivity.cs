@@ -166,7 +166,7 @@ namespace Cytatra.VendSysMobileX.Droid
                 // reports errors through it.
                 Instance = this;
 
-                Forms.SetFlags(new string[] { "CarouselView_Experimental" });
+                global::Xamarin.Forms.Forms.SetFlags(new string[] { "CarouselView_Experimental" });
 
                 global::Xamarin.Essentials.Platform.Init(this, bundle);
 

@@ -4,11 +4,8 @@ using Android.OS;
 using Android.Runtime;
 using Plugin.CurrentActivity;
 using Cytatra.VendSysMobileX.Droid.DependencyServices;
-using Cytatra.VendSysMobileX.ViewModel;
 using Plugin.Permissions;
-using Plugin.Media;
 using Plugin.Fingerprint;
-using IPreferences = Cytatra.VendSysMobileX.ViewModel.IPreferences;
 
 namespace Cytatra.VendSysMobileX.Droid
 {

@@ -1,14 +1,260 @@
-// Stand-in for Mono.Android's Android.App surface: Application, as a type only.
+// Stand-in for Mono.Android's Android.App surface: Application (with its activity lifecycle callbacks), Activity
+// (its lifecycle, which the launcher drives, and runtime permissions, which are never granted here), AlertDialog
+// (shown by the launcher) and the manifest attributes.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
 using Android.Runtime;
 
 namespace Android.App
 {
 	public class Application : Android.Content.Context
 	{
+		readonly List<IActivityLifecycleCallbacks> callbacks = new List<IActivityLifecycleCallbacks> ();
+
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
 		}
+
+		public static Context Context {
+			get { return AndroidDevice.Application; }
+		}
+
+		public virtual void OnCreate ()
+		{
+		}
+
+		public virtual void OnTerminate ()
+		{
+		}
+
+		public void RegisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks callback)
+		{
+			callbacks.Add (callback);
+		}
+
+		public void UnregisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks callback)
+		{
+			callbacks.Remove (callback);
+		}
+
+		internal void Dispatch (Action<IActivityLifecycleCallbacks> call)
+		{
+			foreach (var callback in callbacks.ToList ())
+				call (callback);
+		}
+
+		public interface IActivityLifecycleCallbacks : IJavaObject
+		{
+			void OnActivityCreated (Activity activity, Bundle savedInstanceState);
+			void OnActivityDestroyed (Activity activity);
+			void OnActivityPaused (Activity activity);
+			void OnActivityResumed (Activity activity);
+			void OnActivitySaveInstanceState (Activity activity, Bundle outState);
+			void OnActivityStarted (Activity activity);
+			void OnActivityStopped (Activity activity);
+		}
+	}
+
+	/// <summary>
+	/// The launcher calls the Perform* steps as the OS would; each base step tells the application's lifecycle callbacks.
+	/// </summary>
+	public class Activity : Android.Content.Context
+	{
+		public Android.Views.Window Window { get; } = new Android.Views.Window ();
+
+		/// <summary>
+		/// Forms draws no Android views here, so no Android view has the focus.
+		/// </summary>
+		public Android.Views.View CurrentFocus {
+			get { return null; }
+		}
+
+		protected virtual void OnCreate (Bundle savedInstanceState)
+		{
+			AndroidDevice.Application.Dispatch (c => c.OnActivityCreated (this, savedInstanceState));
+		}
+
+		protected virtual void OnStart ()
+		{
+			AndroidDevice.Application.Dispatch (c => c.OnActivityStarted (this));
+		}
+
+		protected virtual void OnRestart ()
+		{
+		}
+
+		protected virtual void OnResume ()
+		{
+			AndroidDevice.Application.Dispatch (c => c.OnActivityResumed (this));
+		}
+
+		protected virtual void OnPause ()
+		{
+			AndroidDevice.Application.Dispatch (c => c.OnActivityPaused (this));
+		}
+
+		protected virtual void OnStop ()
+		{
+			AndroidDevice.Application.Dispatch (c => c.OnActivityStopped (this));
+		}
+
+		protected virtual void OnDestroy ()
+		{
+			AndroidDevice.Application.Dispatch (c => c.OnActivityDestroyed (this));
+		}
+
+		internal void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
+		internal void PerformStart () => OnStart ();
+		internal void PerformResume () => OnResume ();
+		internal void PerformPause () => OnPause ();
+		internal void PerformStop () => OnStop ();
+		internal void PerformDestroy () => OnDestroy ();
+
+		public virtual bool DispatchKeyEvent (Android.Views.KeyEvent e)
+		{
+			return false;
+		}
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Permission [] grantResults)
+		{
+		}
+
+		/// <summary>
+		/// Nobody grants a permission here: the answer comes back on the main thread as denied.
+		/// </summary>
+		public void RequestPermissions (string [] permissions, int requestCode)
+		{
+			AndroidDevice.MainLooper.Post (_ => OnRequestPermissionsResult (requestCode, permissions, permissions.Select (p => Permission.Denied).ToArray ()), null);
+		}
+
+		public void StartActivityForResult (Intent intent, int requestCode)
+		{
+			throw AndroidDevice.Required ("Activity.StartActivityForResult " + intent.Action);
+		}
+	}
+
+	/// <summary>
+	/// Show puts the dialog on the launcher's screen; a click on a button or list item calls its handler.
+	/// </summary>
+	public class AlertDialog : Java.Lang.Object
+	{
+		readonly Popup popup = new Popup ();
+
+		AlertDialog (Builder builder)
+		{
+			var buttons = new List<KeyValuePair<string, Action>> ();
+			if (builder.Items != null)
+				for (int i = 0; i < builder.Items.Count; i++) {
+					int which = i;
+					buttons.Add (new KeyValuePair<string, Action> (builder.Items.GetItem (i), () => builder.ItemClick (this, new DialogClickEventArgs (which))));
+				}
+			foreach (var button in new [] { builder.Positive, builder.Negative })
+				if (button.Key != null)
+					buttons.Add (new KeyValuePair<string, Action> (button.Key, () => button.Value?.Invoke (this, new DialogClickEventArgs (button.Key == builder.Positive.Key ? -1 : -2))));
+			var input = builder.View as Android.Widget.EditText;
+			popup.Title = builder.Title;
+			popup.Message = builder.Message;
+			popup.Buttons = buttons.Select (b => b.Key).ToArray ();
+			popup.Text = input?.Text;
+			if (builder.Negative.Key != null)
+				popup.Cancel = popup.Buttons.Length - 1;
+			popup.Choose = i => {
+				if (input != null)
+					input.Text = popup.Text;
+				AndroidDevice.Popups.Remove (popup);
+				buttons [i].Value ();
+			};
+		}
+
+		public void SetCancelable (bool flag)
+		{
+			if (!flag)
+				popup.Cancel = -1;
+		}
+
+		public void SetCanceledOnTouchOutside (bool cancel)
+		{
+		}
+
+		public void Show ()
+		{
+			AndroidDevice.Popups.Add (popup);
+		}
+
+		public class Builder : Java.Lang.Object
+		{
+			internal string Title, Message;
+			internal KeyValuePair<string, EventHandler<DialogClickEventArgs>> Positive, Negative;
+			internal Android.Widget.IListAdapter Items;
+			internal EventHandler<DialogClickEventArgs> ItemClick;
+			internal Android.Views.View View;
+
+			public Builder (Context context)
+			{
+			}
+
+			public Builder SetTitle (string title) { Title = title; return this; }
+			public Builder SetMessage (string message) { Message = message; return this; }
+			public Builder SetView (Android.Views.View view) { View = view; return this; }
+
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler)
+			{
+				Positive = new KeyValuePair<string, EventHandler<DialogClickEventArgs>> (text, handler);
+				return this;
+			}
+
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler)
+			{
+				Negative = new KeyValuePair<string, EventHandler<DialogClickEventArgs>> (text, handler);
+				return this;
+			}
+
+			public Builder SetAdapter (Android.Widget.IListAdapter adapter, EventHandler<DialogClickEventArgs> handler)
+			{
+				Items = adapter;
+				ItemClick = handler;
+				return this;
+			}
+
+			public AlertDialog Create ()
+			{
+				return new AlertDialog (this);
+			}
+
+			public AlertDialog Show ()
+			{
+				var dialog = Create ();
+				dialog.Show ();
+				return dialog;
+			}
+		}
+	}
+
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ApplicationAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class IntentFilterAttribute : Attribute
+	{
+		public IntentFilterAttribute (string [] actions)
+		{
+		}
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class MetaDataAttribute : Attribute
+	{
+		public MetaDataAttribute (string name)
+		{
+		}
+
+		public string Resource { get; set; }
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's Android.Runtime surface: [Register], JniHandleOwnership, IJavaObject, XAPeerMembers,
-// JNINativeWrapper, JNIEnv, JavaArray<T> and JValue. Off device there is no Java VM, so every call that would go
+// JNINativeWrapper, JNIEnv, JavaArray<T>, JValue, AndroidEnvironment (its unhandled-exception event, which the
+// launcher raises for an exception that escapes the main thread), ResourceIdManager and JavaCast. Off device there is no Java VM, so every call that would go
 // into Java throws NotSupportedException.
 using System;
 using System.Collections.Generic;
@@ -167,7 +168,53 @@ namespace Android.Runtime
 		}
 	}
 
-	static class AndroidDevice
+	public class RaiseThrowableEventArgs : EventArgs
+	{
+		internal RaiseThrowableEventArgs (Exception exception)
+		{
+			Exception = exception;
+		}
+
+		public Exception Exception { get; }
+
+		public bool Handled { get; set; }
+	}
+
+	public static class AndroidEnvironment
+	{
+		public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
+
+		/// <summary>
+		/// Offers an exception that escaped the main thread to the handlers; false when none handled it.
+		/// </summary>
+		internal static bool Raise (Exception exception)
+		{
+			var args = new RaiseThrowableEventArgs (exception);
+			UnhandledExceptionRaiser?.Invoke (null, args);
+			return args.Handled;
+		}
+	}
+
+	public static class ResourceIdManager
+	{
+		/// <summary>
+		/// Library resource ids need no update in an app that has no libraries with resources.
+		/// </summary>
+		public static void UpdateIdValues ()
+		{
+		}
+	}
+
+	public static class Extensions
+	{
+		public static TResult JavaCast<TResult> (this IJavaObject instance)
+			where TResult : class, IJavaObject
+		{
+			return (TResult) instance;
+		}
+	}
+
+	static partial class AndroidDevice
 	{
 		/// <summary>
 		/// The error for a call that would go into Java.

@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Java.Interop surface: the peer-member tables (JniPeerMembers and its method and
 // field accessors), JNI argument values and object references. Off device there is no Java VM, so every call
-// that would go into Java throws NotSupportedException.
+// that would go into Java throws NotSupportedException, except a scanner engine's getInstance, which reports
+// that the phone has none.
 using System;
 using System.Runtime.InteropServices;
 using Android.Runtime;
@@ -191,8 +192,14 @@ namespace Java.Interop
 				throw members.Required (encodedMember);
 			}
 
+			/// <summary>
+			/// The Cyridex SDK's getInstance asks whether the phone has that scanner engine; the phone played here has
+			/// none, so it reports no instance (a null reference).
+			/// </summary>
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 			{
+				if (members.jniPeerTypeName == "com/cyridex/support/openapi/StBarcodeScanner" && encodedMember.StartsWith ("getInstance."))
+					return new JniObjectReference ();
 				throw members.Required (encodedMember);
 			}
 		}

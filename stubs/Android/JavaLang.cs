@@ -1,6 +1,7 @@
-// Stand-in for Mono.Android's Java.Lang surface: Java.Lang.Object (the managed peer of a Java object) and
-// Java.Lang.Enum. Off device there is no Java VM, so every call that would go into Java throws
-// NotSupportedException.
+// Stand-in for Mono.Android's Java.Lang surface: Java.Lang.Object (the managed peer of a Java object),
+// Java.Lang.Enum, Throwable, Exception, InterruptedException and Thread. Off device there is no Java VM:
+// a peer made here has no Java object behind it (Handle is zero), and every call that would go into
+// Java throws NotSupportedException.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -17,11 +18,10 @@ namespace Java.Lang
 		IntPtr handle;
 
 		/// <summary>
-		/// Creates the Java object, which needs Java.
+		/// A peer of the classes the launcher plays (receivers, intents, bundles ...); Handle stays zero.
 		/// </summary>
 		public Object ()
 		{
-			throw AndroidDevice.Required ("new java.lang.Object");
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -64,9 +64,14 @@ namespace Java.Lang
 		{
 		}
 
+		/// <summary>
+		/// A zero handle is Java's null, which has no peer; any other needs Java.
+		/// </summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
+			if (handle == IntPtr.Zero)
+				return null;
 			throw AndroidDevice.Required ("Java.Lang.Object.GetObject");
 		}
 
@@ -82,6 +87,52 @@ namespace Java.Lang
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+	}
+
+	public class Throwable : System.Exception, IJavaObject
+	{
+		public Throwable (string message)
+			: base (message)
+		{
+		}
+
+		public IntPtr Handle {
+			get { return IntPtr.Zero; }
+		}
+
+		public void PrintStackTrace ()
+		{
+			Console.Error.WriteLine (this);
+		}
+	}
+
+	public class Exception : Throwable
+	{
+		public Exception (string message)
+			: base (message)
+		{
+		}
+	}
+
+	public class InterruptedException : Exception
+	{
+		public InterruptedException (string message)
+			: base (message)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Off device there are no Java threads, so the default handler is only kept.
+	/// </summary>
+	public class Thread : Object
+	{
+		public static IUncaughtExceptionHandler DefaultUncaughtExceptionHandler { get; set; }
+
+		public interface IUncaughtExceptionHandler : IJavaObject
+		{
+			void UncaughtException (Thread t, Throwable e);
 		}
 	}
 }

@@ -274,9 +274,17 @@ namespace Cytatra.VendSysMobileX.Services
             }
         }
 
+        /// <summary>
+        /// The warehouses in the database, kept in DataCache.Warehouses when there are any.
+        /// </summary>
         public List<WarehouseModel> GetWarehouses()
         {
-            return Rows<WarehouseModel>();
+            var warehouses = Rows<WarehouseModel>();
+            if (warehouses.Any())
+            {
+                DataCache.Warehouses = warehouses;
+            }
+            return warehouses;
         }
 
         public void InsertWarehouses(List<WarehouseModel> warehouses)

@@ -220,7 +220,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
-        /// The company's warehouses from the server, or null when they can't be had.
+        /// The company's warehouses from the server, kept in DataCache.Warehouses; null when they
+        /// can't be had.
         /// </summary>
         public static async Task<List<WarehouseModel>> GetServerWarehouses()
         {
@@ -233,7 +234,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 return null;
             }
 
-            return response.Warehouses.Select(w => new WarehouseModel
+            DataCache.Warehouses = response.Warehouses.Select(w => new WarehouseModel
             {
                 Id = w.Id,
                 Description = w.Description,
@@ -248,6 +249,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 InventoryTypeId = w.InventoryTypeId,
                 MobileXPreventCreatingServiceCalls = w.MobileXPreventCreatingServiceCalls
             }).ToList();
+            return DataCache.Warehouses;
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ using System.Diagnostics;
 using System.Linq;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Cytatra.VendSysMobileX.Droid.DependencyServices.AppInfo_Droid))]
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     public class AppInfo_Droid : IAppInfo

@@ -2,20 +2,15 @@ using Android_serialport_api;
 using Android;
 using Android.Content;
 using Android.Content.PM;
-using Android.Provider;
 using Android.Runtime;
 using Android.Views;
 using Android.Views.InputMethods;
 using Com.Talvavel.Barcode;
-using Net.Nfctools;
-using SimpleMobileHelper.Helpers;
-using Daldalor.Droid;
 using Cytatra.VendSysMobileX.Droid;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Droid.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
 using System;
-using System.IO.Ports;
 using System.Linq;
 using Xamarin.Forms;
 using Java.Lang;
@@ -24,9 +19,9 @@ using AndroidX.Core.App;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Bluetooth;
-using isbEnum;
 using System.Text.RegularExpressions;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Cytatra.VendSysMobileX.Droid.DependencyServices.BarcodeScanner_Droid))]
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     /// <summary>

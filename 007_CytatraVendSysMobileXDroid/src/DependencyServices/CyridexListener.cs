@@ -1,5 +1,4 @@
 using System;
-using Com.Cyridex.Support.Openapi.StBarcodeScanner;
 
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {

@@ -3,6 +3,7 @@ using Android.Views;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Cytatra.VendSysMobileX.Droid.DependencyServices.KeyboardListener_Droid))]
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     public class KeyboardListener_Droid : IKeyboardListener

@@ -2,6 +2,7 @@ using System.IO;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Cytatra.VendSysMobileX.Droid.DependencyServices.LocalFileService_Droid))]
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     public class LocalFileService_Droid : ILocalFileService

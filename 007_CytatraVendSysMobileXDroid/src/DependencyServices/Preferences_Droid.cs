@@ -1,6 +1,7 @@
 using Cytatra.VendSysMobileX.Interfaces;
 using Android.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Cytatra.VendSysMobileX.Droid.DependencyServices.Preferences_Droid))]
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     public class Preferences_Droid : IPreferences

@@ -1,14 +1,13 @@
 using System.IO;
 using Android.Content;
-using Android.Net;
 using Android.OS;
 using Android.Print;
-using Android.Provider;
 using Java.IO;
 using Plugin.CurrentActivity;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Cytatra.VendSysMobileX.Droid.DependencyServices.PrintService))]
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     class PrintService : IPrintService

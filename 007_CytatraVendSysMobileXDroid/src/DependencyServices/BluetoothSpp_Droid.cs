@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Bluetooth;
+using Android.Content;
+using Cytatra.VendSysMobileX.Droid.DependencyServices;
+using Cytatra.VendSysMobileX.Interfaces;
+using Xamarin.Forms;
+
+[assembly: Dependency(typeof(BluetoothSpp_Droid))]
+namespace Cytatra.VendSysMobileX.Droid.DependencyServices
+{
+    /// <summary>
+    /// A Bluetooth serial (SPP) link to a paired device, found by its name.
+    /// </summary>
+    public class BluetoothSpp_Droid : IBluetooth
+    {
+        private static readonly Java.Util.UUID SppUuid = Java.Util.UUID.FromString("00001101-0000-1000-8000-00805F9B34FB");
+
+        private static Activity activity;
+        private BluetoothSocket socket;
+
+        /// <summary>
+        /// Must be called before ConnectAsync, which gets the Bluetooth service from the activity.
+        /// </summary>
+        public static void SetActivity(Activity activity)
+        {
+            BluetoothSpp_Droid.activity = activity;
+        }
+
+        public async Task ConnectAsync(string deviceName, bool secure)
+        {
+            var adapter = ((BluetoothManager)activity.GetSystemService(Context.BluetoothService)).Adapter
+                ?? throw new InvalidOperationException("This device has no Bluetooth adapter");
+            var device = adapter.BondedDevices.FirstOrDefault(d => d.Name == deviceName)
+                ?? throw new InvalidOperationException($"No paired Bluetooth device named {deviceName}");
+
+            socket?.Close();
+            socket = secure ? device.CreateRfcommSocketToServiceRecord(SppUuid) : device.CreateInsecureRfcommSocketToServiceRecord(SppUuid);
+            await socket.ConnectAsync();
+        }
+    }
+}

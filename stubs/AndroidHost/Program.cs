@@ -1,0 +1,44 @@
+// The launcher's console: `dotnet run --project stubs/AndroidHost -- --data DIR [--script FILE]` starts the app with
+// its data in DIR, prints the screen, then takes one command a line from standard input (or FILE) until quit.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            string data = "data", script = null;
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                if (args[i] == "--data")
+                    data = args[i + 1];
+                else if (args[i] == "--script")
+                    script = args[i + 1];
+            }
+
+            var host = new Host();
+            host.Start(data);
+            Print(host.Show());
+            var input = script == null ? Console.In : File.OpenText(script);
+            string line;
+            while ((line = input.ReadLine()) != null)
+            {
+                if (script != null || Console.IsInputRedirected)
+                    Console.WriteLine("> " + line);
+                Print(host.Execute(line));
+                if (line.Trim() == "quit")
+                    return;
+            }
+            host.Execute("quit");
+        }
+
+        private static void Print(IEnumerable<string> lines)
+        {
+            foreach (var line in lines)
+                Console.WriteLine(line);
+        }
+    }
+}

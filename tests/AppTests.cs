@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using AndroidHost;
+using Cytatra.VendSysMobileX;
+using Cytatra.VendSysMobileX.Extensions;
+using Cytatra.VendSysMobileX.Services;
+using Microsoft.AspNetCore.Builder;
+using MobileXApiServer;
+using Xunit;
+
+namespace VendSysMobileX.Tests
+{
+    /// <summary>
+    /// The program as the launcher runs it (one app per process), with the back-office stand-in on
+    /// a free 127.0.0.1 port.
+    /// </summary>
+    public sealed class RunningApp : IDisposable
+    {
+        public readonly Host Host = new Host();
+        public readonly string DataFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly WebApplication server = MobileXApiHost.Create(new[] { "--urls", "http://127.0.0.1:0" });
+
+        public RunningApp()
+        {
+            server.StartAsync().Wait();
+            Host.Start(DataFolder);
+            ((WebClient)App.Locator.WebClient).Url = server.Urls.First() + MobileXApiHost.Path;
+        }
+
+        public IReadOnlyList<string> Screen { get; private set; }
+
+        public IReadOnlyList<string> Do(string command) => Screen = Host.Execute(command);
+
+        /// <summary>
+        /// Shows the screen again until a line contains text: work the app starts in the background
+        /// (loading warehouses and routes) doesn't hold the screen back.
+        /// </summary>
+        public void WaitFor(string text)
+        {
+            for (int i = 0; i < 50 && !Screen.Any(l => l.Contains(text)); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                Do("show");
+            }
+        }
+
+        /// <summary>
+        /// The number of the first line on the screen that contains text.
+        /// </summary>
+        public int Line(string text) => int.Parse(Screen.First(l => l.Contains(text)).Split('.')[0]);
+
+        /// <summary>
+        /// Back to the start page, past the error the start shows (see the README); from a menu that
+        /// back doesn't leave, the way the app's pages return to it.
+        /// </summary>
+        public void GoToStart()
+        {
+            Do("show");
+            for (int i = 0; i < 10 && !Screen[0].Contains("VendSys Mobile X"); i++)
+            {
+                if (Screen.Any(l => l.Contains("[OK]")))
+                {
+                    Do($"tap {Line("[OK]")}");
+                }
+                else
+                {
+                    Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => Xamarin.Forms.Application.Current.MainPage.Navigation.GoToStartPageAsync()).Wait();
+                    Do("show");
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            Host.Execute("quit");
+            server.DisposeAsync().AsTask().Wait();
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<RunningApp>
+    {
+    }
+
+    [Collection("app")]
+    public class AppTests
+    {
+        readonly RunningApp app;
+
+        public AppTests(RunningApp app)
+        {
+            this.app = app;
+            app.GoToStart();
+        }
+
+        [Fact]
+        public void The_start_page_opens_the_login_page()
+        {
+            app.Do($"tap {app.Line("[Driver Login]")}");
+
+            Assert.Contains("== Login ==", app.Screen[0]);
+            Assert.Contains(app.Screen, l => l.Contains("Enter PIN"));
+            Assert.Contains(app.Screen, l => l.Contains("[Login]"));
+        }
+
+        [Fact]
+        public void A_driver_logs_in_with_the_routes_PIN_and_the_route_is_in_the_apps_database()
+        {
+            app.Do($"tap {app.Line("[Driver Login]")}");
+            app.WaitFor("Main Warehouse |");
+            app.Do($"pick {app.Line("Picker")} Main Warehouse");
+            app.WaitFor("Choose a route");
+            app.Do($"type {app.Line("Entry")} 9999");
+            app.Do($"tap {app.Line("[Login]")}");
+            Assert.Contains(app.Screen, l => l.Contains("Wrong PIN"));
+            app.Do($"tap {app.Line("[OK]")}");
+
+            app.Do($"type {app.Line("Entry")} 1234");
+            app.Do($"tap {app.Line("[Login]")}");
+
+            Assert.Contains("Route 101 Downtown", app.Screen[0]);
+            Assert.Contains(app.Screen, l => l.Contains("[Service Accounts]"));
+            var dal = new DataAccess(Path.Combine(app.DataFolder, "files", "Database.sqlite"), Path.Combine(app.DataFolder, "files", "photoDb.sqlite"));
+            Assert.Equal(new[] { "City Library", "Harbor Office Park" }, dal.GetAccounts(101).OrderBy(a => a.Id).Select(a => a.AccountName));
+            dal.RefreshConnection(SqliteDbType.VendSys);
+        }
+
+        [Fact]
+        public void A_VendSys_user_logs_in_to_the_login_menu_and_an_empty_password_is_caught()
+        {
+            app.Do($"tap {app.Line("[VendSys Login]")}");
+            app.Do($"type {app.Line("(User)")} manager");
+            app.Do($"tap {app.Line("[Login]")}");
+            Assert.Contains("! toast: Password Field Is Empty", app.Screen);
+            Assert.Contains(app.Screen, l => l.Contains("== Login =="));
+
+            app.Do($"type {app.Line("(Password)")} manager1");
+            app.Do($"tap {app.Line("[Login]")}");
+            Assert.Contains(app.Screen, l => l.Contains("Morgan Hale"));
+
+            app.Do($"tap {app.Line("[Warehouse]")}");
+            app.Do($"tap {app.Line("Select Warehouse") + 1}");
+            Assert.Equal(new[] { "1. [Main Warehouse]", "2. [North Depot]", "3. [Cancel]" }, app.Screen.Skip(1));
+        }
+    }
+}
