@@ -111,7 +111,7 @@ namespace VendSysMobileX.Tests
             app.Do($"tap {app.Line("[Driver Login]")}");
             app.WaitFor("Main Warehouse |");
             app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.WaitFor("Choose a route");
+            app.WaitFor("Dana Reyes - Route 101 Downtown [");
             app.Do($"type {app.Line("Entry")} 9999");
             app.Do($"tap {app.Line("[Login]")}");
             Assert.Contains(app.Screen, l => l.Contains("Wrong PIN"));

@@ -1222,74 +1222,259 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
-        #region Members nothing calls
-
         public List<AccountModel> GetAccountsForPlanogramBuilder()
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException();
         }
 
         public List<AccountModel> GetScheduledAccounts()
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException();
         }
 
         public List<RestockModel> GetMachinesOnAccount(int accountId, bool showAll)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException();
         }
+
+        public List<RestockModel> GetRestocksByBarcode(string assetNumberBarcode)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockModel> GetRestockByThirdPartyAssetNumber(string thirdPartyAssetNumber)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockDetailModel> GetRestockDetails(int assetId, int? restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockDetailView> GetRestockDetails(int assetId, int? restockId, bool showOrders, bool showIngredientsOnly, bool hasSpaceToSales, bool isNonBarcodedFood, bool isMicromarket, bool isBillChanger)
+        {
+            throw new NotImplementedException();
+        }
+
+        public CashBagModel GetCashBagByBarcode(string barcode)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetAssignedCashBagInfo(int cashBagId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<CashBagModel> GetAvailableCashBags(int restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetEnteredRestocksCount()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int GetScheduledRestocksCount()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AccountContactModel> GetAccountContacts(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<WarehouseProductModel> GetWarehouseOCSProducts()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveFoodOrderId(FoodOrderIdModel foodOrderIdModel)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetInvTransferSyncingTimedOut(int invtransferId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateRestockId(int oldId, int newId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public int CreateRestock(int assetId, RestockType type, bool forceMachineCount = false)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveProductBarcode(ProductBarcodeModel newProductBarcodeModel)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<AssetPhotoModel> GetAssetPhotosByRestock(int restockId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<PickListItem> GetPickList(int warehouseId, IEnumerable<int> restockIds, IEnumerable<int> transactionIds)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ServiceCallView> GetServiceCallsByAccountId(int accountId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ServiceCallComplaintModel> GetServiceCallComplaints()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int SaveServiceCall(int accountId, int assetId, int complaintId, DateTime incidentDate, string notes, int? serviceCallId, DateTime dateCreated, DateTime dateUpdated, string callreaseon, ObservableCollection<ServiceCallProductItem> serviceCallProducts, bool forceSetDateUpdatedForInsert = false)
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal RoundAwayFromZero(decimal startValue, int digits)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveInvTransfer(InvTransferModel invTransfer, bool isUpdate = false)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ClearModifiedFlagFromProductBarcode(string barcode)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<PurchaseOrderDisplay> GetPurchaseOrderDisplay()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<PurchaseInvoiceDisplay> GetPurchaseInvoiceDisplay()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<PurchaseOrderDetailModel> GetPurchaseOrderDetails(int PurchaseOrderId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<SupplierModel> GetSuppliersWithProducts()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ProductWithPackageModel> GetSupplierProducts(int SupplierId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetPurchaseOrderStatus(int purchaseOrderId, int status)
+        {
+            throw new NotImplementedException();
+        }
+
+        public decimal GetTaxFromAccountProductFullList(int accountId, int productId, int? productPackageId, int qty, decimal? eachPrice, bool? overridePrice, bool fromLoadTransaction, int? locationId, int? sumQty)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductGroupModel GetProductGroupById(int productGroupId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetProductDescription(int productId, int? productPackageId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetRestockSynced(int restockId, bool hasSynced)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IList<InvoiceHistoryDetailView> GetInvoiceHistory(int accountId, int? locationId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ProductImageModel GetProductImage(int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveProductImage(ProductImageModel pim)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void UpdateToBeScheduledAccount(int accountId, TransferType transferType)
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<RestockModel> GetAllMicromarkets()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SaveMicromarketCount(List<MicromarketInventoryCountModel> counts)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void MicromarketCountDidSync(int assetId, int productId)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void TruncateGpsData(int routeId, DateTime fromTime)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteServiceCallCauses()
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteServiceCallCorrections()
+        {
+            throw new NotImplementedException();
+        }
+
+        public List<ServiceCallTechnician> GetServiceCallTechnicians()
+        {
+            throw new NotImplementedException();
+        }
+
+        #region Members nothing calls
 
         public List<RestockModel> GetMachinesOnAccountAndRouteId(int accountId, int routeId)
         {
             throw new NotSupportedException();
         }
 
-        public List<RestockModel> GetRestocksByBarcode(string assetNumberBarcode)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<RestockModel> GetRestockByThirdPartyAssetNumber(string thirdPartyAssetNumber)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<RestockDetailModel> GetRestockDetails(int assetId, int? restockId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<RestockDetailView> GetRestockDetails(int assetId, int? restockId, bool showOrders, bool showIngredientsOnly, bool hasSpaceToSales, bool isNonBarcodedFood, bool isMicromarket, bool isBillChanger)
-        {
-            throw new NotSupportedException();
-        }
-
         public CashBagModel GetCashBagByNumber(string bagNumber)
-        {
-            throw new NotSupportedException();
-        }
-
-        public CashBagModel GetCashBagByBarcode(string barcode)
-        {
-            throw new NotSupportedException();
-        }
-
-        public string GetAssignedCashBagInfo(int cashBagId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<CashBagModel> GetAvailableCashBags(int restockId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public int GetEnteredRestocksCount()
-        {
-            throw new NotSupportedException();
-        }
-
-        public int GetScheduledRestocksCount()
         {
             throw new NotSupportedException();
         }
@@ -1394,27 +1579,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<AccountContactModel> GetAccountContacts(int accountId)
-        {
-            throw new NotSupportedException();
-        }
-
         public IList<ProductPackageModel> GetProductPackages()
         {
             throw new NotSupportedException();
         }
 
         public List<WarehouseProductModel> GetWarehouseFoodProducts()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<WarehouseProductModel> GetWarehouseOCSProducts()
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SaveFoodOrderId(FoodOrderIdModel foodOrderIdModel)
         {
             throw new NotSupportedException();
         }
@@ -1464,16 +1634,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void SetInvTransferSyncingTimedOut(int invtransferId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void UpdateRestockId(int oldId, int newId)
-        {
-            throw new NotSupportedException();
-        }
-
         public SyncModel GetSynchronizeData()
         {
             throw new NotSupportedException();
@@ -1505,11 +1665,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public string GetBillChangerSetDescription(int assetId, DateTime scheduleDate)
-        {
-            throw new NotSupportedException();
-        }
-
-        public int CreateRestock(int assetId, RestockType type, bool forceMachineCount = false)
         {
             throw new NotSupportedException();
         }
@@ -1559,22 +1714,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void SaveProductBarcode(ProductBarcodeModel newProductBarcodeModel)
-        {
-            throw new NotSupportedException();
-        }
-
         public void DeleteProductBarcode(ProductBarcodeModel newProductBarcodeModel)
         {
             throw new NotSupportedException();
         }
 
         public int GetAssetPhotoCount(int assetId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<AssetPhotoModel> GetAssetPhotosByRestock(int restockId)
         {
             throw new NotSupportedException();
         }
@@ -1589,17 +1734,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<PickListItem> GetPickList(int warehouseId, IEnumerable<int> restockIds, IEnumerable<int> transactionIds)
-        {
-            throw new NotSupportedException();
-        }
-
         public PrintSettings GetPrintSettings()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<ServiceCallView> GetServiceCallsByAccountId(int accountId)
         {
             throw new NotSupportedException();
         }
@@ -1614,17 +1749,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<ServiceCallComplaintModel> GetServiceCallComplaints()
-        {
-            throw new NotSupportedException();
-        }
-
         public List<ServiceCallProductModel> GetServiceCallProductsByServiceCallId(int serviceCallId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public int SaveServiceCall(int accountId, int assetId, int complaintId, DateTime incidentDate, string notes, int? serviceCallId, DateTime dateCreated, DateTime dateUpdated, string callreaseon, ObservableCollection<ServiceCallProductItem> serviceCallProducts, bool forceSetDateUpdatedForInsert = false)
         {
             throw new NotSupportedException();
         }
@@ -1689,11 +1814,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public decimal RoundAwayFromZero(decimal startValue, int digits)
-        {
-            throw new NotSupportedException();
-        }
-
         public decimal GetProductCost(int productId)
         {
             throw new NotSupportedException();
@@ -1724,17 +1844,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void SaveInvTransfer(InvTransferModel invTransfer, bool isUpdate = false)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<InvTransferModel> GetPendingTransactions()
-        {
-            throw new NotSupportedException();
-        }
-
-        public void ClearModifiedFlagFromProductBarcode(string barcode)
         {
             throw new NotSupportedException();
         }
@@ -1744,37 +1854,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<PurchaseOrderDisplay> GetPurchaseOrderDisplay()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<PurchaseInvoiceDisplay> GetPurchaseInvoiceDisplay()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<PurchaseOrderDetailModel> GetPurchaseOrderDetails(int PurchaseOrderId)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<SupplierModel> GetSuppliers()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<SupplierModel> GetSuppliersWithProducts()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<ProductWithPackageModel> GetSupplierProducts(int SupplierId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SetPurchaseOrderStatus(int purchaseOrderId, int status)
         {
             throw new NotSupportedException();
         }
@@ -1785,11 +1865,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public string GetProductPackageDescription(int productPackageId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public decimal GetTaxFromAccountProductFullList(int accountId, int productId, int? productPackageId, int qty, decimal? eachPrice, bool? overridePrice, bool fromLoadTransaction, int? locationId, int? sumQty)
         {
             throw new NotSupportedException();
         }
@@ -1809,11 +1884,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public ProductGroupModel GetProductGroupById(int productGroupId)
-        {
-            throw new NotSupportedException();
-        }
-
         public decimal GetWarehouseProductFloorPrice(int productId)
         {
             throw new NotSupportedException();
@@ -1829,22 +1899,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public string GetProductDescription(int productId, int? productPackageId)
-        {
-            throw new NotSupportedException();
-        }
-
         public void InsertInvTransferDetail(int type, IList<InvTransferDetailModel> transactions, bool isInProgress)
         {
             throw new NotSupportedException();
         }
 
         public IList<InvTransferDetailModel> GetInvTransferDetailRefunds(int invTransferId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SetRestockSynced(int restockId, bool hasSynced)
         {
             throw new NotSupportedException();
         }
@@ -1859,27 +1919,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public IList<InvoiceHistoryDetailView> GetInvoiceHistory(int accountId, int? locationId)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<int> LoadProductIds()
-        {
-            throw new NotSupportedException();
-        }
-
-        public ProductImageModel GetProductImage(int productId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SaveProductImage(ProductImageModel pim)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void UpdateToBeScheduledAccount(int accountId, TransferType transferType)
         {
             throw new NotSupportedException();
         }
@@ -1924,21 +1964,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<RestockModel> GetAllMicromarkets()
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SaveMicromarketCount(List<MicromarketInventoryCountModel> counts)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void MicromarketCountDidSync(int assetId, int productId)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<AccountModel> GetOCSAccounts()
         {
             throw new NotSupportedException();
@@ -1959,17 +1984,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void SetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
-        {
-            throw new NotSupportedException();
-        }
-
         public bool GetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void TruncateGpsData(int routeId, DateTime fromTime)
         {
             throw new NotSupportedException();
         }
@@ -2109,16 +2124,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void DeleteServiceCallCauses()
-        {
-            throw new NotSupportedException();
-        }
-
-        public void DeleteServiceCallCorrections()
-        {
-            throw new NotSupportedException();
-        }
-
         public void DeleteServiceCallStatuses()
         {
             throw new NotSupportedException();
@@ -2144,11 +2149,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public List<ServiceCallTechnician> GetServiceCallTechnicians()
-        {
-            throw new NotSupportedException();
-        }
-
         public void AddInvTransferPhoto(InvTransferPhotoModel photo)
         {
             throw new NotSupportedException();
@@ -2163,7 +2163,6 @@ namespace Cytatra.VendSysMobileX.Services
         {
             throw new NotSupportedException();
         }
-
         #endregion
     }
 }
