@@ -340,6 +340,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
     {
     _driverEnabled = value;
     RaisePropertyChanged("DriverEnabled");
+    RaisePropertyChanged("DriverLabel");
     }
     }
 
