@@ -22,7 +22,6 @@ namespace Cytatra.VendSysMobileX.ViewModels
     /// </summary>
     public class ViewModel : INotifyPropertyChanged
     {
-        private static IDataAccess _dal;
         protected IMessageBoxService _msgBoxService;
         private bool _isBusy;
         private double _deviceWidth;
@@ -48,9 +47,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #region Properties
 
         /// <summary>
-        /// The data access every view model shares; the injected ones read the same files.
+        /// The data access every view model shares: the one the Locator hands out.
         /// </summary>
-        public IDataAccess Dal => _dal ?? (_dal = new DataAccess());
+        public IDataAccess Dal => App.Locator.DataAccess;
 
         public INavigation Nav => Application.Current.MainPage.Navigation;
 
