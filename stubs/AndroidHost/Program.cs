@@ -1,5 +1,6 @@
-// The launcher's console: `dotnet run --project stubs/AndroidHost -- --data DIR [--script FILE]` starts the app with
-// its data in DIR, prints the screen, then takes one command a line from standard input (or FILE) until quit.
+// The launcher's console: `dotnet run --project stubs/AndroidHost -- --data DIR [--script FILE] [--server URL]` starts
+// the app with its data in DIR, prints the screen, then takes one command a line from standard input (or FILE) until
+// quit. --server points the app's web client at a server stand-in on another port (http://127.0.0.1:PORT).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,17 +11,21 @@ namespace AndroidHost
     {
         public static void Main(string[] args)
         {
-            string data = "data", script = null;
+            string data = "data", script = null, server = null;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 if (args[i] == "--data")
                     data = args[i + 1];
                 else if (args[i] == "--script")
                     script = args[i + 1];
+                else if (args[i] == "--server")
+                    server = args[i + 1];
             }
 
             var host = new Host();
             host.Start(data);
+            if (server != null)
+                ((Cytatra.VendSysMobileX.Services.WebClient)Cytatra.VendSysMobileX.App.Locator.WebClient).Url = server.TrimEnd('/') + "/MobileXApiSvc/MobileXApi.svc";
             Print(host.Show());
             var input = script == null ? Console.In : File.OpenText(script);
             string line;
