@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Android.App surface: Application (with its activity lifecycle callbacks), Activity
-// (its lifecycle, which the launcher drives, and runtime permissions, which are never granted here), AlertDialog
-// (shown by the launcher) and the manifest attributes.
+// (its lifecycle, which the launcher drives, the app's own activities it starts, the camera app's result, and
+// runtime permissions, granted as the manifest declares them), AlertDialog (shown by the launcher) and the manifest
+// attributes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -65,7 +66,16 @@ namespace Android.App
 	/// </summary>
 	public class Activity : Android.Content.Context
 	{
+		/// <summary>
+		/// The activity that started this one, which comes back when this one finishes.
+		/// </summary>
+		Activity caller;
+
 		public Android.Views.Window Window { get; } = new Android.Views.Window ();
+
+		public Application Application => AndroidDevice.Application;
+
+		public Android.Content.Intent Intent { get; set; }
 
 		/// <summary>
 		/// Forms draws no Android views here, so no Android view has the focus.
@@ -85,6 +95,10 @@ namespace Android.App
 		}
 
 		protected virtual void OnRestart ()
+		{
+		}
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
 		{
 		}
 
@@ -125,17 +139,54 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// Nobody grants a permission here: the answer comes back on the main thread as denied.
+		/// The launcher answers as the user would who grants what the manifest declares, on the main thread.
 		/// </summary>
 		public void RequestPermissions (string [] permissions, int requestCode)
 		{
-			AndroidDevice.MainLooper.Post (_ => OnRequestPermissionsResult (requestCode, permissions, permissions.Select (p => Permission.Denied).ToArray ()), null);
+			AndroidDevice.MainLooper.Post (_ => OnRequestPermissionsResult (requestCode, permissions, permissions.Select (CheckSelfPermission).ToArray ()), null);
 		}
 
+		/// <summary>
+		/// An explicit intent starts the app's activity over this one; the camera app answers an IMAGE_CAPTURE intent on
+		/// the main thread. Other apps' results need an Android device.
+		/// </summary>
 		public void StartActivityForResult (Intent intent, int requestCode)
 		{
-			throw AndroidDevice.Required ("Activity.StartActivityForResult " + intent.Action);
+			if (intent.Component != null) {
+				var activity = (Activity) Activator.CreateInstance (intent.Component, true);
+				activity.Intent = intent;
+				activity.caller = this;
+				PerformPause ();
+				activity.PerformCreate (null);
+				activity.PerformStart ();
+				activity.PerformResume ();
+				PerformStop ();
+			} else if (intent.Action == "android.media.action.IMAGE_CAPTURE")
+				AndroidDevice.MainLooper.Post (_ => OnActivityResult (requestCode, AndroidDevice.Capture (intent), null), null);
+			else
+				throw AndroidDevice.Required ("Activity.StartActivityForResult " + intent.Action);
 		}
+
+		/// <summary>
+		/// The activity closes, after the current message, and the one that started it comes back.
+		/// </summary>
+		public void Finish ()
+		{
+			AndroidDevice.MainLooper.Post (_ => {
+				OnPause ();
+				caller?.OnRestart ();
+				caller?.OnStart ();
+				caller?.OnResume ();
+				OnStop ();
+				OnDestroy ();
+			}, null);
+		}
+	}
+
+	public enum Result
+	{
+		Canceled = 0,
+		Ok = -1,
 	}
 
 	/// <summary>

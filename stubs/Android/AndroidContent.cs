@@ -1,8 +1,10 @@
 // Stand-in for Mono.Android's Android.Content surface: Context, played by the launcher (the app's files and
-// shared preferences live in its data folder, the package comes from the app's AndroidManifest.xml, broadcasts
-// go to the receivers registered here, and the system services are those of a phone without extra hardware),
-// Intent, IntentFilter, BroadcastReceiver, ISharedPreferences, IServiceConnection, Android.Content.PM
-// (Permission, PackageManager) and Android.Content.Res.ColorStateList.
+// shared preferences live in its data folder, the package comes from the app's AndroidManifest.xml, the permissions
+// it declares are granted, broadcasts go to the receivers registered here, what the phone's other apps are asked to
+// open shows on the launcher's screen, and the system services are those of a phone with a Wi-Fi network, a GPS and
+// a 360 x 640 dp screen, but without extra hardware), Intent, IntentFilter, BroadcastReceiver, ISharedPreferences,
+// IServiceConnection, Android.Content.PM (Permission, PackageManager) and Android.Content.Res (ColorStateList, and
+// the resources' configuration of an upright phone).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,10 +19,13 @@ namespace Android.Content
 	public abstract class Context : Java.Lang.Object
 	{
 		public const string BluetoothService = "bluetooth";
+		public const string ConnectivityService = "connectivity";
 		public const string InputMethodService = "input_method";
+		public const string LocationService = "location";
 		public const string PowerService = "power";
 		public const string PrintService = "print";
 		public const string UsbService = "usb";
+		public const string WindowService = "window";
 
 		protected Context ()
 		{
@@ -41,6 +46,15 @@ namespace Android.Content
 
 		public PackageManager PackageManager { get; } = new PackageManager ();
 
+		public ApplicationInfo ApplicationInfo => new ApplicationInfo ();
+
+		public Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources ();
+
+		/// <summary>
+		/// The app's cache folder: cache/ in the data folder.
+		/// </summary>
+		public Java.IO.File CacheDir => new Java.IO.File (AndroidDevice.Folder ("cache"));
+
 		/// <summary>
 		/// The app's folder on external storage: files/ (and files/TYPE) in the data folder.
 		/// </summary>
@@ -55,32 +69,49 @@ namespace Android.Content
 		}
 
 		/// <summary>
-		/// The services of a phone with no Bluetooth adapter, no USB devices and no printers; null for any other name.
+		/// The services of a phone with a Wi-Fi network, a GPS and a screen, but no Bluetooth adapter, no USB devices and no
+		/// printers; null for any other name.
 		/// </summary>
 		public Java.Lang.Object GetSystemService (string name)
 		{
 			switch (name) {
 			case BluetoothService: return new Android.Bluetooth.BluetoothManager ();
+			case ConnectivityService: return new Android.Net.ConnectivityManager ();
 			case InputMethodService: return new Android.Views.InputMethods.InputMethodManager ();
+			case LocationService: return new Android.Locations.LocationManager ();
 			case PowerService: return new PowerManager ();
 			case PrintService: return new Android.Print.PrintManager ();
 			case UsbService: return new Android.Hardware.Usb.UsbManager ();
+			case WindowService: return new Android.Views.WindowManager ();
 			default: return null;
 			}
 		}
 
 		/// <summary>
-		/// No runtime permission is granted here.
+		/// The launcher grants the app every permission that its manifest declares.
 		/// </summary>
 		public Permission CheckSelfPermission (string permission)
 		{
-			return Permission.Denied;
+			return AndroidDevice.Permissions ().Contains (permission) ? Permission.Granted : Permission.Denied;
+		}
+
+		/// <summary>
+		/// Another app of the phone is to open the intent: the launcher shows what it was asked to open.
+		/// </summary>
+		public void StartActivity (Intent intent)
+		{
+			AndroidDevice.Notices.Enqueue ("opened " + intent);
 		}
 
 		public Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{
 			AndroidDevice.Receivers.Add (Tuple.Create (receiver, filter));
 			return null;
+		}
+
+		public Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter, ActivityFlags flags)
+		{
+			return RegisterReceiver (receiver, filter);
 		}
 
 		public void UnregisterReceiver (BroadcastReceiver receiver)
@@ -113,10 +144,24 @@ namespace Android.Content
 		public abstract void OnReceive (Context context, Intent intent);
 	}
 
-	public class Intent : Java.Lang.Object
+	[Flags]
+	public enum ActivityFlags
 	{
-		internal readonly Bundle Extras = new Bundle ();
+		ClearTop = 0x04000000,
+		NewTask = 0x10000000,
+	}
+
+	public class Intent : Java.Lang.Object, IParcelable
+	{
+		public const string ActionView = "android.intent.action.VIEW";
+
 		internal readonly List<string> Categories = new List<string> ();
+		/// <summary>
+		/// The app's activity that an explicit intent starts.
+		/// </summary>
+		internal readonly Type Component;
+		string type;
+		ActivityFlags flags;
 
 		public Intent ()
 		{
@@ -127,11 +172,50 @@ namespace Android.Content
 			Action = action;
 		}
 
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			Data = uri;
+		}
+
+		public Intent (Context packageContext, Type type)
+		{
+			Component = type;
+		}
+
 		public string Action { get; private set; }
+
+		public Android.Net.Uri Data { get; private set; }
+
+		public Bundle Extras { get; } = new Bundle ();
 
 		public Intent SetAction (string action)
 		{
 			Action = action;
+			return this;
+		}
+
+		public Intent SetData (Android.Net.Uri data)
+		{
+			Data = data;
+			return this;
+		}
+
+		public Intent SetType (string type)
+		{
+			this.type = type;
+			return this;
+		}
+
+		public Intent SetFlags (ActivityFlags flags)
+		{
+			this.flags = flags;
+			return this;
+		}
+
+		public Intent AddFlags (ActivityFlags flags)
+		{
+			this.flags |= flags;
 			return this;
 		}
 
@@ -141,7 +225,37 @@ namespace Android.Content
 			return this;
 		}
 
+		public Intent PutExtra (string name, string [] value)
+		{
+			Extras.Values [name] = value;
+			return this;
+		}
+
+		public Intent PutExtra (string name, int value)
+		{
+			Extras.Values [name] = value;
+			return this;
+		}
+
+		public Intent PutExtra (string name, Java.Lang.ICharSequence value)
+		{
+			Extras.Values [name] = value;
+			return this;
+		}
+
+		public Intent PutExtra (string name, IParcelable value)
+		{
+			Extras.Values [name] = value;
+			return this;
+		}
+
 		public Intent PutExtra (string name, Bundle value)
+		{
+			Extras.Values [name] = value;
+			return this;
+		}
+
+		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value)
 		{
 			Extras.Values [name] = value;
 			return this;
@@ -156,16 +270,66 @@ namespace Android.Content
 		{
 			return Extras.Values.TryGetValue (name, out var value) ? value as Java.Lang.Object : null;
 		}
+
+		/// <summary>
+		/// An explicit intent starts the app's activity; the launcher plays an app for every implicit one.
+		/// </summary>
+		public ComponentName ResolveActivity (PackageManager pm)
+		{
+			if (Component != null)
+				return new ComponentName (AndroidDevice.ManifestValue ("package"), Component.FullName);
+			return Action == null ? null : new ComponentName ("android", "AndroidHost");
+		}
+
+		/// <summary>
+		/// As Android writes an intent, with the extras' values.
+		/// </summary>
+		public override string ToString ()
+		{
+			var parts = new List<string> ();
+			if (Action != null)
+				parts.Add ("act=" + Action);
+			if (Data != null)
+				parts.Add ("dat=" + Data);
+			if (type != null)
+				parts.Add ("typ=" + type);
+			if (Component != null)
+				parts.Add ("cmp=" + Component.FullName);
+			parts.AddRange (Extras.Values.Select (e => e.Key + "=" + (e.Value is string [] list ? "[" + string.Join (", ", list) + "]" : e.Value)));
+			return "Intent { " + string.Join (" ", parts) + " }";
+		}
+	}
+
+	public sealed class ComponentName : Java.Lang.Object
+	{
+		internal ComponentName (string packageName, string className)
+		{
+			PackageName = packageName;
+			ClassName = className;
+		}
+
+		public string PackageName { get; }
+
+		public string ClassName { get; }
 	}
 
 	public class IntentFilter : Java.Lang.Object
 	{
-		readonly string action;
+		readonly List<string> actions = new List<string> ();
 		readonly List<string> categories = new List<string> ();
+
+		public IntentFilter ()
+		{
+		}
 
 		public IntentFilter (string action)
 		{
-			this.action = action;
+			actions.Add (action);
+		}
+
+		public void AddAction (string action)
+		{
+			actions.Add (action);
 		}
 
 		public void AddCategory (string category)
@@ -174,11 +338,11 @@ namespace Android.Content
 		}
 
 		/// <summary>
-		/// Android's rule: the same action, and every category of the intent is one of the filter's.
+		/// Android's rule: one of the filter's actions, and every category of the intent is one of the filter's.
 		/// </summary>
 		internal bool Matches (Intent intent)
 		{
-			return intent.Action == action && intent.Categories.All (categories.Contains);
+			return actions.Contains (intent.Action) && intent.Categories.All (categories.Contains);
 		}
 	}
 
@@ -271,19 +435,40 @@ namespace Android.Content.PM
 	}
 
 	/// <summary>
-	/// The installed package is the app whose AndroidManifest.xml the launcher was given.
+	/// The installed package is the app whose AndroidManifest.xml the launcher was given; the phone has a camera.
 	/// </summary>
 	public class PackageManager : Java.Lang.Object
 	{
 		public PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
 		{
-			return new PackageInfo { VersionName = AndroidDevice.ManifestValue ("versionName") };
+			return new PackageInfo { VersionName = AndroidDevice.ManifestValue ("versionName"), RequestedPermissions = AndroidDevice.Permissions () };
+		}
+
+		public IList<ResolveInfo> QueryIntentActivities (Intent intent, PackageInfoFlags flags)
+		{
+			return intent.ResolveActivity (this) == null ? new List<ResolveInfo> () : new List<ResolveInfo> { new ResolveInfo () };
+		}
+
+		public bool HasSystemFeature (string name)
+		{
+			return name == "android.hardware.camera" || name == "android.hardware.camera.any";
 		}
 	}
 
 	public class PackageInfo : Java.Lang.Object
 	{
 		public string VersionName { get; internal set; }
+
+		public IList<string> RequestedPermissions { get; internal set; }
+	}
+
+	public class ApplicationInfo : Java.Lang.Object
+	{
+		public BuildVersionCodes TargetSdkVersion => (BuildVersionCodes) int.Parse (AndroidDevice.ManifestValue ("targetSdkVersion", "uses-sdk"));
+	}
+
+	public class ResolveInfo : Java.Lang.Object
+	{
 	}
 }
 
@@ -291,5 +476,20 @@ namespace Android.Content.Res
 {
 	public class ColorStateList : Java.Lang.Object
 	{
+	}
+
+	public enum Orientation
+	{
+		Portrait = 1,
+	}
+
+	public class Resources : Java.Lang.Object
+	{
+		public Configuration Configuration { get; } = new Configuration ();
+	}
+
+	public class Configuration : Java.Lang.Object
+	{
+		public Orientation Orientation => Orientation.Portrait;
 	}
 }

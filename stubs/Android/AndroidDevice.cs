@@ -1,5 +1,6 @@
 // What the launcher (stubs/AndroidHost) plays of the phone: the app's data folder, its manifest, the main thread
-// with its message queue, the registered broadcast receivers, the dialogs on screen and the OS's messages.
+// with its message queue, the registered broadcast receivers, the dialogs on screen, the OS's messages, the network
+// (on or off), the picture the camera takes next and the phone's position.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -38,10 +39,55 @@ namespace Android.Runtime
 		/// </summary>
 		internal static readonly ConcurrentQueue<string> Notices = new ConcurrentQueue<string> ();
 
-		internal static string ManifestValue (string attribute)
+		/// <summary>
+		/// Whether the phone's Wi-Fi network is there (and reaches the internet); `network off` takes it away.
+		/// </summary>
+		internal static bool Online = true;
+
+		/// <summary>
+		/// The picture file that the camera takes next (`photo FILE`); with none, the user backs out of the camera.
+		/// </summary>
+		internal static string Photo;
+
+		/// <summary>
+		/// Where the phone is: the GPS reports this position.
+		/// </summary>
+		internal static double Latitude = 49.964390, Longitude = -125.222140;
+
+		static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
+
+		/// <summary>
+		/// An attribute of the manifest's root, or of its first element of that name.
+		/// </summary>
+		internal static string ManifestValue (string attribute, string element = null)
 		{
-			XNamespace android = "http://schemas.android.com/apk/res/android";
-			return (string) Manifest.Root.Attribute (android + attribute) ?? (string) Manifest.Root.Attribute (attribute);
+			var node = element == null ? Manifest.Root : Manifest.Root.Element (element);
+			return (string) node?.Attribute (android + attribute) ?? (string) node?.Attribute (attribute);
+		}
+
+		/// <summary>
+		/// The permissions that the manifest declares.
+		/// </summary>
+		internal static IList<string> Permissions ()
+		{
+			return Manifest.Root.Elements ("uses-permission").Select (e => (string) e.Attribute (android + "name")).ToList ();
+		}
+
+		/// <summary>
+		/// The camera app, for an IMAGE_CAPTURE intent: it writes the picture given to the intent's output and answers Ok;
+		/// with none given, the user backs out and it answers Canceled.
+		/// </summary>
+		internal static Android.App.Result Capture (Android.Content.Intent intent)
+		{
+			string photo = Photo;
+			Photo = null;
+			if (photo == null) {
+				Notices.Enqueue ("camera: no picture was given (photo FILE), so the camera was closed without one");
+				return Android.App.Result.Canceled;
+			}
+			File.Copy (photo, AndroidX.Core.Content.FileProvider.FileOf ((Android.Net.Uri) intent.GetParcelableExtra ("output")), true);
+			Notices.Enqueue ("camera: took " + photo);
+			return Android.App.Result.Ok;
 		}
 
 		internal static string Folder (params string [] names)

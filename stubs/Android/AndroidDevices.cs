@@ -1,8 +1,12 @@
-// Stand-in for Mono.Android's device surface that the Android head uses: Android.Bluetooth (the phone played here
-// has no Bluetooth adapter), Android.Hardware.Usb (no USB device is attached) and Android.Print (no printer:
-// printing needs an Android device), Android.Media (no speaker: a tone is a notice on the launcher's screen), with
-// Java.Util.UUID.
+// Stand-in for Mono.Android's device surface that the Android head and Xamarin.Essentials use: Android.Bluetooth (the
+// phone played here has no Bluetooth adapter), Android.Hardware.Usb (no USB device is attached) and Android.Print (no
+// printer: printing needs an Android device), Android.Media (no speaker: a tone is a notice on the launcher's screen),
+// Android.Locations (a GPS at the position the launcher was given), Android.Telephony (numbers are dialled as given),
+// with Java.Util.UUID and Locale.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Threading.Tasks;
 using Android.OS;
 using Android.Runtime;
@@ -67,6 +71,146 @@ namespace Java.Util
 		public static UUID FromString (string name) => new UUID (name);
 
 		public override string ToString () => text;
+	}
+
+	/// <summary>
+	/// The phone's locale is the launcher's culture.
+	/// </summary>
+	public sealed class Locale : Java.Lang.Object
+	{
+		Locale ()
+		{
+		}
+
+		public static Locale Default => new Locale ();
+
+		public static Locale GetDefault (Category category) => Default;
+
+		/// <summary>
+		/// The region of the culture's name (US of en-US); empty for a culture without one.
+		/// </summary>
+		public string Country => CultureInfo.CurrentCulture.Name.Split ('-').Skip (1).LastOrDefault () ?? "";
+
+		public sealed class Category : Java.Lang.Enum
+		{
+			Category ()
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+			}
+
+			public static Category Format { get; } = new Category ();
+		}
+	}
+}
+
+namespace Android.Telephony
+{
+	public static class PhoneNumberUtils
+	{
+		/// <summary>
+		/// The number as given: the phone played here formats no numbers.
+		/// </summary>
+		public static string FormatNumber (string source) => source;
+
+		public static string FormatNumber (string phoneNumber, string defaultCountryIso) => phoneNumber;
+	}
+}
+
+namespace Android.Locations
+{
+	public enum Accuracy
+	{
+	}
+
+	public enum Power
+	{
+	}
+
+	public enum Availability
+	{
+	}
+
+	public class Criteria : Java.Lang.Object
+	{
+		public bool BearingRequired { get; set; }
+		public bool AltitudeRequired { get; set; }
+		public bool SpeedRequired { get; set; }
+		public Accuracy Accuracy { get; set; }
+		public Accuracy HorizontalAccuracy { get; set; }
+		public Power PowerRequirement { get; set; }
+	}
+
+	/// <summary>
+	/// A GPS fix: the position, accurate to 5 m, of a phone standing still, taken now.
+	/// </summary>
+	public class Location : Java.Lang.Object
+	{
+		public Location (string provider)
+		{
+			Provider = provider;
+		}
+
+		public string Provider { get; }
+		public double Latitude { get; internal set; }
+		public double Longitude { get; internal set; }
+		public long Time { get; internal set; }
+		public bool HasAccuracy => true;
+		public float Accuracy => 5;
+		public bool HasSpeed => true;
+		public float Speed => 0;
+		public bool HasAltitude => false;
+		public double Altitude => 0;
+		public bool HasBearing => false;
+		public float Bearing => 0;
+		public bool HasVerticalAccuracy => false;
+		public float VerticalAccuracyMeters => 0;
+		public bool IsFromMockProvider => false;
+	}
+
+	public interface ILocationListener : IJavaObject
+	{
+		void OnLocationChanged (Location location);
+		void OnProviderDisabled (string provider);
+		void OnProviderEnabled (string provider);
+		void OnStatusChanged (string provider, Availability status, Bundle extras);
+	}
+
+	/// <summary>
+	/// The phone's GPS (and the network and passive providers over it) at the position the launcher was given. The
+	/// position doesn't change, so a request for updates gets one fix, on the looper's thread.
+	/// </summary>
+	public class LocationManager : Java.Lang.Object
+	{
+		public const string GpsProvider = "gps";
+		public const string NetworkProvider = "network";
+		public const string PassiveProvider = "passive";
+
+		static readonly List<ILocationListener> listeners = new List<ILocationListener> ();
+
+		public IList<string> GetProviders (bool enabledOnly) => new List<string> { PassiveProvider, GpsProvider, NetworkProvider };
+
+		public string GetBestProvider (Criteria criteria, bool enabledOnly) => GpsProvider;
+
+		public Location GetLastKnownLocation (string provider) => new Location (provider) { Latitude = AndroidDevice.Latitude, Longitude = AndroidDevice.Longitude, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () };
+
+		public void RequestLocationUpdates (string provider, long minTimeMs, float minDistanceM, ILocationListener listener, Looper looper)
+		{
+			lock (listeners)
+				listeners.Add (listener);
+			AndroidDevice.MainLooper.Post (_ => {
+				bool listening;
+				lock (listeners)
+					listening = listeners.Contains (listener);
+				if (listening)
+					listener.OnLocationChanged (GetLastKnownLocation (provider));
+			}, null);
+		}
+
+		public void RemoveUpdates (ILocationListener listener)
+		{
+			lock (listeners)
+				listeners.RemoveAll (l => l == listener);
+		}
 	}
 }
 

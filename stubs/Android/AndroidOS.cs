@@ -1,7 +1,8 @@
 // Stand-in for Mono.Android's Android.OS surface: Binder, IBinder, IInterface, Parcel, IParcelable,
 // IParcelableCreator and ParcelableWriteFlags as types only; Bundle; Build (the launcher plays a Zebra device
-// on Android 11, whose scanner service is DataWedge); PowerManager (a wake lock is held, there being no screen
-// here to keep on); CancellationSignal and ParcelFileDescriptor, which only printing hands out.
+// on Android 11, API 30, whose scanner service is DataWedge); Looper and Handler (the main looper is the launcher's
+// main thread); PowerManager (a wake lock is held, there being no screen here to keep on); CancellationSignal and
+// ParcelFileDescriptor, which only printing hands out.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -45,11 +46,19 @@ namespace Android.OS
 	{
 	}
 
-	public class Bundle : Java.Lang.Object, IParcelable
+	public class BaseBundle : Java.Lang.Object
 	{
 		internal readonly Dictionary<string, object> Values = new Dictionary<string, object> ();
 
+		public bool GetBoolean (string key, bool defaultValue) => Values.TryGetValue (key, out var value) ? (bool) value : defaultValue;
+		public int GetInt (string key, int defaultValue) => Values.TryGetValue (key, out var value) ? (int) value : defaultValue;
+		public string GetString (string key) => Values.TryGetValue (key, out var value) ? value as string : null;
 		public void PutString (string key, string value) => Values [key] = value;
+	}
+
+	public class Bundle : BaseBundle, IParcelable
+	{
+		public Java.Lang.Object GetParcelable (string key) => Values.TryGetValue (key, out var value) ? value as Java.Lang.Object : null;
 		public void PutBundle (string key, Bundle value) => Values [key] = value;
 		public void PutStringArray (string key, string [] value) => Values [key] = value;
 		public void PutParcelableArray (string key, IParcelable [] value) => Values [key] = value;
@@ -58,14 +67,15 @@ namespace Android.OS
 
 	public static class Build
 	{
-		public static readonly string Id = "ANDROIDHOST";
-		public static readonly string Manufacturer = "Zebra Technologies";
-		public static readonly string Model = "AndroidHost";
-		public static readonly string Fingerprint = "Zebra/AndroidHost/AndroidHost:11/ANDROIDHOST/1:user/release-keys";
+		public static string Id => "ANDROIDHOST";
+		public static string Manufacturer => "Zebra Technologies";
+		public static string Model => "AndroidHost";
+		public static string Fingerprint => "Zebra/AndroidHost/AndroidHost:11/ANDROIDHOST/1:user/release-keys";
 
 		public static class VERSION
 		{
-			public static readonly BuildVersionCodes SdkInt = BuildVersionCodes.R;
+			public static string Release => "11";
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.R;
 		}
 	}
 
@@ -73,6 +83,38 @@ namespace Android.OS
 	{
 		M = 23,
 		R = 30,
+	}
+
+	/// <summary>
+	/// The main thread's message queue, which is the launcher's main thread; no other thread has a looper here.
+	/// </summary>
+	public sealed class Looper : Java.Lang.Object
+	{
+		Looper ()
+		{
+		}
+
+		public static Looper MainLooper { get; } = new Looper ();
+
+		public static Looper MyLooper () => AndroidDevice.MainLooper.IsMainThread ? MainLooper : null;
+
+		public bool IsCurrentThread => AndroidDevice.MainLooper.IsMainThread;
+	}
+
+	public class Handler : Java.Lang.Object
+	{
+		public Handler (Looper looper)
+		{
+			Looper = looper;
+		}
+
+		public Looper Looper { get; }
+
+		public bool Post (Action action)
+		{
+			AndroidDevice.MainLooper.Post (_ => action (), null);
+			return true;
+		}
 	}
 
 	[Flags]

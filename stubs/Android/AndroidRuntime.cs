@@ -1,7 +1,8 @@
 // Stand-in for Mono.Android's Android.Runtime surface: [Register], JniHandleOwnership, IJavaObject, XAPeerMembers,
 // JNINativeWrapper, JNIEnv, JavaArray<T>, JValue, AndroidEnvironment (its unhandled-exception event, which the
-// launcher raises for an exception that escapes the main thread), ResourceIdManager and JavaCast. Off device there is no Java VM, so every call that would go
-// into Java throws NotSupportedException.
+// launcher raises for an exception that escapes the main thread), ResourceIdManager, JavaCast, and the assembly
+// attributes of Android libraries (Android.LinkerSafe, ResourceDesigner), which Forms reads as it looks for its own.
+// Off device there is no Java VM, so every call that would go into Java throws NotSupportedException.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -29,6 +30,16 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
 	public sealed class GeneratedEnumAttribute : Attribute
 	{
+	}
+
+	[AttributeUsage (AttributeTargets.Assembly)]
+	public sealed class ResourceDesignerAttribute : Attribute
+	{
+		public ResourceDesignerAttribute (string fullName)
+		{
+		}
+
+		public bool IsApplication { get; set; }
 	}
 
 	public enum JniHandleOwnership
@@ -223,5 +234,13 @@ namespace Android.Runtime
 		{
 			return new NotSupportedException (call + " calls into Java and needs an Android device; this is the off-device stand-in for Mono.Android.");
 		}
+	}
+}
+
+namespace Android
+{
+	[AttributeUsage (AttributeTargets.Assembly)]
+	public sealed class LinkerSafeAttribute : Attribute
+	{
 	}
 }

@@ -1,6 +1,8 @@
-// Stand-in for Mono.Android's Android.Views, Android.Views.InputMethods, Android.Widget and Android.Graphics
-// surface that the Android head uses. Forms pages are not drawn with Android views here: a Window keeps its soft
-// input mode, an EditText keeps its text (the launcher types into it), and bitmaps need an Android device.
+// Stand-in for Mono.Android's Android.Views, Android.Views.InputMethods, Android.Widget, Android.Graphics,
+// Android.Util.DisplayMetrics and Android.Text.Html surface that the Android head and Xamarin.Essentials use. Forms
+// pages are not drawn with Android views here: the window manager's display is the phone's screen, a Window keeps its
+// soft input mode, an EditText keeps its text (the launcher types into it), and bitmaps and HTML text need an Android
+// device.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -61,9 +63,29 @@ namespace Android.Views
 		Display DefaultDisplay { get; }
 	}
 
+	public sealed class WindowManager : Java.Lang.Object, IWindowManager
+	{
+		public Display DefaultDisplay { get; } = new Display ();
+	}
+
+	/// <summary>
+	/// The phone's screen: 720 x 1280 pixels at 2 pixels a dp (360 x 640 dp), upright, 60 frames a second.
+	/// </summary>
 	public class Display : Java.Lang.Object
 	{
+		internal const int WidthPixels = 720, HeightPixels = 1280;
+		internal const float Density = 2;
+
 		public SurfaceOrientation Rotation { get; internal set; }
+
+		public float RefreshRate => 60;
+
+		public void GetRealMetrics (Android.Util.DisplayMetrics outMetrics)
+		{
+			outMetrics.WidthPixels = WidthPixels;
+			outMetrics.HeightPixels = HeightPixels;
+			outMetrics.Density = Density;
+		}
 	}
 
 	public class View : Java.Lang.Object
@@ -220,5 +242,33 @@ namespace Android.Graphics
 		{
 			throw AndroidDevice.Required ("new android.graphics.Canvas");
 		}
+	}
+}
+
+namespace Android.Util
+{
+	public class DisplayMetrics : Java.Lang.Object
+	{
+		public int WidthPixels { get; set; }
+		public int HeightPixels { get; set; }
+		public float Density { get; set; }
+	}
+}
+
+namespace Android.Text
+{
+	public enum FromHtmlOptions
+	{
+	}
+
+	public interface ISpanned : Java.Lang.ICharSequence
+	{
+	}
+
+	public static class Html
+	{
+		public static ISpanned FromHtml (string source) => throw AndroidDevice.Required ("Html.fromHtml");
+
+		public static ISpanned FromHtml (string source, FromHtmlOptions flags) => throw AndroidDevice.Required ("Html.fromHtml");
 	}
 }

@@ -1,6 +1,9 @@
 // Stand-in for Mono.Android's Java.IO surface: ISerializable, FileDescriptor, File (a path in the launcher's
-// data folder), the file streams and IOException. Streams go through Java, so they need an Android device.
+// data folder), the file streams and IOException, with Java.Net.URLEncoder. Streams go through Java, so they need an
+// Android device.
 using System;
+using System.IO;
+using System.Linq;
 using Android.Runtime;
 
 namespace Java.IO
@@ -24,6 +27,41 @@ namespace Java.IO
 		public File (string path)
 		{
 			this.path = path;
+		}
+
+		public File (File parent, string child)
+		{
+			path = System.IO.Path.Combine (parent.path, child);
+		}
+
+		public string Path => path;
+
+		public string AbsolutePath => System.IO.Path.GetFullPath (path);
+
+		public string CanonicalPath => System.IO.Path.GetFullPath (path);
+
+		/// <summary>
+		/// Makes the folder and the ones above it; false when it was there already.
+		/// </summary>
+		public bool Mkdirs ()
+		{
+			if (Directory.Exists (path))
+				return false;
+			Directory.CreateDirectory (path);
+			return true;
+		}
+
+		/// <summary>
+		/// The file, or the folder once empty, goes when the launcher's process ends.
+		/// </summary>
+		public void DeleteOnExit ()
+		{
+			AppDomain.CurrentDomain.ProcessExit += (sender, e) => {
+				if (System.IO.File.Exists (path))
+					System.IO.File.Delete (path);
+				else if (Directory.Exists (path) && !Directory.EnumerateFileSystemEntries (path).Any ())
+					Directory.Delete (path);
+			};
 		}
 
 		public override string ToString ()
@@ -80,5 +118,16 @@ namespace Java.IO
 			: base (message)
 		{
 		}
+	}
+}
+
+namespace Java.Net
+{
+	public static class URLEncoder
+	{
+		/// <summary>
+		/// The form encoding (a space is a plus sign), in UTF-8.
+		/// </summary>
+		public static string Encode (string s, string charsetName) => System.Net.WebUtility.UrlEncode (s);
 	}
 }

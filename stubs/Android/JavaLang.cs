@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Java.Lang surface: Java.Lang.Object (the managed peer of a Java object),
-// Java.Lang.Enum, Throwable, Exception, InterruptedException and Thread. Off device there is no Java VM:
+// Java.Lang.Enum, ICharSequence, Throwable, Exception, InterruptedException and Thread. Off device there is no Java VM:
 // a peer made here has no Java object behind it (Handle is zero), and every call that would go into
 // Java throws NotSupportedException.
 using System;
@@ -88,6 +88,10 @@ namespace Java.Lang
 			: base (javaReference, transfer)
 		{
 		}
+	}
+
+	public interface ICharSequence : IJavaObject
+	{
 	}
 
 	public class Throwable : System.Exception, IJavaObject

@@ -1,6 +1,6 @@
 // Stand-in for the Android side of the plugins the Android head starts: Plugin.CurrentActivity (the activity the
 // lifecycle callbacks report), Plugin.Permissions and Plugin.Fingerprint (which keep nothing here: no permission
-// or fingerprint is ever asked for off the device), and Xamarin.Essentials' Android-only Platform.
+// or fingerprint is ever asked for off the device).
 using System;
 using Android.App;
 using Android.Content.PM;
@@ -44,20 +44,6 @@ namespace Plugin.Fingerprint
 	public static class CrossFingerprint
 	{
 		public static void SetCurrentActivityResolver (Func<Activity> resolver)
-		{
-		}
-	}
-}
-
-namespace Xamarin.Essentials
-{
-	public static class Platform
-	{
-		public static void Init (Activity activity, Bundle bundle)
-		{
-		}
-
-		public static void OnRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults)
 		{
 		}
 	}

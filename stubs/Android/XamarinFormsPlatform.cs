@@ -38,13 +38,13 @@ namespace Xamarin.Forms
 		}
 
 		/// <summary>
-		/// A 360 x 640 dp phone screen at 2 pixels per dp, upright.
+		/// The phone's screen (the window manager's display), upright.
 		/// </summary>
 		sealed class AndroidDeviceInfo : DeviceInfo
 		{
-			public override Size PixelScreenSize => new Size (720, 1280);
-			public override Size ScaledScreenSize => new Size (360, 640);
-			public override double ScalingFactor => 2;
+			public override Size PixelScreenSize => new Size (Android.Views.Display.WidthPixels, Android.Views.Display.HeightPixels);
+			public override Size ScaledScreenSize => new Size (Android.Views.Display.WidthPixels / Android.Views.Display.Density, Android.Views.Display.HeightPixels / Android.Views.Display.Density);
+			public override double ScalingFactor => Android.Views.Display.Density;
 		}
 
 		sealed class AndroidPlatformServices : IPlatformServices
@@ -94,7 +94,7 @@ namespace Xamarin.Forms
 
 			public IIsolatedStorageFile GetUserStoreForApplication () => throw new NotSupportedException ("The launcher shows no images, so it caches none");
 
-			public void OpenUriAction (Uri uri) => AndroidDevice.Notices.Enqueue ("opened " + uri);
+			public void OpenUriAction (Uri uri) => AndroidDevice.Application.StartActivity (new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (uri.ToString ())));
 
 			/// <summary>
 			/// Calls back on the main thread after each interval until the callback returns false.

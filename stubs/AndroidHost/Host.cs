@@ -1,9 +1,11 @@
 // The launcher: it plays the phone for the Android head (007). Start creates MainApplication and MainActivity on the
 // main thread and runs their OnCreate (and the activity's OnStart and OnResume), so 007's own start code runs. Show
 // gives the current page (the top of the modal and navigation stacks), or the dialog over it, as numbered text
-// lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, back, scan CODE, show, quit), lets the
-// UI settle and gives the screen again. A scan goes out as the DataWedge service of a Zebra device sends it, to the
-// receiver the app registered. Everything the app writes lands in the data folder.
+// lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE,
+// show, quit), lets the UI settle and gives the screen again. A scan goes out as the DataWedge service of a Zebra
+// device sends it, to the receiver the app registered; `network off` takes the phone's network away and `network on`
+// brings it back; `photo FILE` is the picture the camera takes next. Everything the app writes lands in the data
+// folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +24,7 @@ namespace AndroidHost
 {
     public sealed class Host
     {
-        private const string Commands = "commands: tap N, type N TEXT, pick N ITEM, back, scan CODE, show, quit";
+        private const string Commands = "commands: tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE, show, quit";
         private static readonly TimeSpan SettleTime = TimeSpan.FromSeconds(10);
 
         private readonly MainLooper looper = AndroidDevice.MainLooper;
@@ -89,6 +91,18 @@ namespace AndroidHost
                     break;
                 case "scan":
                     error = rest.Length == 0 ? "scan needs a code" : dataWedge.Scan(rest);
+                    break;
+                case "network":
+                    if (rest == "on" || rest == "off")
+                        Android.Net.ConnectivityManager.Switch(rest == "on");
+                    else
+                        error = "network needs on or off";
+                    break;
+                case "photo":
+                    if (File.Exists(rest))
+                        AndroidDevice.Photo = Path.GetFullPath(rest);
+                    else
+                        error = $"photo needs a picture file: there is no file '{rest}'";
                     break;
                 case "quit":
                     OnMain(() =>

@@ -1,8 +1,10 @@
-// The launcher's console: `dotnet run --project stubs/AndroidHost -- --data DIR [--script FILE] [--server URL]` starts
-// the app with its data in DIR, prints the screen, then takes one command a line from standard input (or FILE) until
-// quit. --server points the app's web client at a server stand-in on another port (http://127.0.0.1:PORT).
+// The launcher's console: `dotnet run --project stubs/AndroidHost -- --data DIR [--script FILE] [--server URL]
+// [--location LAT,LON]` starts the app with its data in DIR, prints the screen, then takes one command a line from
+// standard input (or FILE) until quit. --server points the app's web client at a server stand-in on another port
+// (http://127.0.0.1:PORT); --location is where the phone's GPS is (49.964390,-125.222140 if not given).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace AndroidHost
@@ -20,6 +22,12 @@ namespace AndroidHost
                     script = args[i + 1];
                 else if (args[i] == "--server")
                     server = args[i + 1];
+                else if (args[i] == "--location")
+                {
+                    var position = args[i + 1].Split(',');
+                    Android.Runtime.AndroidDevice.Latitude = double.Parse(position[0], CultureInfo.InvariantCulture);
+                    Android.Runtime.AndroidDevice.Longitude = double.Parse(position[1], CultureInfo.InvariantCulture);
+                }
             }
 
             var host = new Host();

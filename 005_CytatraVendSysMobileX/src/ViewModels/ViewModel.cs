@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
-using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using Cytatra.VendSysMobileX.Extensions;
 using Cytatra.VendSysMobileX.Forms;
@@ -64,9 +63,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
-        /// True while a network interface is up.
+        /// The app's own check: the device reaches the internet.
         /// </summary>
-        public bool IsOnline => NetworkInterface.GetIsNetworkAvailable();
+        public bool IsOnline => XamEssentials.IsOnline;
 
         public bool UseAppInOfflineMode => Depends.Preferences.GetBool("UseOffLineMode", false);
 
