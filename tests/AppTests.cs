@@ -52,8 +52,8 @@ namespace VendSysMobileX.Tests
         public int Line(string text) => int.Parse(Screen.First(l => l.Contains(text)).Split('.')[0]);
 
         /// <summary>
-        /// Back to the start page, past the error the start shows (see the README); from a menu that
-        /// back doesn't leave, the way the app's pages return to it.
+        /// Back to the start page, past a dialog left on the screen; from a menu that back doesn't
+        /// leave, the way the app's pages return to it.
         /// </summary>
         public void GoToStart()
         {

@@ -117,7 +117,7 @@ namespace Android.Content
 		public void UnregisterReceiver (BroadcastReceiver receiver)
 		{
 			if (AndroidDevice.Receivers.RemoveAll (r => r.Item1 == receiver) == 0)
-				throw new Java.Lang.Exception ("Receiver not registered: " + receiver);
+				throw new Java.Lang.IllegalArgumentException ("Receiver not registered: " + receiver);
 		}
 
 		/// <summary>
@@ -142,6 +142,11 @@ namespace Android.Content
 	public abstract class BroadcastReceiver : Java.Lang.Object
 	{
 		public abstract void OnReceive (Context context, Intent intent);
+	}
+
+	[Flags]
+	public enum ReceiverFlags
+	{
 	}
 
 	[Flags]

@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Java.Lang surface: Java.Lang.Object (the managed peer of a Java object),
-// Java.Lang.Enum, ICharSequence, Throwable, Exception, InterruptedException and Thread. Off device there is no Java VM:
-// a peer made here has no Java object behind it (Handle is zero), and every call that would go into
-// Java throws NotSupportedException.
+// Java.Lang.Enum, ICharSequence, Throwable, Exception, IllegalArgumentException, InterruptedException and Thread.
+// Off device there is no Java VM: a peer made here has no Java object behind it (Handle is zero), and every call
+// that would go into Java throws NotSupportedException.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -114,6 +114,14 @@ namespace Java.Lang
 	public class Exception : Throwable
 	{
 		public Exception (string message)
+			: base (message)
+		{
+		}
+	}
+
+	public class IllegalArgumentException : Exception
+	{
+		public IllegalArgumentException (string message)
 			: base (message)
 		{
 		}
