@@ -173,12 +173,12 @@ namespace Android.App
 		public void Finish ()
 		{
 			AndroidDevice.MainLooper.Post (_ => {
-				OnPause ();
+				PerformPause ();
 				caller?.OnRestart ();
-				caller?.OnStart ();
-				caller?.OnResume ();
-				OnStop ();
-				OnDestroy ();
+				caller?.PerformStart ();
+				caller?.PerformResume ();
+				PerformStop ();
+				PerformDestroy ();
 			}, null);
 		}
 	}
