@@ -123,7 +123,7 @@ namespace VendSysMobileX.Tests
             Assert.Contains("Route 101 Downtown", app.Screen[0]);
             Assert.Contains(app.Screen, l => l.Contains("[Service Accounts]"));
             var dal = new DataAccess(Path.Combine(app.DataFolder, "files", "Database.sqlite"), Path.Combine(app.DataFolder, "files", "photoDb.sqlite"));
-            Assert.Equal(new[] { "City Library", "Harbor Office Park" }, dal.GetAccounts(101).OrderBy(a => a.Id).Select(a => a.AccountName));
+            Assert.Equal(new[] { "City Library", "Harbor Office Park", "Riverside Gym", "Lakeside Daycare" }, dal.GetAccounts(101).OrderBy(a => a.Id).Select(a => a.AccountName));
             dal.RefreshConnection(SqliteDbType.VendSys);
         }
 

@@ -34,7 +34,7 @@ namespace VendSysMobileX.Tests
         public void A_route_database_passes_the_integrity_check_and_a_rolled_back_change_leaves_it_as_it_was()
         {
             Assert.True(dal.CheckDbIntegrity());
-            Assert.Equal(new[] { "City Library", "Harbor Office Park" }, dal.GetAccounts(101).OrderBy(a => a.Id).Select(a => a.AccountName));
+            Assert.Equal(new[] { "City Library", "Harbor Office Park", "Riverside Gym", "Lakeside Daycare" }, dal.GetAccounts(101).OrderBy(a => a.Id).Select(a => a.AccountName));
             Assert.Equal(new DateTime(2025, 1, 6), dal.GetScheduleDate());
             int warehouses = dal.GetWarehouses().Count;
 

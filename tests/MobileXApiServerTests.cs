@@ -44,7 +44,7 @@ namespace VendSysMobileX.Tests
             File.WriteAllBytes(path, login.database);
             using (var db = new SQLiteConnection(path))
             {
-                Assert.Equal(new[] { "City Library", "Harbor Office Park" }, db.Table<AccountModel>().OrderBy(a => a.Id).ToList().Select(a => a.AccountName));
+                Assert.Equal(new[] { "City Library", "Harbor Office Park", "Riverside Gym", "Lakeside Daycare" }, db.Table<AccountModel>().OrderBy(a => a.Id).ToList().Select(a => a.AccountName));
                 Assert.Equal(new DateTime(2025, 1, 6), db.Table<DriverModel>().Single().ScheduleDate);
             }
             File.Delete(path);

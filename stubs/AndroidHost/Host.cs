@@ -29,6 +29,7 @@ namespace AndroidHost
         private readonly DataWedge dataWedge = new DataWedge();
         private readonly ConditionalWeakTable<object, View> realizedItems = new ConditionalWeakTable<object, View>();
         private readonly ConditionalWeakTable<VisualElement, object> focusable = new ConditionalWeakTable<VisualElement, object>();
+        private readonly System.Collections.Concurrent.ConcurrentQueue<string> warnings = new System.Collections.Concurrent.ConcurrentQueue<string>();
         private List<Item> items = new List<Item>();
         private List<string> lines = new List<string>();
         private MainActivity activity;
@@ -46,6 +47,8 @@ namespace AndroidHost
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
             AndroidDevice.Manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
             AndroidDevice.Receivers.Add(Tuple.Create<BroadcastReceiver, IntentFilter>(dataWedge, new IntentFilter(DataWedge.Action)));
+            // What Xamarin.Forms logs (a binding whose property its source lacks, ...) shows under the screen.
+            Xamarin.Forms.Internals.Log.Listeners.Add(new Xamarin.Forms.Internals.DelegateLogListener((category, message) => warnings.Enqueue($"{category}: {message}")));
             looper.Start();
             OnMain(() =>
             {
@@ -63,6 +66,9 @@ namespace AndroidHost
         public IReadOnlyList<string> Show()
         {
             looper.Send(_ => Render(), null);
+            while (warnings.TryDequeue(out var warning))
+                if (!lines.Contains("~ " + warning))
+                    lines.Add("~ " + warning);
             return lines;
         }
 
@@ -140,8 +146,9 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Runs the main thread until, for a quarter of a second, its queue is empty and no async operation is left (or
-        /// one waits for a dialog), for at most SettleTime, showing the current page as the platform would.
+        /// Runs the main thread until, for a quarter of a second, its queue is empty and neither an async operation nor
+        /// a busy indicator on the screen is running (or a dialog waits for an answer), for at most SettleTime, showing
+        /// the current page as the platform would.
         /// </summary>
         private void Settle()
         {
@@ -149,9 +156,21 @@ namespace AndroidHost
             for (int quiet = 0; quiet < 12 && DateTime.UtcNow < end;)
             {
                 Thread.Sleep(20);
-                OnMain(Present);
-                quiet = looper.IsIdle && (looper.Operations == 0 || AndroidDevice.Popups.Count > 0) ? quiet + 1 : 0;
+                bool busy = false;
+                OnMain(() =>
+                {
+                    Present();
+                    busy = IsBusy(CurrentPage(out _));
+                });
+                quiet = looper.IsIdle && ((looper.Operations == 0 && !busy) || AndroidDevice.Popups.Count > 0) ? quiet + 1 : 0;
             }
+        }
+
+        private static bool IsBusy(Element element)
+        {
+            if (element == null || element is VisualElement visual && !visual.IsVisible)
+                return false;
+            return element is ActivityIndicator indicator ? indicator.IsRunning : ((IElementController)element).LogicalChildren.Any(IsBusy);
         }
 
         /// <summary>

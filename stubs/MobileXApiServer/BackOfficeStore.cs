@@ -39,6 +39,12 @@ namespace MobileXApiServer
         public List<TechnicianServiceCallCause> Causes { get; set; } = new();
         public List<TechnicianServiceCallCorrection> Corrections { get; set; } = new();
         public List<TechnicianServiceCallModel> ServiceCalls { get; set; } = new();
+        /// <summary>The restocks scheduled for the day a driver logs in with: a machine's AssetId with the
+        /// RestockId (and Action) of its visit. A machine without one is not on the schedule.</summary>
+        public List<RestockModel> Restocks { get; set; } = new();
+        public List<ModelModel> Models { get; set; } = new();
+        public List<AccountContactModel> AccountContacts { get; set; } = new();
+        public List<AccountDeliveryInstructionModel> DeliveryInstructions { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

@@ -7,7 +7,9 @@
 //   warehouse: Route (RouteModel), Product (ProductModel)
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
-//              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer)
+//              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
+//              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
+//              ServiceCall (ServiceCallModel)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -56,10 +58,31 @@ namespace MobileXApiServer
                 (typeof(DriverModel), drivers),
                 (typeof(AccountModel), s.Accounts.Where(a => accountIds.Contains(a.Id)).ToList()),
                 (typeof(LocationModel), s.Locations.Where(l => accountIds.Contains(l.AccountId)).ToList()),
-                (typeof(RestockModel), s.Machines.Where(m => assetIds.Contains(m.AssetId)).ToList()),
+                (typeof(RestockModel), s.Machines.Where(m => assetIds.Contains(m.AssetId)).SelectMany(m => Visits(s, m)).ToList()),
                 (typeof(AccountPriceFullModel), s.Prices.Where(p => accountIds.Contains(p.AccountId)).ToList()),
                 (typeof(PlanogramBuilderDetailModelServer), s.Lanes.Where(l => assetIds.Contains(l.AssetId)).ToList()),
+                (typeof(ModelModel), s.Models),
+                (typeof(AccountContactModel), s.AccountContacts.Where(c => accountIds.Contains(c.AccountId)).ToList()),
+                (typeof(AccountDeliveryInstructionModel), s.DeliveryInstructions.Where(i => accountIds.Contains(i.AccountId)).ToList()),
+                (typeof(ServiceCallModel), s.ServiceCalls.Where(c => accountIds.Contains(c.AccountId ?? 0)).Select(Copy<ServiceCallModel>).ToList()),
             };
+        }
+
+        /// <summary>
+        /// A machine's rows in the Restock table: one for each of its scheduled restocks, or the machine alone
+        /// (no RestockId) when it is not on the schedule.
+        /// </summary>
+        static IEnumerable<RestockModel> Visits(BackOfficeStore s, RestockModel machine)
+        {
+            var visits = s.Restocks.Where(r => r.AssetId == machine.AssetId).Select(r =>
+            {
+                var row = Copy<RestockModel>(machine);
+                row.RestockId = r.RestockId;
+                row.Action = r.Action;
+                row.VisitNumber = r.VisitNumber;
+                return row;
+            }).ToList();
+            return visits.Any() ? visits : new[] { machine };
         }
 
         /// <summary>

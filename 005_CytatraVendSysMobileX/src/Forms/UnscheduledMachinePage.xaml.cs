@@ -123,7 +123,7 @@ namespace Cytatra.VendSysMobileX.Forms
             {
                 VerticalOptions = LayoutOptions.Fill,
                 HorizontalOptions = LayoutOptions.Fill,
-                SelectionMode = Syncfusion.ListView.XForms.SelectionMode.None,
+                SelectionMode = Syncfusion.ListView.XForms.SelectionMode.Single,
                 SelectionBackgroundColor = (Color)GetResource("PaleGray"),
                 BackgroundColor = Color.Transparent,
                 AutoFitMode = AutoFitMode.DynamicHeight,
@@ -171,7 +171,7 @@ namespace Cytatra.VendSysMobileX.Forms
                 VerticalOptions = LayoutOptions.Fill,
                 HorizontalOptions = LayoutOptions.Fill,
                 AutoFitMode = AutoFitMode.Height,
-                SelectionMode = Syncfusion.ListView.XForms.SelectionMode.None,
+                SelectionMode = Syncfusion.ListView.XForms.SelectionMode.Single,
                 SelectionBackgroundColor = (Color)GetResource("PaleGray"),
                 BackgroundColor = Color.Transparent,
                 ItemTemplate = new DataTemplate(LoadMachineItemTemplate)

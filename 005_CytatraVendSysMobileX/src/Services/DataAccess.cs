@@ -302,16 +302,22 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         /// <summary>
-        /// Puts the warehouses in the Warehouse table, replacing rows with the same Id.
+        /// Puts the warehouses in the Warehouse table, replacing rows with the same Id. The table
+        /// the server sends has no key (WarehouseModel's), so a row is replaced by deleting it.
         /// </summary>
         public void SaveWarehouses(IEnumerable<Warehouse> warehouses)
         {
             var db = Db();
             db.CreateTable<Warehouse>();
-            foreach (var warehouse in warehouses)
+            var table = db.GetMapping<Warehouse>().TableName;
+            db.RunInTransaction(() =>
             {
-                db.InsertOrReplace(warehouse);
-            }
+                foreach (var warehouse in warehouses)
+                {
+                    db.Execute($"delete from \"{table}\" where Id = ?", warehouse.Id);
+                    db.Insert(warehouse);
+                }
+            });
         }
 
         public List<RouteModel> GetRoutes(int warehouseId)
@@ -492,14 +498,26 @@ namespace Cytatra.VendSysMobileX.Services
 
         #endregion
 
+        /// <summary>
+        /// The restocks of the asset, or the restock with the id; a null identifier doesn't filter.
+        /// </summary>
         public List<RestockModel> GetRestocksByAssetIdOrRestockId(int? assetId, int? restockId)
         {
-            throw new NotImplementedException();
+            var restocks = Db().Table<RestockModel>();
+            if (assetId != null)
+            {
+                restocks = restocks.Where(r => r.AssetId == assetId);
+            }
+            if (restockId != null)
+            {
+                restocks = restocks.Where(r => r.RestockId == restockId);
+            }
+            return restocks.ToList();
         }
 
         public AccountModel GetAccountById(int accountId)
         {
-            throw new NotImplementedException();
+            return Db().Table<AccountModel>().Where(a => a.Id == accountId).FirstOrDefault();
         }
 
         public string GetAccountName(int accountId)
@@ -629,7 +647,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public ModelModel GetModelById(int modelId)
         {
-            throw new NotImplementedException();
+            return Db().Table<ModelModel>().Where(m => m.Id == modelId).FirstOrDefault();
         }
 
         public WarehouseProductModel GetWarehouseProduct(int productId)
@@ -679,7 +697,18 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<AccountDeliveryInstructionView> GetAccountDeliveryInstructions(int accountId)
         {
-            throw new NotImplementedException();
+            return Db().Table<AccountDeliveryInstructionModel>().Where(i => i.AccountId == accountId).ToList()
+                .Select(i => new AccountDeliveryInstructionView
+                {
+                    Id = i.Id,
+                    AccountId = i.AccountId,
+                    DeliveryTypeId = i.DeliveryTypeId,
+                    Instructions = i.Instructions,
+                    ExpiryDate = i.ExpiryDate,
+                    ExpiryDateString = i.ExpiryDate?.ToString("d"),
+                    DeliveryTypeDescription = i.DeliveryType,
+                    LocationDescription = i.Location
+                }).ToList();
         }
 
         public void InsertUpdateNewAccountDeliveryInstruction(int? id, int accountId, int deliveryTypeId, string instructions, DateTime? expiryDate)
@@ -939,7 +968,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public bool GetRestockSynced(int restockId)
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.RestockId == restockId && r.HasSynced == true).Count() > 0;
         }
 
         public void UpdateAccountHasInvTransfer(int accountId)
@@ -1019,7 +1048,10 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void ClearSyncError(SyncType syncType, int SyncId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var type = syncType.ToString();
+            db.CreateTable<SyncError>();
+            db.Table<SyncError>().Delete(e => e.SyncType == type && e.SyncId == SyncId);
         }
 
         public void ClearSyncError(SyncType syncType)
@@ -1029,7 +1061,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<SyncError> SyncErrorsByRestock(int restockId)
         {
-            throw new NotImplementedException();
+            return Rows<SyncError>().Where(e => e.SyncType == SyncType.Restock.ToString() && e.SyncId == restockId).ToList();
         }
 
         public IList<InvTransferModel> GetSyncedInvTranfers()
@@ -1227,24 +1259,33 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The accounts with a scheduled restock or a scheduled OCS delivery, presell, service or
+        /// transfer.
+        /// </summary>
         public List<AccountModel> GetScheduledAccounts()
         {
-            throw new NotImplementedException();
+            var withRestocks = new HashSet<int>(Db().Table<RestockModel>().Where(r => r.RestockId != null).ToList().Select(r => r.AccountId));
+            return Db().Table<AccountModel>().ToList().Where(a => a.IsScheduled || withRestocks.Contains(a.Id)).ToList();
         }
 
+        /// <summary>
+        /// The account's restocks; with showAll every machine of the account instead, once each.
+        /// </summary>
         public List<RestockModel> GetMachinesOnAccount(int accountId, bool showAll)
         {
-            throw new NotImplementedException();
+            var rows = Db().Table<RestockModel>().Where(r => r.AccountId == accountId).ToList();
+            return showAll ? rows.GroupBy(r => r.AssetId).Select(g => g.First()).ToList() : rows.Where(r => r.RestockId != null).ToList();
         }
 
         public List<RestockModel> GetRestocksByBarcode(string assetNumberBarcode)
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.AssetNumber == assetNumberBarcode && r.RestockId != null).ToList();
         }
 
         public List<RestockModel> GetRestockByThirdPartyAssetNumber(string thirdPartyAssetNumber)
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.ThirdPartyAssetNumber == thirdPartyAssetNumber && r.RestockId != null).ToList();
         }
 
         public List<RestockDetailModel> GetRestockDetails(int assetId, int? restockId)
@@ -1274,17 +1315,17 @@ namespace Cytatra.VendSysMobileX.Services
 
         public int GetEnteredRestocksCount()
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null).Count();
         }
 
         public int GetScheduledRestocksCount()
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.RestockId != null).Count();
         }
 
         public List<AccountContactModel> GetAccountContacts(int accountId)
         {
-            throw new NotImplementedException();
+            return Db().Table<AccountContactModel>().Where(c => c.AccountId == accountId).ToList();
         }
 
         public List<WarehouseProductModel> GetWarehouseOCSProducts()
@@ -1307,9 +1348,39 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// A new, unscheduled restock of the machine, with the next free local (negative) id: a
+        /// machine with no restock yet gets it on its own row, another one a new row.
+        /// </summary>
         public int CreateRestock(int assetId, RestockType type, bool forceMachineCount = false)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var rows = GetRestocksByAssetIdOrRestockId(assetId, null);
+            if (!rows.Any())
+            {
+                throw new InvalidOperationException($"There is no machine {assetId} on the route.");
+            }
+            int restockId = Math.Min(0, db.Table<RestockModel>().Where(r => r.RestockId != null).ToList().Select(r => r.RestockId.Value).DefaultIfEmpty(0).Min()) - 1;
+            var restock = rows.FirstOrDefault(r => r.RestockId == null);
+            if (restock == null)
+            {
+                restock = rows.First();
+                restock.VisitNumber = (byte)(rows.Max(r => r.VisitNumber) + 1);
+            }
+            restock.RestockId = restockId;
+            restock.RestockTypeId = (int)type;
+            restock.Action = type.ToString();
+            restock.ForceMachineCount = forceMachineCount;
+            restock.IsUnScheduled = true;
+            restock.DateEntered = null;
+            restock.TimeServiced = null;
+            restock.HasSynced = false;
+            db.RunInTransaction(() =>
+            {
+                db.Table<RestockModel>().Delete(r => r.AssetId == assetId && r.RestockId == null);
+                db.Insert(restock);
+            });
+            return restockId;
         }
 
         public void SaveProductBarcode(ProductBarcodeModel newProductBarcodeModel)
@@ -1329,7 +1400,27 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<ServiceCallView> GetServiceCallsByAccountId(int accountId)
         {
-            throw new NotImplementedException();
+            var account = GetAccountById(accountId);
+            var complaints = Rows<ServiceCallComplaintModel>();
+            var machines = GetMachinesOnAccount(accountId, true);
+            return Rows<ServiceCallModel>().Where(c => c.AccountId == accountId).Select(c =>
+            {
+                var machine = machines.FirstOrDefault(m => m.AssetId == c.AssetId);
+                return new ServiceCallView
+                {
+                    Id = c.Id,
+                    AccountId = c.AccountId,
+                    Account = account?.AccountName,
+                    AssetId = c.AssetId ?? 0,
+                    AssetNumber = machine?.AssetNumber,
+                    MachineDescription = machine?.Description,
+                    Category = machine?.Category,
+                    ComplaintId = c.ServiceCallComplaintId ?? 0,
+                    Complaint = complaints.FirstOrDefault(p => p.Id == c.ServiceCallComplaintId)?.Description,
+                    DateCreated = c.DateCreated,
+                    Notes = c.Notes
+                };
+            }).ToList();
         }
 
         public List<ServiceCallComplaintModel> GetServiceCallComplaints()
@@ -1422,9 +1513,13 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The account is scheduled for the transfer the driver starts at it, so that it is listed.
+        /// </summary>
         public void UpdateToBeScheduledAccount(int accountId, TransferType transferType)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<AccountModel>().TableName}\" set HasScheduledInvTransfer = 1 where Id = ?", accountId);
         }
 
         public List<RestockModel> GetAllMicromarkets()
@@ -1442,9 +1537,14 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Marks the account's scheduled OCS delivery, presell or service done; locations keep no
+        /// such mark of their own.
+        /// </summary>
         public void SetOCSScheduleComplete(int? locationId, int accountId, ScheduledOCSType type)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<AccountModel>().TableName}\" set CompletedScheduledOCS{type} = 1 where Id = ?", accountId);
         }
 
         public void TruncateGpsData(int routeId, DateTime fromTime)

@@ -102,6 +102,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 scanner.BarcodeScanned -= Scanner_BarcodeScanned;
                 scanner.BarcodeScanned += Scanner_BarcodeScanned;
+                scanner.Open();
             }
             await RefreshListItems(accounts == null);
         }
@@ -110,7 +111,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
         {
             Utility.SaveMethodName($"AccountsViewModel: Function: {Utility.GetMethodName()}");
             if (scanner != null)
+            {
                 scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+                scanner.Close();
+            }
         }
 
         /// <summary>

@@ -45,7 +45,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 HandleException(ex, nameof(UnscheduledMachineViewModel));
             }
             CancelButtonClicked = new Command(async () => await CloseAsync(new ServiceUnscheduledMachinesResult()));
-            OkButtonClicked = new Command(async () => await OnOkButtonClicked());
+            // The button's command decides whether it is enabled, so OK waits for a complete choice.
+            OkButtonClicked = new Command(async () => await OnOkButtonClicked(), () => OkButtonEnabled);
         }
 
         /// <summary>
@@ -144,6 +145,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 selectedMachine = value;
                 RaisePropertyChanged(nameof(SelectedMachine));
                 RaisePropertyChanged(nameof(OkButtonEnabled));
+                ((Command)OkButtonClicked).ChangeCanExecute();
             }
         }
 
@@ -174,6 +176,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 RaisePropertyChanged(optionName);
             RaisePropertyChanged(nameof(IsForcedCountVisible));
             RaisePropertyChanged(nameof(OkButtonEnabled));
+            ((Command)OkButtonClicked).ChangeCanExecute();
         }
 
         /// <summary>
