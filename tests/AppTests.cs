@@ -52,8 +52,8 @@ namespace VendSysMobileX.Tests
         public int Line(string text) => int.Parse(Screen.First(l => l.Contains(text)).Split('.')[0]);
 
         /// <summary>
-        /// Back to the start page, past the error the start shows (see the README); from a menu that
-        /// back doesn't leave, the way the app's pages return to it.
+        /// Back to the start page, past the error the start shows (see the README) and a dialog left
+        /// open; from a menu that back doesn't leave, the way the app's pages return to it.
         /// </summary>
         public void GoToStart()
         {
@@ -63,6 +63,10 @@ namespace VendSysMobileX.Tests
                 if (Screen.Any(l => l.Contains("[OK]")))
                 {
                     Do($"tap {Line("[OK]")}");
+                }
+                else if (Screen.Any(l => l.EndsWith(". [Cancel]")))
+                {
+                    Do("back");
                 }
                 else
                 {

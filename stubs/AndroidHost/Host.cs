@@ -2,8 +2,10 @@
 // main thread and runs their OnCreate (and the activity's OnStart and OnResume), so 007's own start code runs. Show
 // gives the current page (the top of the modal and navigation stacks), or the dialog over it, as numbered text
 // lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, back, scan CODE, show, quit), lets the
-// UI settle and gives the screen again. A scan goes out as the DataWedge service of a Zebra device sends it, to the
-// receiver the app registered. Everything the app writes lands in the data folder.
+// UI settle (no work and no busy indicator on the screen running) and gives the screen again, with the warnings
+// Xamarin.Forms logged (a binding whose property its source lacks, ...) under it. A scan goes out as the DataWedge
+// service of a Zebra device sends it, to the receiver the app registered. Everything the app writes lands in the
+// data folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -146,14 +148,14 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Runs the main thread until, for a quarter of a second, its queue is empty and neither an async operation nor
-        /// a busy indicator on the screen is running (or a dialog waits for an answer), for at most SettleTime, showing
-        /// the current page as the platform would.
+        /// Runs the main thread until, for a quarter of a second, its queue is empty and no busy indicator on the screen
+        /// is running (or a dialog waits for an answer), for at most SettleTime, showing the current page as the
+        /// platform would. While an async operation is left (it may await a page's answer) the quiet lasts a second.
         /// </summary>
         private void Settle()
         {
             var end = DateTime.UtcNow + SettleTime;
-            for (int quiet = 0; quiet < 12 && DateTime.UtcNow < end;)
+            for (int quiet = 0; DateTime.UtcNow < end;)
             {
                 Thread.Sleep(20);
                 bool busy = false;
@@ -162,7 +164,10 @@ namespace AndroidHost
                     Present();
                     busy = IsBusy(CurrentPage(out _));
                 });
-                quiet = looper.IsIdle && ((looper.Operations == 0 && !busy) || AndroidDevice.Popups.Count > 0) ? quiet + 1 : 0;
+                bool dialog = AndroidDevice.Popups.Count > 0;
+                quiet = looper.IsIdle && (!busy || dialog) ? quiet + 1 : 0;
+                if (quiet >= (looper.Operations == 0 || dialog ? 12 : 50))
+                    break;
             }
         }
 

@@ -23,7 +23,8 @@ namespace Cytatra.VendSysMobileX.Helpers
         public static string LoginAppVersion { get; set; }
         public static Warehouse CurrentWarehouse { get; set; }
         public static WarehouseModel SelectedWarehouse { get; set; }
-        public static string SelectedWarehouseForLogin { get; set; }
+        /// <summary>The warehouse chosen on the login page, by its description.</summary>
+        public static string SelectedWarehouseForLogin => CurrentWarehouse?.Description;
         public static int SelectedVendSysLoginWarehouseId { get; set; }
         public static int SelectedVendSysLoginRouteId { get; set; }
         public static DateTime SelectedVendSysLoginScheduleDate { get; set; } = DateTime.SpecifyKind(DateTime.Today, DateTimeKind.Unspecified);
