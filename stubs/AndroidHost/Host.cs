@@ -2,10 +2,11 @@
 // main thread and runs their OnCreate (and the activity's OnStart and OnResume), so 007's own start code runs. Show
 // gives the current page (the top of the modal and navigation stacks), or the dialog over it, as numbered text
 // lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE,
-// show, quit), lets the UI settle and gives the screen again. A scan goes out as the DataWedge service of a Zebra
-// device sends it, to the receiver the app registered; `network off` takes the phone's network away and `network on`
-// brings it back; `photo FILE` is the picture the camera takes next. Everything the app writes lands in the data
-// folder.
+// show, quit), lets the UI settle (no work and no busy indicator on the screen running) and gives the screen again,
+// with the warnings Xamarin.Forms logged (a binding whose property its source lacks, ...) under it. A scan goes out as
+// the DataWedge service of a Zebra device sends it, to the receiver the app registered; `network off` takes the
+// phone's network away and `network on` brings it back; `photo FILE` is the picture the camera takes next.
+// Everything the app writes lands in the data folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,6 +32,7 @@ namespace AndroidHost
         private readonly DataWedge dataWedge = new DataWedge();
         private readonly ConditionalWeakTable<object, View> realizedItems = new ConditionalWeakTable<object, View>();
         private readonly ConditionalWeakTable<VisualElement, object> focusable = new ConditionalWeakTable<VisualElement, object>();
+        private readonly System.Collections.Concurrent.ConcurrentQueue<string> warnings = new System.Collections.Concurrent.ConcurrentQueue<string>();
         private List<Item> items = new List<Item>();
         private List<string> lines = new List<string>();
         private MainActivity activity;
@@ -48,6 +50,8 @@ namespace AndroidHost
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
             AndroidDevice.Manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
             AndroidDevice.Receivers.Add(Tuple.Create<BroadcastReceiver, IntentFilter>(dataWedge, new IntentFilter(DataWedge.Action)));
+            // What Xamarin.Forms logs (a binding whose property its source lacks, ...) shows under the screen.
+            Xamarin.Forms.Internals.Log.Listeners.Add(new Xamarin.Forms.Internals.DelegateLogListener((category, message) => warnings.Enqueue($"{category}: {message}")));
             looper.Start();
             OnMain(() =>
             {
@@ -65,6 +69,9 @@ namespace AndroidHost
         public IReadOnlyList<string> Show()
         {
             looper.Send(_ => Render(), null);
+            while (warnings.TryDequeue(out var warning))
+                if (!lines.Contains("~ " + warning))
+                    lines.Add("~ " + warning);
             return lines;
         }
 
@@ -154,18 +161,34 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Runs the main thread until, for a quarter of a second, its queue is empty and no async operation is left (or
-        /// one waits for a dialog), for at most SettleTime, showing the current page as the platform would.
+        /// Runs the main thread until, for a quarter of a second, its queue is empty and no busy indicator on the screen
+        /// is running (or a dialog waits for an answer), for at most SettleTime, showing the current page as the
+        /// platform would. While an async operation is left (it may await a page's answer) the quiet lasts a second.
         /// </summary>
         private void Settle()
         {
             var end = DateTime.UtcNow + SettleTime;
-            for (int quiet = 0; quiet < 12 && DateTime.UtcNow < end;)
+            for (int quiet = 0; DateTime.UtcNow < end;)
             {
                 Thread.Sleep(20);
-                OnMain(Present);
-                quiet = looper.IsIdle && (looper.Operations == 0 || AndroidDevice.Popups.Count > 0) ? quiet + 1 : 0;
+                bool busy = false;
+                OnMain(() =>
+                {
+                    Present();
+                    busy = IsBusy(CurrentPage(out _));
+                });
+                bool dialog = AndroidDevice.Popups.Count > 0;
+                quiet = looper.IsIdle && (!busy || dialog) ? quiet + 1 : 0;
+                if (quiet >= (looper.Operations == 0 || dialog ? 12 : 50))
+                    break;
             }
+        }
+
+        private static bool IsBusy(Element element)
+        {
+            if (element == null || element is VisualElement visual && !visual.IsVisible)
+                return false;
+            return element is ActivityIndicator indicator ? indicator.IsRunning : ((IElementController)element).LogicalChildren.Any(IsBusy);
         }
 
         /// <summary>
