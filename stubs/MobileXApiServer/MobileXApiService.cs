@@ -16,7 +16,7 @@ using VendSysMobile.DomainModel;
 
 namespace MobileXApiServer
 {
-    public class MobileXApiService
+    public partial class MobileXApiService
     {
         readonly BackOfficeStore store;
 
@@ -224,7 +224,7 @@ namespace MobileXApiServer
             {
                 Result = new ServiceCalls
                 {
-                    ServiceCallList = store.ServiceCalls,
+                    ServiceCallList = store.ServiceCalls.Select(Listed).ToList(),
                     ServiceCallProductList = store.ServiceCalls.SelectMany(c => c.Products ?? new ObservableCollection<TechnicianServiceCallProduct>()).ToList(),
                     ServiceCallHistory = store.ServiceCalls.SelectMany(c => c.History ?? new List<TechnicianServiceCallHistoryItem>()).ToList(),
                     ServiceCallComplaints = store.Complaints,
@@ -242,7 +242,7 @@ namespace MobileXApiServer
                 {
                     Warehouses = store.Warehouses.ToDictionary(w => w.Id, w => w.Description),
                     Accounts = store.Accounts.ToDictionary(a => a.Id, a => a.AccountName),
-                    Contacts = new List<ServiceCallAccountContact>(),
+                    Contacts = store.AccountContacts.Select(c => new ServiceCallAccountContact { Id = c.Id, AccountId = c.AccountId, FullName = $"{c.FirstName} {c.LastName}", Email = c.EmailAddress, PhoneNumber = c.OfficePhone }).ToList(),
                     Technicians = Technicians().ToList(),
                     Statuses = store.ServiceCallStatuses,
                     Complaints = store.Complaints,
@@ -262,7 +262,7 @@ namespace MobileXApiServer
 
         public Response<ObservableCollection<TechnicianServiceCallProduct>> SearchServiceCallProducts()
         {
-            return Ok(store.Products.Select(p => new TechnicianServiceCallProduct { ProductId = p.Id, Description = p.Description, Cost = p.Cost, Enabled = true }));
+            return Ok(store.Products.Select(p => new TechnicianServiceCallProduct { ProductId = p.Id, Number = p.Number, Description = p.Description, Cost = p.Cost, Enabled = true }));
         }
 
         public Response<ObservableCollection<ServiceCallAsset>> SearchServiceCallAssets(int routeId, int accountId, int locationId, bool onlyRemoteMonitored, bool onlyAssetsWithMenu)
@@ -283,55 +283,6 @@ namespace MobileXApiServer
             var routeIds = store.Accounts.Where(a => a.Id == accountId).Select(a => a.RouteId)
                 .Concat(store.Machines.Where(m => m.AccountId == accountId).Select(m => m.RouteId));
             return Ok(store.Routes.Where(r => routeIds.Contains(r.Id)).Select(RouteDatabaseBuilder.Copy<RouteModel>));
-        }
-
-        /// <summary>
-        /// Adds the new complaints, causes and corrections under server ids (rewriting the links
-        /// to them), then adds the service call (a new id when it has none the server knows) or
-        /// replaces the stored one.
-        /// </summary>
-        public BaseResponse SaveServiceCallUpdates(Credential credential, UpdateServiceCallDetailsModel serviceCallUpdateDetails)
-        {
-            var d = serviceCallUpdateDetails;
-            var call = d.ServiceCall;
-            foreach (var complaint in d.NewServiceCallComplaints ?? new TechnicianServiceCallComplaint[0])
-            {
-                int id = store.NextId++;
-                foreach (var cause in d.NewServiceCallCauses ?? new TechnicianServiceCallCause[0])
-                {
-                    cause.ComplaintId = cause.ComplaintId == complaint.Id ? id : cause.ComplaintId;
-                }
-                call.ServiceCallComplaintId = call.ServiceCallComplaintId == complaint.Id ? id : call.ServiceCallComplaintId;
-                complaint.Id = id;
-                store.Complaints.Add(complaint);
-            }
-            foreach (var cause in d.NewServiceCallCauses ?? new TechnicianServiceCallCause[0])
-            {
-                int id = store.NextId++;
-                foreach (var correction in d.NewServiceCallCorrections ?? new TechnicianServiceCallCorrection[0])
-                {
-                    correction.CauseId = correction.CauseId == cause.Id ? id : correction.CauseId;
-                }
-                call.CauseId = call.CauseId == cause.Id ? id : call.CauseId;
-                cause.Id = id;
-                store.Causes.Add(cause);
-            }
-            foreach (var correction in d.NewServiceCallCorrections ?? new TechnicianServiceCallCorrection[0])
-            {
-                correction.Id = store.NextId++;
-                store.Corrections.Add(correction);
-            }
-            int index = store.ServiceCalls.FindIndex(c => c.Id == call.Id);
-            if (index < 0)
-            {
-                call.Id = call.Id > 0 ? call.Id : store.NextId++;
-                store.ServiceCalls.Add(call);
-            }
-            else
-            {
-                store.ServiceCalls[index] = call;
-            }
-            return Keep(credential, serviceCallUpdateDetails);
         }
 
         // ---- helpers ----

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using MobileXApiModel.Model;
-using MobileXApiModel.Model.Technician;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -81,7 +77,7 @@ namespace Cytatra.VendSysMobileX.Controls
 				RelativeLayout.SetYConstraint(serviceCallPhoto, Constraint.Constant(0));
 				RelativeLayout.SetWidthConstraint(serviceCallPhoto, Constraint.RelativeToParent(parent => parent.Width));
 				RelativeLayout.SetHeightConstraint(serviceCallPhoto, Constraint.RelativeToParent(parent => parent.Height));
-				((ICollection<View>)imageLayout.Children).Add(serviceCallPhoto);
+				imageLayout.Children.Add(serviceCallPhoto);
 
 				var deleteImageButton = new Button
 				{
@@ -100,9 +96,9 @@ namespace Cytatra.VendSysMobileX.Controls
 				RelativeLayout.SetXConstraint(deleteImageButton, Constraint.RelativeToParent(parent => parent.Width - 26));
 				RelativeLayout.SetYConstraint(deleteImageButton, Constraint.Constant(8));
 				deleteImageButton.Clicked += DeleteImageButton_Clicked;
-				((ICollection<View>)imageLayout.Children).Add(deleteImageButton);
+				imageLayout.Children.Add(deleteImageButton);
 
-				((ICollection<View>)outerLayout.Children).Add(imageLayout);
+				outerLayout.Children.Add(imageLayout);
 
 				var captionLayout = new RelativeLayout
 				{
@@ -171,52 +167,13 @@ namespace Cytatra.VendSysMobileX.Controls
 				captionGrid.Children.Add(serviceCallPhotoCaption);
 
 				captionFrame.Content = captionGrid;
-				((ICollection<View>)captionLayout.Children).Add(captionFrame);
-				((ICollection<View>)outerLayout.Children).Add(captionLayout);
+				captionLayout.Children.Add(captionFrame);
+				outerLayout.Children.Add(captionLayout);
 				frameGrid.Children.Add(outerLayout);
 				photoFrame.Content = frameGrid;
 
 				return photoFrame;
 			});
-		}
-
-		/// <summary>
-		/// Shows who took the photo, and when, under its caption.
-		/// </summary>
-		async void ServiceCallPhoto_Tapped(object sender, EventArgs e)
-		{
-			if ((sender as BindableObject)?.BindingContext is ServiceCallPhoto photo)
-			{
-				await DisplayAlert(photo.Caption, $"{photo.TakenBy} {photo.DateTimeTaken}", Strings.OK);
-			}
-		}
-
-		/// <summary>
-		/// Takes a photo that was not saved yet off the service call the page shows.
-		/// </summary>
-		void DeleteImageButton_Clicked(object sender, EventArgs e)
-		{
-			if ((sender as BindableObject)?.BindingContext is ServiceCallPhoto photo)
-			{
-				(BindingContext as TechnicianServiceCallModel)?.Photos?.Remove(photo);
-			}
-		}
-
-		/// <summary>
-		/// The selector buttons sit in the row grid, whose binding context is the choice.
-		/// </summary>
-		void SingleItemSelectorSelectedButton_Clicked(object sender, EventArgs e)
-		{
-			var context = (((View)sender).Parent as Grid).BindingContext as ServiceTypeOptions;
-			context.CanClick = false;
-			context.IsSelected = false;
-		}
-
-		void SingleItemSelectorNotSelectedButton_Clicked(object sender, EventArgs e)
-		{
-			var context = (((View)sender).Parent as Grid).BindingContext as ServiceTypeOptions;
-			context.CanClick = false;
-			context.IsSelected = true;
 		}
 
 		/// <summary>

@@ -667,7 +667,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<TechnicianServiceCallComplaint> GetServiceCallComplaintsNew()
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallComplaint>();
         }
 
         public void SetInvTransferSyncingStarted(int transferId)
@@ -677,22 +677,23 @@ namespace Cytatra.VendSysMobileX.Services
 
         public int GetNextAvailableServiceCallId()
         {
-            throw new NotImplementedException();
+            // Calls made on the device get ids below zero until the server gives them theirs.
+            return Math.Min(0, Rows<ServiceCallModel>().Select(r => r.Id).DefaultIfEmpty(0).Min()) - 1;
         }
 
         public int GetNextAvailableServiceCallComplaintId()
         {
-            throw new NotImplementedException();
+            return Math.Min(0, Rows<TechnicianServiceCallComplaint>().Select(r => r.Id).DefaultIfEmpty(0).Min()) - 1;
         }
 
         public int GetNextAvailableServiceCallCauseId()
         {
-            throw new NotImplementedException();
+            return Math.Min(0, Rows<TechnicianServiceCallCause>().Select(r => r.Id).DefaultIfEmpty(0).Min()) - 1;
         }
 
         public int GetNextAvailableServiceCallCorrectionId()
         {
-            throw new NotImplementedException();
+            return Math.Min(0, Rows<TechnicianServiceCallCorrection>().Select(r => r.Id).DefaultIfEmpty(0).Min()) - 1;
         }
 
         public List<AccountDeliveryInstructionView> GetAccountDeliveryInstructions(int accountId)
@@ -1161,87 +1162,95 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void InsertServiceCallComplaints(TechnicianServiceCallComplaint[] serviceCallComplaints)
         {
-            throw new NotImplementedException();
+            Db().InsertAll(serviceCallComplaints);
         }
 
         public void InsertServiceCallCauses(TechnicianServiceCallCause[] serviceCallCauses)
         {
-            throw new NotImplementedException();
+            // A row whose id the table holds already, a description edited on the device, is kept.
+            Db().InsertAll(serviceCallCauses, "OR IGNORE");
         }
 
         public void InsertServiceCallCause(TechnicianServiceCallCause serviceCallCause)
         {
-            throw new NotImplementedException();
+            Db().Insert(serviceCallCause);
         }
 
         public void InsertServiceCallCorrections(TechnicianServiceCallCorrection[] serviceCallCorrections)
         {
-            throw new NotImplementedException();
+            // A row whose id the table holds already, a description edited on the device, is kept.
+            Db().InsertAll(serviceCallCorrections, "OR IGNORE");
         }
 
         public void InsertServiceCallCorrection(TechnicianServiceCallCorrection serviceCallCorrection)
         {
-            throw new NotImplementedException();
+            Db().Insert(serviceCallCorrection);
         }
 
         public void DeleteServiceCallComplaints()
         {
-            throw new NotImplementedException();
+            Db().DeleteAll<TechnicianServiceCallComplaint>();
         }
 
         public void DeleteServiceCallCauses(int complaintId)
         {
-            throw new NotImplementedException();
+            Db().Table<TechnicianServiceCallCause>().Delete(c => c.ComplaintId == complaintId);
         }
 
         public void DeleteServiceCallCorrections(int causeId)
         {
-            throw new NotImplementedException();
+            Db().Table<TechnicianServiceCallCorrection>().Delete(c => c.CauseId == causeId);
         }
 
         public List<TechnicianServiceCallCause> GetServiceCallCauses(int complaintId)
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallCause>().Where(c => c.ComplaintId == complaintId).ToList();
         }
 
         public List<TechnicianServiceCallCause> GetServiceCallCauses()
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallCause>();
         }
 
         public List<TechnicianServiceCallCorrection> GetServiceCallCorrections(int causeId)
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallCorrection>().Where(c => c.CauseId == causeId).ToList();
         }
 
         public List<TechnicianServiceCallCorrection> GetServiceCallCorrections()
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallCorrection>();
         }
 
         public List<TechnicianServiceCallHistoryItem> GetServiceCallHistory(int serviceCallId)
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallHistoryItem>().Where(h => h.ServiceCallId == serviceCallId).OrderByDescending(h => h.Updated).ToList();
         }
 
         public List<TechnicianServiceCallProduct> GetServiceCallProductsNew(int serviceCallId)
         {
-            throw new NotImplementedException();
+            return Rows<TechnicianServiceCallProduct>().Where(p => p.ServiceCallId == serviceCallId).ToList();
         }
 
         public void EditServiceCallComplaint(int complaintId, string newDescription)
         {
-            throw new NotImplementedException();
+            // The row is marked so that the call's next save sends the new description.
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<TechnicianServiceCallComplaint>().TableName}\" set Description = ?, IsEdited = 1 where Id = ?", newDescription, complaintId);
         }
 
         public void EditServiceCallCause(int causeId, string newDescription)
         {
-            throw new NotImplementedException();
+            // The row is marked so that the call's next save sends the new description.
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<TechnicianServiceCallCause>().TableName}\" set Description = ?, IsEdited = 1 where Id = ?", newDescription, causeId);
         }
 
         public void EditServiceCallCorrection(int correctionId, string newDescription)
         {
-            throw new NotImplementedException();
+            // The row is marked so that the call's next save sends the new description.
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<TechnicianServiceCallCorrection>().TableName}\" set Description = ?, IsEdited = 1 where Id = ?", newDescription, correctionId);
         }
 
         public InvTransferPhotoModel GetInvTransferPhoto(int invTransferId)
@@ -1565,6 +1574,36 @@ namespace Cytatra.VendSysMobileX.Services
         public List<ServiceCallTechnician> GetServiceCallTechnicians()
         {
             throw new NotImplementedException();
+        }
+
+        public void CreateServiceTechnicianServiceCallTables()
+        {
+            var db = Db();
+            db.CreateTable<TechnicianServiceCallProduct>();
+            db.CreateTable<TechnicianServiceCallHistoryItem>();
+            db.CreateTable<TechnicianServiceCallComplaint>();
+            db.CreateTable<TechnicianServiceCallCause>();
+            db.CreateTable<TechnicianServiceCallCorrection>();
+        }
+
+        public void InsertServiceCallProducts(TechnicianServiceCallProduct[] serviceCallProducts)
+        {
+            Db().InsertAll(serviceCallProducts);
+        }
+
+        public void InsertServiceCallHistory(TechnicianServiceCallHistoryItem[] serviceCallHistory)
+        {
+            Db().InsertAll(serviceCallHistory);
+        }
+
+        public void DeleteServiceCallHistory()
+        {
+            Db().DeleteAll<TechnicianServiceCallHistoryItem>();
+        }
+
+        public void DeleteServiceCallProducts()
+        {
+            Db().DeleteAll<TechnicianServiceCallProduct>();
         }
 
         #region Members nothing calls
@@ -2174,22 +2213,7 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void CreateServiceTechnicianServiceCallTables()
-        {
-            throw new NotSupportedException();
-        }
-
         public void InsertServiceCalls(TechnicianServiceCallModel[] serviceCalls)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void InsertServiceCallProducts(TechnicianServiceCallProduct[] serviceCallProducts)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void InsertServiceCallHistory(TechnicianServiceCallHistoryItem[] serviceCallHistory)
         {
             throw new NotSupportedException();
         }
@@ -2205,16 +2229,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public void DeleteServiceCalls()
-        {
-            throw new NotSupportedException();
-        }
-
-        public void DeleteServiceCallHistory()
-        {
-            throw new NotSupportedException();
-        }
-
-        public void DeleteServiceCallProducts()
         {
             throw new NotSupportedException();
         }

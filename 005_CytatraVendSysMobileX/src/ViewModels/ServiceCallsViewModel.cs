@@ -192,6 +192,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
             try
             {
+                Dal.CreateServiceTechnicianServiceCallTables();
+
                 if (!Page.CreatingNewServiceCall)
                 {
                     // The server is contacted only when nothing is loaded yet or a refresh is
@@ -226,6 +228,15 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                             return;
                         }
+
+                        // The calls' products and history go to the app's tables, where the
+                        // editor reads them.
+                        Dal.BeginTransaction(SqliteDbType.VendSys);
+                        Dal.DeleteServiceCallProducts();
+                        Dal.InsertServiceCallProducts((res.Result.ServiceCallProductList ?? new List<TechnicianServiceCallProduct>()).ToArray());
+                        Dal.DeleteServiceCallHistory();
+                        Dal.InsertServiceCallHistory((res.Result.ServiceCallHistory ?? new List<TechnicianServiceCallHistoryItem>()).ToArray());
+                        Dal.CommitTransaction(SqliteDbType.VendSys);
 
                         ServiceCalls = res.Result.ServiceCallList;
                         Complaints = res.Result.ServiceCallComplaints;

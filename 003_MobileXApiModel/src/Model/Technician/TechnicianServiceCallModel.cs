@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using SQLite;
 
 namespace MobileXApiModel.Model.Technician
 {
@@ -16,6 +17,10 @@ namespace MobileXApiModel.Model.Technician
         public bool HistoryViewTabButtonEnabled { get; set; }
         public bool MachineSelectable { get; set; }
         public bool EmailAccountContactUpdates { get; set; }
+        /// <summary>
+        /// The correction chosen for the call's cause.
+        /// </summary>
+        public int? CorrectionId { get; set; }
         public List<TechnicianServiceCallHistoryItem> History { get; set; }
         public ObservableCollection<ServiceCallPhoto> Photos { get; set; }
 
@@ -29,5 +34,11 @@ namespace MobileXApiModel.Model.Technician
         public string Address { get; set; }
         public double? Latitude { get; set; }
         public double? Longitude { get; set; }
+
+        /// <summary>
+        /// The editor's title.
+        /// </summary>
+        [Ignore]
+        public string Title => Id > 0 ? $"Service Call {Id}" : "New Service Call";
     }
 }

@@ -27,6 +27,14 @@ namespace MobileXApiModel.Model.Technician
         public string ViewId { get; private set; }
 
         /// <summary>
+        /// The product's number, shown on the call's product lines.
+        /// </summary>
+        public string Number { get; set; }
+
+        [Ignore]
+        public string CostString => Cost.ToString("C");
+
+        /// <summary>
         /// Ticked in the product choice of the service call editor; not stored.
         /// </summary>
         [Ignore]
