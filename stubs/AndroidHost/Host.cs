@@ -350,7 +350,9 @@ namespace AndroidHost
             var view = element as View;
             var controller = (IElementController)element;
             bool enabled = view?.IsEnabled ?? true;
-            var tap = view?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+            // A label's link (a span with a tap) is tapped as the label.
+            var tap = view?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault()
+                ?? (element as Label)?.FormattedText?.Spans.SelectMany(s => s.GestureRecognizers).OfType<TapGestureRecognizer>().FirstOrDefault();
             switch (element)
             {
                 case Button button:

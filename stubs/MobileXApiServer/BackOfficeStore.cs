@@ -45,6 +45,13 @@ namespace MobileXApiServer
         public List<ModelModel> Models { get; set; } = new();
         public List<AccountContactModel> AccountContacts { get; set; } = new();
         public List<AccountDeliveryInstructionModel> DeliveryInstructions { get; set; } = new();
+        /// <summary>The date of a service created or moved on the Service Machines screen, by RestockId; a
+        /// restock without one (the seed's) is on every date.</summary>
+        public Dictionary<int, DateTime> RestockDates { get; set; } = new();
+        public List<MachineForecast> Forecasts { get; set; } = new();
+        /// <summary>Machines' services done (ApplyRestock) and their alerts.</summary>
+        public List<ServiceMachineAccountAssetHistory> ServiceHistory { get; set; } = new();
+        public List<ServiceMachineAccountAssetAlert> ServiceAlerts { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;
@@ -52,6 +59,12 @@ namespace MobileXApiServer
         /// <summary>Everything uploaded, in arrival order: the operation, the route of the
         /// credential and what was sent.</summary>
         public List<Upload> Uploads { get; } = new();
+
+        /// <summary>Whether a scheduled restock is on the date (see RestockDates).</summary>
+        public bool IsOn(RestockModel restock, DateTime date)
+        {
+            return !RestockDates.TryGetValue(restock.RestockId ?? 0, out var day) || day == date.Date;
+        }
 
         public static BackOfficeStore LoadSeed()
         {

@@ -58,7 +58,7 @@ namespace MobileXApiServer
                 (typeof(DriverModel), drivers),
                 (typeof(AccountModel), s.Accounts.Where(a => accountIds.Contains(a.Id)).ToList()),
                 (typeof(LocationModel), s.Locations.Where(l => accountIds.Contains(l.AccountId)).ToList()),
-                (typeof(RestockModel), s.Machines.Where(m => assetIds.Contains(m.AssetId)).SelectMany(m => Visits(s, m)).ToList()),
+                (typeof(RestockModel), s.Machines.Where(m => assetIds.Contains(m.AssetId)).SelectMany(m => Visits(s, m, scheduleDate)).ToList()),
                 (typeof(AccountPriceFullModel), s.Prices.Where(p => accountIds.Contains(p.AccountId)).ToList()),
                 (typeof(PlanogramBuilderDetailModelServer), s.Lanes.Where(l => assetIds.Contains(l.AssetId)).ToList()),
                 (typeof(ModelModel), s.Models),
@@ -69,12 +69,12 @@ namespace MobileXApiServer
         }
 
         /// <summary>
-        /// A machine's rows in the Restock table: one for each of its scheduled restocks, or the machine alone
-        /// (no RestockId) when it is not on the schedule.
+        /// A machine's rows in the Restock table: one for each of its restocks scheduled on the date, or the
+        /// machine alone (no RestockId) when it is not on the schedule.
         /// </summary>
-        static IEnumerable<RestockModel> Visits(BackOfficeStore s, RestockModel machine)
+        static IEnumerable<RestockModel> Visits(BackOfficeStore s, RestockModel machine, DateTime scheduleDate)
         {
-            var visits = s.Restocks.Where(r => r.AssetId == machine.AssetId).Select(r =>
+            var visits = s.Restocks.Where(r => r.AssetId == machine.AssetId && s.IsOn(r, scheduleDate)).Select(r =>
             {
                 var row = Copy<RestockModel>(machine);
                 row.RestockId = r.RestockId;

@@ -30,12 +30,22 @@ namespace MobileXApiModel.Model
         public int RegionId { get; set; }
     }
 
+    /// <summary>
+    /// Asks for a route's machines as they stand on a service date.
+    /// </summary>
     public class GetServiceMachinesRequest
     {
+        public int RouteId { get; set; }
+        public DateTime ScheduleDate { get; set; }
     }
 
+    /// <summary>
+    /// Asks for one machine's fills, history and alerts on a service date.
+    /// </summary>
     public class GetServiceMachineRequest
     {
+        public int AssetId { get; set; }
+        public DateTime ScheduleDate { get; set; }
     }
 
     public class GetServiceMachineForecastRequest

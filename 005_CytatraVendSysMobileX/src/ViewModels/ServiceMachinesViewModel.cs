@@ -14,8 +14,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
 {
     /// <summary>
     /// The machines of the selected route and service date, by account location: the user picks
-    /// the machines to service, looks at a machine's fills, history and alerts, and applies or
-    /// deletes the pending services (restocks).
+    /// the machines to service and creates their services, reschedules a pending service, looks at
+    /// a machine's fills, history and alerts, and applies or deletes the pending services
+    /// (restocks).
     /// </summary>
     public class ServiceMachinesViewModel : ViewModel
     {
@@ -42,7 +43,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
             DeleteRestockClicked = new Command(async () => await RunOnRestocks(new[] { SelectedAsset }, webClient.DeleteRestock, "Delete the pending service of this machine?"));
             ApplyRestockClicked = new Command(async () => await RunOnRestocks(new[] { SelectedAsset }, webClient.ApplyRestock, "Apply the pending service of this machine?"));
             DeleteAllRestocksClicked = new Command(async () => await RunOnRestocks(Assets.ToArray(), webClient.DeleteRestock, "Delete the pending services of all machines?"));
-            CreateAndPrintServices = new Command(async () => await RunOnRestocks(Assets.Where(a => a.IsChecked).ToArray(), webClient.ApplyRestock, "Create the services of the selected machines?"));
+            CreateAndPrintServices = new Command(async () => await RunOnAssets(Assets.Where(a => a.IsChecked && !(a.Asset.RestockId > 0)).ToArray(),
+                a => webClient.SaveRescheduleAccountAsset(a.AccountId, a.RouteId, a.LocationId, Session.SelectedVendSysLoginScheduleDate, true, Session.SelectedVendSysLoginScheduleDate, null, a.AssetId),
+                "Create the services of the selected machines?", "Select the machines to create services for."));
         }
 
         public ICommand CancelClicked { get; }
@@ -181,7 +184,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
             try
             {
                 IsBusy = true;
-                var response = await webClient.GetServiceMachines(new GetServiceMachinesRequest());
+                var response = await webClient.GetServiceMachines(new GetServiceMachinesRequest
+                {
+                    RouteId = Session.SelectedVendSysLoginRouteId,
+                    ScheduleDate = Session.SelectedVendSysLoginScheduleDate
+                });
                 if (response.Response != ResponseCode.Success || response.Result?.ServiceMachineAccountAssets == null)
                 {
                     await ShowOkMessageAsync(Strings.Error, "There was an error loading the service machines: " + response.ErrorMessage);
@@ -229,7 +236,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 IsBusy = true;
                 SelectedAsset = asset;
-                var response = await webClient.GetServiceMachine(new GetServiceMachineRequest());
+                var response = await webClient.GetServiceMachine(new GetServiceMachineRequest
+                {
+                    AssetId = asset.Asset.AssetId,
+                    ScheduleDate = Session.SelectedVendSysLoginScheduleDate
+                });
                 if (response.Response != ResponseCode.Success || response.Result == null)
                 {
                     await ShowOkMessageAsync(Strings.Error, "There was an error loading the machine: " + response.ErrorMessage);
@@ -256,7 +267,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
-        /// Selects the machine for service on the date, or takes it off, on the server too.
+        /// Selects the machine for the services to create, or takes it off. A machine with a service
+        /// pending on the date is rescheduled instead, to one of the seven days after it.
         /// </summary>
         public async Task ToggleAsset(AssetItem asset)
         {
@@ -264,15 +276,30 @@ namespace Cytatra.VendSysMobileX.ViewModels
             try
             {
                 var a = asset.Asset;
+                if (!(a.RestockId > 0))
+                {
+                    asset.IsChecked = !asset.IsChecked;
+                    return;
+                }
+
                 var date = Session.SelectedVendSysLoginScheduleDate;
-                var response = await webClient.SaveRescheduleAccountAsset(a.AccountId, a.RouteId, a.LocationId, date, !asset.IsChecked, date, null, a.AssetId);
+                var days = Enumerable.Range(1, 7).Select(i => date.AddDays(i)).ToList();
+                string choice = await _msgBoxService.ShowActionSheetAsync($"Reschedule {asset.AssetDescription} to", Strings.Cancel, null,
+                    days.Select(d => d.ToString("ddd dd MMM yyyy")).ToArray());
+                var newDate = days.FirstOrDefault(d => d.ToString("ddd dd MMM yyyy") == choice);
+                if (newDate == default(DateTime))
+                {
+                    return;
+                }
+
+                var response = await webClient.SaveRescheduleAccountAsset(a.AccountId, a.RouteId, a.LocationId, date, false, newDate, null, a.AssetId);
                 if (response.Response != ResponseCode.Success)
                 {
                     await ShowOkMessageAsync(Strings.Error, response.ErrorMessage);
                     return;
                 }
 
-                asset.IsChecked = !asset.IsChecked;
+                await LoadServiceMachines();
             }
             catch (Exception ex)
             {
@@ -280,17 +307,21 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
+        private Task RunOnRestocks(AssetItem[] assets, Func<int, Task<BaseResponse>> call, string question)
+        {
+            return RunOnAssets(assets.Where(a => a?.Asset.RestockId > 0).ToArray(), a => call(a.RestockId.Value), question, "There is no pending service.");
+        }
+
         /// <summary>
-        /// After the user agrees, runs the server call on the pending service of each machine that
-        /// has one, then loads the machines again.
+        /// After the user agrees, runs the server call on each machine (none: the message), then
+        /// closes the machine popup and loads the machines again.
         /// </summary>
-        private async Task RunOnRestocks(AssetItem[] assets, Func<int, Task<BaseResponse>> call, string question)
+        private async Task RunOnAssets(AssetItem[] assets, Func<ServiceMachineAccountAsset, Task<BaseResponse>> call, string question, string none)
         {
             Utility.SaveMethodName($"ServiceMachinesViewModel: Function: {Utility.GetMethodName()}");
-            var pending = assets.Where(a => a?.Asset.RestockId > 0).ToList();
-            if (!pending.Any())
+            if (!assets.Any())
             {
-                await ShowOkMessageAsync(Strings.Info, "There is no pending service.");
+                await ShowOkMessageAsync(Strings.Info, none);
                 return;
             }
             if (!await AskQuestionAsync(Strings.Info, question))
@@ -302,9 +333,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
             try
             {
                 CreateAndPrintServicesStatusPopupVisible = true;
-                foreach (var asset in pending)
+                foreach (var asset in assets)
                 {
-                    var response = await call(asset.Asset.RestockId.Value);
+                    var response = await call(asset.Asset);
                     if (response.Response != ResponseCode.Success)
                     {
                         errors.Add($"{asset.AssetDescription}: {response.ErrorMessage}");
@@ -313,7 +344,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
             catch (Exception ex)
             {
-                HandleException(ex, nameof(RunOnRestocks));
+                HandleException(ex, nameof(RunOnAssets));
             }
             finally
             {
@@ -321,6 +352,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
 
             await ShowOkMessageAsync(errors.Any() ? Strings.Error : Strings.Info, errors.Any() ? string.Join("\n", errors) : "Done.");
+            AssetInfoPopupVisible = false;
             await LoadServiceMachines();
         }
 
