@@ -135,7 +135,7 @@ namespace VendSysMobileX.Tests
         public void A_VendSys_user_logs_in_to_the_login_menu_and_an_empty_password_is_caught()
         {
             app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("(User)")} manager");
+            app.Do($"type {app.Line("Entry")} manager");
             app.Do($"tap {app.Line("[Login]")}");
             Assert.Contains("! toast: Password Field Is Empty", app.Screen);
             Assert.Contains(app.Screen, l => l.Contains("== Login =="));
