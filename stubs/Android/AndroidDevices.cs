@@ -1,8 +1,8 @@
 // Stand-in for Mono.Android's device surface that the Android head and Xamarin.Essentials use: Android.Bluetooth (the
-// phone played here has no Bluetooth adapter), Android.Hardware.Usb (no USB device is attached) and Android.Print (no
-// printer: printing needs an Android device), Android.Media (no speaker: a tone is a notice on the launcher's screen),
-// Android.Locations (a GPS at the position the launcher was given), Android.Telephony (numbers are dialled as given),
-// with Java.Util.UUID and Locale.
+// phone played here has no Bluetooth adapter), Android.Hardware.Usb (USB serial devices that the launcher attaches and
+// plays, such as a DEX cable) and Android.Print (no printer: printing needs an Android device), Android.Media (no
+// speaker: a tone is a notice on the launcher's screen), Android.Locations (a GPS at the position the launcher was
+// given), Android.Telephony (numbers are dialled as given), with Java.Util.UUID and Locale.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -223,11 +223,18 @@ namespace Android.Hardware.Usb
 		public const string ExtraDevice = "device";
 
 		/// <summary>
-		/// Empty: no USB device is attached to this phone.
+		/// The USB devices attached to the phone, by name: none until the launcher attaches a DEX cable (`dex FILE`).
 		/// </summary>
-		public IDictionary<string, UsbDevice> DeviceList { get; } = new Dictionary<string, UsbDevice> ();
+		internal static readonly Dictionary<string, UsbDevice> Attached = new Dictionary<string, UsbDevice> ();
 
-		public UsbDeviceConnection OpenDevice (UsbDevice device) => throw AndroidDevice.Required ("UsbManager.openDevice");
+		public IDictionary<string, UsbDevice> DeviceList {
+			get {
+				lock (Attached)
+					return new Dictionary<string, UsbDevice> (Attached);
+			}
+		}
+
+		public UsbDeviceConnection OpenDevice (UsbDevice device) => new UsbDeviceConnection (device);
 	}
 
 	public enum UsbAddressing
@@ -239,48 +246,113 @@ namespace Android.Hardware.Usb
 
 	public sealed class UsbDeviceConnection : Java.Lang.Object
 	{
-		UsbDeviceConnection ()
+		readonly UsbDevice device;
+
+		internal UsbDeviceConnection (UsbDevice device)
 		{
+			this.device = device;
 		}
 
-		public bool ClaimInterface (UsbInterface intf, bool force) => throw AndroidDevice.Required ("UsbDeviceConnection.claimInterface");
-		public int ControlTransfer (UsbAddressing requestType, int request, int value, int index, byte [] buffer, int length, int timeout) => throw AndroidDevice.Required ("UsbDeviceConnection.controlTransfer");
-		public int BulkTransfer (UsbEndpoint endpoint, byte [] buffer, int length, int timeout) => throw AndroidDevice.Required ("UsbDeviceConnection.bulkTransfer");
-		public void Close () => throw AndroidDevice.Required ("UsbDeviceConnection.close");
+		public bool ClaimInterface (UsbInterface intf, bool force) => true;
+
+		/// <summary>
+		/// The serial settings (line coding, DTR and RTS) are taken: the far end is no UART that needs them.
+		/// </summary>
+		public int ControlTransfer (UsbAddressing requestType, int request, int value, int index, byte [] buffer, int length, int timeout) => length;
+
+		/// <summary>
+		/// Out: the device takes the bytes. In: what the device has sent, waiting up to timeout ms for the first byte;
+		/// -1 when nothing came, as Android answers a transfer that timed out.
+		/// </summary>
+		public int BulkTransfer (UsbEndpoint endpoint, byte [] buffer, int length, int timeout)
+		{
+			return endpoint.Direction == UsbAddressing.Out ? device.Port.Write (buffer, length) : device.Port.Read (buffer, length, timeout);
+		}
+
+		public void Close ()
+		{
+		}
 	}
 
 	public sealed class UsbInterface : Java.Lang.Object
 	{
-		UsbInterface ()
+		readonly UsbEndpoint [] endpoints = { new UsbEndpoint (UsbAddressing.In), new UsbEndpoint (UsbAddressing.Out) };
+
+		internal UsbInterface ()
 		{
 		}
 
-		public int EndpointCount => throw AndroidDevice.Required ("UsbInterface.getEndpointCount");
-		public UsbEndpoint GetEndpoint (int index) => throw AndroidDevice.Required ("UsbInterface.getEndpoint");
+		public int EndpointCount => endpoints.Length;
+		public UsbEndpoint GetEndpoint (int index) => endpoints [index];
 	}
 
 	public sealed class UsbEndpoint : Java.Lang.Object
 	{
-		UsbEndpoint ()
+		internal UsbEndpoint (UsbAddressing direction)
 		{
+			Direction = direction;
 		}
 
-		public UsbAddressing Type => throw AndroidDevice.Required ("UsbEndpoint.getType");
-		public UsbAddressing Direction => throw AndroidDevice.Required ("UsbEndpoint.getDirection");
-		public int MaxPacketSize => throw AndroidDevice.Required ("UsbEndpoint.getMaxPacketSize");
+		public UsbAddressing Type => UsbAddressing.XferBulk;
+		public UsbAddressing Direction { get; }
+		public int MaxPacketSize => 64;
 	}
 
-	public sealed class UsbDevice : Java.Lang.Object
+	/// <summary>
+	/// A USB serial device: one interface with a bulk pipe each way, whose far end (Port) the launcher plays.
+	/// </summary>
+	public sealed class UsbDevice : Java.Lang.Object, IParcelable
 	{
-		UsbDevice ()
+		readonly UsbInterface usbInterface = new UsbInterface ();
+
+		internal UsbDevice (string deviceName, string manufacturerName, string productName, UsbSerialPort port)
 		{
+			DeviceName = deviceName;
+			ManufacturerName = manufacturerName;
+			ProductName = productName;
+			Port = port;
 		}
 
-		public string DeviceName => throw AndroidDevice.Required ("UsbDevice.getDeviceName");
-		public string ManufacturerName => throw AndroidDevice.Required ("UsbDevice.getManufacturerName");
-		public string ProductName => throw AndroidDevice.Required ("UsbDevice.getProductName");
-		public int InterfaceCount => throw AndroidDevice.Required ("UsbDevice.getInterfaceCount");
-		public UsbInterface GetInterface (int index) => throw AndroidDevice.Required ("UsbDevice.getInterface");
+		internal UsbSerialPort Port { get; }
+
+		public string DeviceName { get; }
+		public string ManufacturerName { get; }
+		public string ProductName { get; }
+		public int InterfaceCount => 1;
+		public UsbInterface GetInterface (int index) => usbInterface;
+	}
+
+	/// <summary>
+	/// The far end of a USB serial device: what it does with the bytes the app writes (Received), and the bytes it
+	/// sends back (Send), which the app reads in order.
+	/// </summary>
+	internal abstract class UsbSerialPort
+	{
+		readonly System.Collections.Concurrent.BlockingCollection<byte> toApp = new System.Collections.Concurrent.BlockingCollection<byte> ();
+
+		protected abstract void Received (byte [] data);
+
+		protected void Send (params byte [] data)
+		{
+			foreach (var value in data)
+				toApp.Add (value);
+		}
+
+		internal int Write (byte [] buffer, int length)
+		{
+			Received (buffer.Take (length).ToArray ());
+			return length;
+		}
+
+		internal int Read (byte [] buffer, int length, int timeout)
+		{
+			if (!toApp.TryTake (out buffer [0], timeout))
+				return -1;
+			int count = 1;
+			while (count < length && toApp.TryTake (out buffer [count]))
+				count++;
+			return count;
+		}
 	}
 }
 

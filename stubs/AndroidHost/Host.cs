@@ -2,10 +2,12 @@
 // main thread and runs their OnCreate (and the activity's OnStart and OnResume), so 007's own start code runs. Show
 // gives the current page (the top of the modal and navigation stacks), or the dialog over it, as numbered text
 // lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE,
-// show, quit), lets the UI settle (no work and no busy indicator on the screen running) and gives the screen again,
+// dex FILE|off, show, quit), lets the UI settle (no work and no busy indicator on the screen running) and gives the screen again,
 // with the warnings Xamarin.Forms logged (a binding whose property its source lacks, ...) under it. A scan goes out as
 // the DataWedge service of a Zebra device sends it, to the receiver the app registered; `network off` takes the
-// phone's network away and `network on` brings it back; `photo FILE` is the picture the camera takes next.
+// phone's network away and `network on` brings it back; `photo FILE` is the picture the camera takes next; `dex FILE`
+// plugs a DEX cable into the phone's USB port, its vending machine sending the file's audit (DexPort), and `dex off`
+// unplugs it.
 // Everything the app writes lands in the data folder.
 using System;
 using System.Collections;
@@ -16,6 +18,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Xml.Linq;
 using Android.Content;
+using Android.Hardware.Usb;
 using Android.OS;
 using Android.Runtime;
 using Cytatra.VendSysMobileX.Droid;
@@ -25,7 +28,7 @@ namespace AndroidHost
 {
     public sealed class Host
     {
-        private const string Commands = "commands: tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE, show, quit";
+        private const string Commands = "commands: tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE, dex FILE|off, show, quit";
         private static readonly TimeSpan SettleTime = TimeSpan.FromSeconds(10);
 
         private readonly MainLooper looper = AndroidDevice.MainLooper;
@@ -111,6 +114,9 @@ namespace AndroidHost
                     else
                         error = $"photo needs a picture file: there is no file '{rest}'";
                     break;
+                case "dex":
+                    error = rest == "off" ? UnplugDex() : File.Exists(rest) ? PlugDex(rest) : $"dex needs an audit file or off: there is no file '{rest}'";
+                    break;
                 case "quit":
                     OnMain(() =>
                     {
@@ -129,6 +135,45 @@ namespace AndroidHost
             if (error != null)
                 lines.Insert(0, "! " + error);
             return lines;
+        }
+
+        /// <summary>
+        /// A DEX cable goes into the USB port (in place of one that was there): Android gives it to the activity that
+        /// filters USB_DEVICE_ATTACHED, the app's, which pauses and resumes.
+        /// </summary>
+        private string PlugDex(string file)
+        {
+            if (UsbManager.Attached.Count > 0)
+                UnplugDex();
+            var cable = new UsbDevice("/dev/bus/usb/001/002", "VendSys", "DEX cable", new DexPort(File.ReadAllBytes(file)));
+            lock (UsbManager.Attached)
+                UsbManager.Attached[cable.DeviceName] = cable;
+            AndroidDevice.Notices.Enqueue($"usb: a DEX cable was plugged in; its machine sends {Path.GetFileName(file)}");
+            OnMain(() =>
+            {
+                activity.PerformPause();
+                activity.PerformResume();
+            });
+            return null;
+        }
+
+        /// <summary>
+        /// The cable comes out: Android broadcasts USB_DEVICE_DETACHED with the device.
+        /// </summary>
+        private string UnplugDex()
+        {
+            UsbDevice cable;
+            lock (UsbManager.Attached)
+            {
+                cable = UsbManager.Attached.Values.FirstOrDefault();
+                if (cable == null)
+                    return "no DEX cable is plugged in";
+                UsbManager.Attached.Remove(cable.DeviceName);
+            }
+            var intent = new Intent(UsbManager.ActionUsbDeviceDetached);
+            intent.PutExtra(UsbManager.ExtraDevice, cable);
+            OnMain(() => AndroidDevice.Application.SendBroadcast(intent));
+            return null;
         }
 
         /// <summary>

@@ -45,6 +45,13 @@ namespace MobileXApiServer
         public List<ModelModel> Models { get; set; } = new();
         public List<AccountContactModel> AccountContacts { get; set; } = new();
         public List<AccountDeliveryInstructionModel> DeliveryInstructions { get; set; } = new();
+        /// <summary>The lanes of each scheduled restock, as the route database's RestockDetail rows: product,
+        /// price, par, selection code and the last DEX meter.</summary>
+        public List<RestockDetailModel> RestockDetails { get; set; } = new();
+        public List<BillChangerSetModel> BillChangerSets { get; set; } = new();
+        public List<BillChangerSchedule> BillChangerSchedules { get; set; } = new();
+        /// <summary>The latest DEX audit that the telemetry of a remote-monitored machine sent, by AssetId.</summary>
+        public Dictionary<int, string> DexReports { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

@@ -16,7 +16,7 @@ using VendSysMobile.DomainModel;
 
 namespace MobileXApiServer
 {
-    public class MobileXApiService
+    public partial class MobileXApiService
     {
         readonly BackOfficeStore store;
 

@@ -9,7 +9,8 @@
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
-//              ServiceCall (ServiceCallModel)
+//              ServiceCall (ServiceCallModel), RestockDetailModel (RestockDetailModel), CashBagModel (CashBagModel),
+//              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -65,6 +66,10 @@ namespace MobileXApiServer
                 (typeof(AccountContactModel), s.AccountContacts.Where(c => accountIds.Contains(c.AccountId)).ToList()),
                 (typeof(AccountDeliveryInstructionModel), s.DeliveryInstructions.Where(i => accountIds.Contains(i.AccountId)).ToList()),
                 (typeof(ServiceCallModel), s.ServiceCalls.Where(c => accountIds.Contains(c.AccountId ?? 0)).Select(Copy<ServiceCallModel>).ToList()),
+                (typeof(RestockDetailModel), s.RestockDetails.Where(d => assetIds.Contains(d.AssetId) && s.Restocks.Any(r => r.RestockId == d.RestockId)).Select(d => Detail(s, d)).ToList()),
+                (typeof(CashBagModel), s.CashBags.GetValueOrDefault(routeId ?? 0, new List<CashBagModel>())),
+                (typeof(BillChangerSetModel), s.BillChangerSets),
+                (typeof(BillChangerSchedule), s.BillChangerSchedules.Where(b => assetIds.Contains(b.AssetId)).ToList()),
             };
         }
 
@@ -83,6 +88,16 @@ namespace MobileXApiServer
                 return row;
             }).ToList();
             return visits.Any() ? visits : new[] { machine };
+        }
+
+        /// <summary>
+        /// A restock's lane as the route database holds it: with its product's description.
+        /// </summary>
+        static RestockDetailModel Detail(BackOfficeStore s, RestockDetailModel lane)
+        {
+            var detail = Copy<RestockDetailModel>(lane);
+            detail.Product = s.Products.FirstOrDefault(p => p.Id == lane.ProductId)?.Description;
+            return detail;
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ internal class IdentificationDataSegment : AuditSegment
 {
     internal override string Name => "Machine Identification";
 
+    internal string SerialNumber => ((AlphaNumericElement)elements[0]).StringValue;
+
     internal IdentificationDataSegment(string segment) : base(segment) { }
 
     internal override void CreateElements()

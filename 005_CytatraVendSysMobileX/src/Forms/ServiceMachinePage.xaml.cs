@@ -27,6 +27,18 @@ namespace Cytatra.VendSysMobileX.Forms
         public Grid TabPagePresenter => tabPagePresenter;
         public Button ScanButtonElement => ScanButton;
 
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            (BindingContext as ViewModels.ServiceMachineViewModel)?.OnPageAppearing();
+        }
+
+        protected override void OnDisappearing()
+        {
+            (BindingContext as ViewModels.ServiceMachineViewModel)?.OnPageDisappearing();
+            base.OnDisappearing();
+        }
+
         /// <summary>
         /// Wired to SizeChanged in the XAML; the popups take their size from the view model.
         /// </summary>

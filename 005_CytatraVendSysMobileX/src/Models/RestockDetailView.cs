@@ -77,6 +77,8 @@ namespace Cytatra.VendSysMobileX.Models
         /// </summary>
         public Color QtyInColor => QtyIn < 0 ? Color.Red : Color.Black;
         public Color WasteColor => Color.Red;
+        public Color QtyInBorderColor => QtyInColor;
+        public Color WasteBorderColor => WasteColor;
         public Color EndQtyColor => IsEndModified ? Color.Blue : Color.Black;
         public Color PctFullColor => Color.Black;
         public Color WasteFullColor => Color.Red;

@@ -522,22 +522,50 @@ namespace Cytatra.VendSysMobileX.Services
 
         public string GetAccountName(int accountId)
         {
-            throw new NotImplementedException();
+            return GetAccountById(accountId)?.AccountName;
         }
 
         public CashBagModel GetCashBagById(int cashBagId)
         {
-            throw new NotImplementedException();
+            return Rows<CashBagModel>().FirstOrDefault(b => b.Id == cashBagId);
         }
 
+        /// <summary>
+        /// The route's cash bags become the ones the server has free, less the restock's bag that is in
+        /// use elsewhere.
+        /// </summary>
         public void RefreshAvailableCashBagsForRestock(List<CashBagModel> availableServerCashBags, int restockCashBagId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<CashBagModel>();
+            db.RunInTransaction(() =>
+            {
+                db.DeleteAll<CashBagModel>();
+                db.InsertAll(availableServerCashBags.Where(b => b.Id != restockCashBagId));
+            });
         }
 
+        /// <summary>
+        /// Stores the restock (the row with its RestockId) and, when given, its lanes in place of the
+        /// ones it had.
+        /// </summary>
         public void UpdateRestock(RestockModel restockModel, List<RestockDetailView> details)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<RestockDetailModel>();
+            db.RunInTransaction(() =>
+            {
+                if (db.Update(restockModel) != 1)
+                {
+                    throw new InvalidOperationException($"There is no restock {restockModel.RestockId} on the route.");
+                }
+                if (details != null)
+                {
+                    db.Execute($"delete from \"{db.GetMapping<RestockDetailModel>().TableName}\" where RestockId = ?", restockModel.RestockId);
+                    details.ForEach(d => d.RestockId = restockModel.RestockId);
+                    db.InsertAll(details, typeof(RestockDetailModel));
+                }
+            });
         }
 
         public IList<ProductBarcodeModel> GetModifiedBarcodes()
@@ -632,7 +660,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public ProductBarcodeModel GetProductBarcode(string barcode)
         {
-            throw new NotImplementedException();
+            return Rows<ProductBarcodeModel>().FirstOrDefault(b => b.Barcode == barcode);
         }
 
         public ProductModel GetProductById(int id)
@@ -640,9 +668,24 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Each product on its own (ProductPackageId 0), and once more in each of its packages.
+        /// </summary>
         public List<ProductWithPackageModel> GetProductsWithPackage()
         {
-            throw new NotImplementedException();
+            var products = Rows<ProductModel>();
+            return products.Select(p => new { Product = p, Package = (ProductPackageModel)null })
+                .Concat(LoadProductPackages().Join(products, k => k.ProductId, p => p.Id, (k, p) => new { Product = p, Package = k }))
+                .Select(x => new ProductWithPackageModel
+                {
+                    Id = x.Product.Id,
+                    Description = x.Product.Description,
+                    Number = x.Product.Number,
+                    ProductGroupId = x.Product.ProductGroupId,
+                    ProductFamilyId = x.Product.ProductFamilyId,
+                    ProductPackageId = x.Package?.Id ?? 0,
+                    Package = x.Package?.Description ?? string.Empty
+                }).ToList();
         }
 
         public ModelModel GetModelById(int modelId)
@@ -1293,24 +1336,127 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The restock's lanes in planogram order. A restock that has none of its own (one made on the
+        /// device) gets the lanes of the machine's latest other visit, with nothing entered on them. A
+        /// bill changer has no lanes; nothing asks for orders, ingredients or non-barcoded food.
+        /// </summary>
         public List<RestockDetailView> GetRestockDetails(int assetId, int? restockId, bool showOrders, bool showIngredientsOnly, bool hasSpaceToSales, bool isNonBarcodedFood, bool isMicromarket, bool isBillChanger)
         {
-            throw new NotImplementedException();
+            if (showOrders || showIngredientsOnly || isNonBarcodedFood)
+            {
+                throw new NotSupportedException();
+            }
+            var db = Db();
+            var table = db.GetMapping<RestockDetailModel>().TableName;
+            if (isBillChanger || !TableExists(db, table))
+            {
+                return new List<RestockDetailView>();
+            }
+            var details = db.Query<RestockDetailView>($"select * from \"{table}\" where RestockId = ? order by LaneIndex, ProductIndex", restockId);
+            if (!details.Any())
+            {
+                var visits = db.Query<RestockDetailView>($"select * from \"{table}\" where AssetId = ? order by RestockId desc, LaneIndex, ProductIndex", assetId);
+                details = visits.Where(d => d.RestockId == visits.First().RestockId).ToList();
+                foreach (var detail in details)
+                {
+                    detail.RestockId = restockId;
+                    detail.QtyIn = detail.Waste = detail.EndQty = detail.DEXMeter = detail.DexSales = null;
+                }
+            }
+            return details;
         }
 
         public CashBagModel GetCashBagByBarcode(string barcode)
         {
-            throw new NotImplementedException();
+            return Rows<CashBagModel>().FirstOrDefault(b => b.Barcode == barcode);
         }
 
+        /// <summary>
+        /// The bag's number and barcode, and the restocks that hold it (account, location, machine).
+        /// </summary>
         public string GetAssignedCashBagInfo(int cashBagId)
         {
-            throw new NotImplementedException();
+            var bag = GetCashBagById(cashBagId);
+            var restocks = Db().Table<RestockModel>().Where(r => r.CashBagId == cashBagId && r.RestockId != null).ToList();
+            return $"Bag {bag?.BagNumber} (barcode {bag?.Barcode})\n" + (restocks.Any()
+                ? "Used on:\n" + string.Join("\n", restocks.Select(r => $"{GetAccountName(r.AccountId)} - {r.Location} ({r.AssetNumber})"))
+                : "Not used on any restock yet.");
         }
 
+        /// <summary>
+        /// The route's cash bags that no other restock holds, by bag number.
+        /// </summary>
         public List<CashBagModel> GetAvailableCashBags(int restockId)
         {
-            throw new NotImplementedException();
+            var used = new HashSet<int>(Db().Table<RestockModel>().Where(r => r.RestockId != restockId && r.CashBagId != 0).ToList().Select(r => r.CashBagId));
+            return Rows<CashBagModel>().Where(b => !used.Contains(b.Id)).OrderBy(b => b.BagNumber).ToList();
+        }
+
+        public void InsertDEXMeter(string selection, int restockId, decimal price, int vendMeter, decimal valueVended)
+        {
+            var db = Db();
+            db.CreateTable<DexMetersModel>();
+            db.Insert(new DexMetersModel { Selection = selection, RestockId = restockId, Price = price, VendMeter = vendMeter, ValueVended = valueVended });
+        }
+
+        public void DeleteDEXMetersByRestockId(int restockId)
+        {
+            var db = Db();
+            db.CreateTable<DexMetersModel>();
+            db.Table<DexMetersModel>().Delete(m => m.RestockId == restockId);
+        }
+
+        public void ClearDEXValidations(int restockId, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
+        {
+            var db = Db();
+            db.CreateTable<DexValidationModel>();
+            int type = (int)dexValidationMessageType;
+            db.Table<DexValidationModel>().Delete(v => v.RestockId == restockId && v.MessageType == type);
+        }
+
+        /// <summary>
+        /// The restock's validations of the type become the ones given.
+        /// </summary>
+        public void SaveDEXValidations(int restockId, List<DexValidationModel> errors, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
+        {
+            ClearDEXValidations(restockId, dexValidationMessageType);
+            errors.ForEach(e =>
+            {
+                e.RestockId = restockId;
+                e.MessageType = (int)dexValidationMessageType;
+            });
+            Db().InsertAll(errors);
+        }
+
+        public void SaveDEXValidations(int restockId, List<DexValidationModel> errors)
+        {
+            SaveDEXValidations(restockId, errors, DexValidationMessageType.Errors);
+        }
+
+        /// <summary>
+        /// The set that the machine's bill changer schedule names for the date's weekday; null when it
+        /// names none.
+        /// </summary>
+        public string GetBillChangerSetDescription(int assetId, DateTime scheduleDate)
+        {
+            var schedule = Rows<BillChangerSchedule>().FirstOrDefault(s => s.AssetId == assetId);
+            var setId = (int?)typeof(BillChangerSchedule).GetProperty(scheduleDate.DayOfWeek + "SetId").GetValue(schedule ?? new BillChangerSchedule());
+            return Rows<BillChangerSetModel>().FirstOrDefault(b => b.Id == setId)?.Description;
+        }
+
+        public void SaveAssetPhoto(AssetPhotoModel assetPhotoModel)
+        {
+            var db = Db();
+            db.CreateTable<AssetPhotoModel>();
+            db.InsertOrReplace(assetPhotoModel);
+        }
+
+        public void DeleteAssetPhoto(AssetPhotoModel assetPhotoModel)
+        {
+            var db = Db();
+            db.CreateTable<AssetPhotoModel>();
+            db.Delete(assetPhotoModel);
         }
 
         public int GetEnteredRestocksCount()
@@ -1390,7 +1536,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<AssetPhotoModel> GetAssetPhotosByRestock(int restockId)
         {
-            throw new NotImplementedException();
+            return Rows<AssetPhotoModel>().Where(p => p.RestockId == restockId).OrderBy(p => p.TimeStamp).ToList();
         }
 
         public List<PickListItem> GetPickList(int warehouseId, IEnumerable<int> restockIds, IEnumerable<int> transactionIds)
@@ -1604,16 +1750,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public void InsertDEXMeter(string selection, int restockId, decimal price, int vendMeter, decimal valueVended)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void DeleteDEXMetersByRestockId(int restockId)
-        {
-            throw new NotSupportedException();
-        }
-
         public void ClearCashBagId(int restockId)
         {
             throw new NotSupportedException();
@@ -1625,21 +1761,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public void ClearDEXValidationsByRestockId(int restockId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void ClearDEXValidations(int restockId, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SaveDEXValidations(int restockId, List<DexValidationModel> errors, DexValidationMessageType dexValidationMessageType = DexValidationMessageType.Errors)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SaveDEXValidations(int restockId, List<DexValidationModel> errors)
         {
             throw new NotSupportedException();
         }
@@ -1764,11 +1885,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public string GetBillChangerSetDescription(int assetId, DateTime scheduleDate)
-        {
-            throw new NotSupportedException();
-        }
-
         public List<ProductModel> GetProducts()
         {
             throw new NotSupportedException();
@@ -1795,16 +1911,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public void SaveAssetPhoto(int assetId, DateTime timeStamp, int restockId, byte[] photo)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void SaveAssetPhoto(AssetPhotoModel assetPhotoModel)
-        {
-            throw new NotSupportedException();
-        }
-
-        public void DeleteAssetPhoto(AssetPhotoModel assetPhotoModel)
         {
             throw new NotSupportedException();
         }

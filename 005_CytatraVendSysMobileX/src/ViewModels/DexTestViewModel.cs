@@ -151,18 +151,39 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
-        private async Task OnCaptureDexClicked()
+        /// <summary>
+        /// Reads the DEX audit of the machine on the cable attached now; the service screen reads a
+        /// machine's DEX this way too.
+        /// </summary>
+        public async Task<string> ReadDexAsync()
         {
             Utility.SaveMethodName($"DexTestViewModel: Function: {Utility.GetMethodName()}");
+            if (serialCable != null)
+                await serialCable.RefreshDevicesAsync();
+            if (serialCable == null || !serialCable.IsConnected)
+                throw new InvalidOperationException(serialCable == null ? "No serial cable support" : "No serial cable attached");
             cancel = new CancellationTokenSource();
             bytesSent = 0;
             bytesReceived = 0;
             SetCapturing(true);
+            try
+            {
+                return await Task.Run(ReadDex);
+            }
+            finally
+            {
+                SetCapturing(false);
+            }
+        }
+
+        private async Task OnCaptureDexClicked()
+        {
+            Utility.SaveMethodName($"DexTestViewModel: Function: {Utility.GetMethodName()}");
             DexReportForEditor = string.Empty;
             Status = "Reading DEX...";
             try
             {
-                var report = await Task.Run(ReadDex);
+                var report = await ReadDexAsync();
                 DexReportForEditor = report;
                 Status = $"DEX read: {new DEXAudit(report).VendMeters.Count} selections";
 
@@ -181,10 +202,6 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 Status = "DEX read failed: " + ex.Message;
                 HandleException(ex, nameof(OnCaptureDexClicked));
-            }
-            finally
-            {
-                SetCapturing(false);
             }
         }
 

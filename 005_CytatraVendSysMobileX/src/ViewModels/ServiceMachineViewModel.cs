@@ -1,28 +1,39 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Cytatra.VendSysMobileX.Controls;
+using Cytatra.VendSysMobileX.Dex;
 using Cytatra.VendSysMobileX.Forms;
 using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
 using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
+using Cytatra.VendsysMobileX.Model;
 using MobileXApiModel.Model;
+using MobileXApiModel.Response;
 using VendSysMobile.DomainModel;
 using Xamarin.Forms;
 
 namespace Cytatra.VendSysMobileX.ViewModels
 {
     /// <summary>
-    /// Services one machine: the products grid (fills, waste, counts, prices and pars), the cash
-    /// tab and, when the machine asks for it, the cashless tamper check. Back and Next move between
-    /// the tabs; Save stores the restock as serviced.
+    /// Services one machine: the products grid (fills, waste, counts, prices and pars; or the
+    /// planogram or one lane at a time), or for a final collect the product taken out, or for a
+    /// bill changer its fill; the cash tab; the cashless tamper check when the machine asks for it;
+    /// and the machine's photos. DEX reads the machine's audit (over the serial cable, or from the
+    /// server for a remote-monitored machine) into the restock and shows its summary. Back and Next
+    /// move between the tabs; Save stores the restock as serviced.
     /// </summary>
     public class ServiceMachineViewModel : ViewModel
     {
+        private const string FinalCollectAction = "Final Collect";
+
         private readonly IDataAccess dal;
+        private readonly IWebClient webClient;
         private readonly IBarcodeScanner scanner;
         private readonly List<View> tabs = new List<View>();
         private MachineListItem machine;
@@ -33,12 +44,20 @@ namespace Cytatra.VendSysMobileX.ViewModels
         private string cashTabPopupDetail;
         private bool micromarketSortPopupVisible;
         private string sort = nameof(MMPlanogramSort);
+        private string productView = nameof(ShowGridView);
+        private bool scanGridChecked;
+        private PogTabView pogTabView;
+        private string billChangerSet;
+        private bool? removeAsWaste;
+        private List<DexMetersModel> dexMeters;
+        private List<DexValidationModel> dexValidations;
 
         public ServiceMachineViewModel(IMessageBoxService msgBoxService, IDataAccess dal, IWebClient webClient)
             : base(msgBoxService)
         {
             Utility.SaveMethodName($"ServiceMachineViewModel: Function: {Utility.GetMethodName(".ctor")}");
             this.dal = dal;
+            this.webClient = webClient;
             scanner = Depends.BarcodeScanner;
             BackClicked = new Command(() => ShowTab(tabIndex - 1));
             NextClicked = new Command(() => ShowTab(tabIndex + 1));
@@ -52,6 +71,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
             HideMicromarketSortPopup = new Command(() => MicromarketSortPopupVisible = false);
             ParDoubleTapped = new Command<RestockDetailView>(async row => await OnParDoubleTapped(row));
             PriceDoubleTapped = new Command<RestockDetailView>(async row => await OnPriceDoubleTapped(row));
+            DexClicked = new Command(async () => await OnDexClicked());
+            TakePhoto = new Command(async () => await OnTakePhoto());
+            DeletePhotoClicked = new Command<AssetPhotoModel>(async photo => await OnDeletePhotoClicked(photo));
+            FillClicked = new Command(() => RemoveProduct(false));
+            WasteClicked = new Command(() => RemoveProduct(true));
+            OnSelectionChanged = new Command(() => { });
         }
 
         public ServiceMachinePage Page { get; set; }
@@ -67,6 +92,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public string Title => $"{Restock?.Location} ({Restock?.AssetNumber})";
         public string AccountName => machine?.Account?.AccountName;
         public bool IsMicroMarket => machine?.IsMicromarket == true;
+        public bool IsFinalCollect => Restock?.Action == FinalCollectAction;
+        public bool IsBillChanger => Restock?.IsCashKiosk == true;
 
         #region Commands
         public ICommand BackClicked { get; }
@@ -81,6 +108,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public ICommand HideMicromarketSortPopup { get; }
         public ICommand ParDoubleTapped { get; }
         public ICommand PriceDoubleTapped { get; }
+        public ICommand DexClicked { get; }
+        public ICommand TakePhoto { get; }
+        public ICommand DeletePhotoClicked { get; }
+        public ICommand FillClicked { get; }
+        public ICommand WasteClicked { get; }
+        public ICommand OnSelectionChanged { get; }
         #endregion
 
         #region Labels
@@ -102,6 +135,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public string NotesLabel => "Notes";
         public string CashTabPopupTitle => CashBagLabel;
         public string MicromarketSortPopupTitle => "Select Sort";
+        public string DexLabel => "DEX";
         #endregion
 
         #region Tabs and buttons
@@ -113,13 +147,86 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public bool NoScanner => scanner == null || !scanner.IsConnected;
 
         /// <summary>
-        /// The products tab offers only its grid view here, so the menu's view choice stays hidden.
+        /// The menu offers the products tab's views where the first tab shows the lanes.
         /// </summary>
-        public bool ProductTabSelectionVisible => false;
+        public bool ProductTabSelectionVisible => !IsFinalCollect && !IsBillChanger;
+
+        public bool ShowGridView { get => productView == nameof(ShowGridView); set => SetProductView(nameof(ShowGridView), value); }
+        public bool ShowSingleItemView { get => productView == nameof(ShowSingleItemView); set => SetProductView(nameof(ShowSingleItemView), value); }
+        public bool ShowPOGView { get => productView == nameof(ShowPOGView); set => SetProductView(nameof(ShowPOGView), value); }
+
+        /// <summary>
+        /// In a micro market, a scanned product is shown in the grid view whichever view is chosen.
+        /// </summary>
+        public bool ScanGridChecked
+        {
+            get => scanGridChecked;
+            set
+            {
+                scanGridChecked = value;
+                RaisePropertyChanged(nameof(ScanGridChecked));
+            }
+        }
+
+        /// <summary>
+        /// The products tab shows the grid, one lane (the chosen one) or the planogram.
+        /// </summary>
+        private void SetProductView(string name, bool isChecked)
+        {
+            if (!isChecked || productView == name)
+                return;
+            productView = name;
+            if (ShowPOGView && pogTabView == null)
+            {
+                pogTabView = new PogTabView { BindingContext = this };
+                BuildPogMatrix();
+            }
+            tabs[0] = ShowPOGView ? pogTabView : (View)GridProductTabView;
+            ShowItemViews();
+            if (tabIndex == 0)
+                ShowTab(0);
+            foreach (var property in new[] { nameof(ShowGridView), nameof(ShowSingleItemView), nameof(ShowPOGView) })
+                RaisePropertyChanged(property);
+        }
+
+        private void ShowItemViews()
+        {
+            var shown = POGViewDetail ?? RestockDetails.FirstOrDefault();
+            RestockDetails.ForEach(d => d.IsItemViewVisible = !ShowSingleItemView || d == shown);
+        }
+
+        /// <summary>
+        /// One button a lane, in the planogram's rows and columns; a button chooses its lane.
+        /// </summary>
+        private void BuildPogMatrix()
+        {
+            foreach (var row in RestockDetails.GroupBy(d => d.Row).OrderBy(g => g.Key))
+            {
+                var buttons = new StackLayout { Orientation = StackOrientation.Horizontal };
+                foreach (var lane in row.OrderBy(d => d.Col))
+                    buttons.Children.Add(new Button { Text = $"{lane.Code} {lane.Product}", TextTransform = TextTransform.None, Command = new Command(() => SelectLane(lane)) });
+                pogTabView.POGViewMatrix.Children.Add(buttons);
+            }
+        }
+
+        private void SelectLane(RestockDetailView lane)
+        {
+            RestockDetails.ForEach(d => d.IsSelected = false);
+            lane.IsSelected = true;
+            GridProductTabView.SelectedItem = lane;
+            RaisePropertyChanged(nameof(POGViewDetail));
+            ShowItemViews();
+        }
         #endregion
 
         #region Service
-        public List<string> ServiceActions => Enum.GetNames(typeof(RestockType)).ToList();
+        /// <summary>
+        /// The app's restock types, and the action the schedule gave the restock (a final collect).
+        /// </summary>
+        /// <summary>
+        /// The app's restock types, and the action the schedule gave the restock (a final collect).
+        /// </summary>
+        public List<string> ServiceActions { get; private set; } = new List<string>();
 
         public int SelectedServiceActionIndex
         {
@@ -159,6 +266,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public decimal BillsToChangeFund { get => Restock.BillsToChangeFund; set => Restock.BillsToChangeFund = value; }
         public decimal CoinsToChanger { get => Restock.CoinsToChanger; set => Restock.CoinsToChanger = value; }
         public string Notes { get => Restock.Notes; set => Restock.Notes = value; }
+        public int SalesMeter { get => Restock.SalesMeter; set => Restock.SalesMeter = value; }
 
         public bool CashTabPopupVisible
         {
@@ -217,6 +325,219 @@ namespace Cytatra.VendSysMobileX.ViewModels
             RaisePropertyChanged(nameof(YesCashlessDeviceTemperedWith));
             RaisePropertyChanged(nameof(CashlessDeviceNotTemperedWith));
             RaisePropertyChanged(nameof(CashlessDeviceTemperingNotesEditorFrameColor));
+        }
+        #endregion
+
+        #region Bill changer
+        public bool BillChangerFillAvailable => billChangerSet != null;
+        public bool EnterBillChangerFill => !BillChangerFillAvailable;
+        public string BillChangerFillsDescription => billChangerSet ?? "None scheduled today";
+        public string BillChangerFillDescription => $"{Restock.ChangerPar:C}";
+        public string FillAmountLabel => "Fill Amount:";
+        public string CashMeterLabel => "Cash Meter";
+        public int MaxBillChangerFill => (int)MaxDriverCashInOut;
+        public int CashMeterMaxValue => 99999999;
+
+        /// <summary>
+        /// What the driver puts in the changer: the set's amount when one is scheduled.
+        /// </summary>
+        public int BillChangerFill { get => Restock.ChangerValue ?? 0; set => Restock.ChangerValue = value; }
+        #endregion
+
+        #region Final collect
+        public string RemoveProductLabel => "Remove Product";
+        public string RemoveWasteLabel => "Remove as Waste";
+        public string ProductLabel => "Product";
+        public string RemovedProductLabel => "Removed";
+        public string RemovedWasteLabel => "Waste";
+        public bool GridVisible => true;
+        public bool GridEnabled => !IsBusy;
+        public Color FillButtonBackgroundColor => removeAsWaste == false ? Color.Green : Color.Gray;
+        public Color WasteButtonBackgroundColor => removeAsWaste == true ? Color.Green : Color.Gray;
+
+        /// <summary>
+        /// Takes every lane's product out of the machine, back to the truck (a negative fill) or as
+        /// waste.
+        /// </summary>
+        private void RemoveProduct(bool asWaste)
+        {
+            removeAsWaste = asWaste;
+            foreach (var lane in RestockDetails)
+            {
+                lane.QtyIn = asWaste ? 0 : -lane.StartQty.GetValueOrDefault();
+                lane.Waste = asWaste ? lane.StartQty.GetValueOrDefault() : 0;
+                lane.IsModified = true;
+                foreach (var property in new[] { nameof(lane.QtyIn), nameof(lane.Waste), nameof(lane.QtyInString), nameof(lane.WasteString), nameof(lane.QtyInColor) })
+                    lane.RaisePropertyChanged(property);
+            }
+            RaisePropertyChanged(nameof(FillButtonBackgroundColor));
+            RaisePropertyChanged(nameof(WasteButtonBackgroundColor));
+        }
+        #endregion
+
+        #region Photos
+        public ObservableCollection<AssetPhotoModel> AssetPhotos { get; } = new ObservableCollection<AssetPhotoModel>();
+        public string PhotoLabel => AssetPhotos.Count == 0 ? "No photos of this machine yet" : $"Photos: {AssetPhotos.Count}";
+        public Color PhotoLabelColor => AssetPhotos.Count == 0 ? Color.Red : Color.Green;
+
+        /// <summary>
+        /// The camera's picture is kept with the restock at once.
+        /// </summary>
+        private async Task OnTakePhoto()
+        {
+            Utility.SaveMethodName($"ServiceMachineViewModel: Function: {Utility.GetMethodName()}");
+            try
+            {
+                var photo = await Xamarin.Essentials.MediaPicker.CapturePhotoAsync();
+                if (photo == null)
+                    return;
+                using (var stream = await photo.OpenReadAsync())
+                using (var memory = new MemoryStream())
+                {
+                    await stream.CopyToAsync(memory);
+                    var assetPhoto = new AssetPhotoModel { AssetId = Restock.AssetId, RestockId = Restock.RestockId, TimeStamp = DateTime.Now, AssetPhoto = memory.ToArray() };
+                    dal.SaveAssetPhoto(assetPhoto);
+                    AssetPhotos.Add(assetPhoto);
+                }
+                RaisePropertyChanged(nameof(PhotoLabel));
+                RaisePropertyChanged(nameof(PhotoLabelColor));
+            }
+            catch (Exception ex)
+            {
+                await HandleExceptionAsync(ex, nameof(OnTakePhoto));
+            }
+        }
+
+        private async Task OnDeletePhotoClicked(AssetPhotoModel photo)
+        {
+            Utility.SaveMethodName($"ServiceMachineViewModel: Function: {Utility.GetMethodName()}");
+            try
+            {
+                if (!await AskQuestionAsync(Strings.Warning, "Delete this photo?"))
+                    return;
+                dal.DeleteAssetPhoto(photo);
+                AssetPhotos.Remove(photo);
+                RaisePropertyChanged(nameof(PhotoLabel));
+                RaisePropertyChanged(nameof(PhotoLabelColor));
+            }
+            catch (Exception ex)
+            {
+                await HandleExceptionAsync(ex, nameof(OnDeletePhotoClicked));
+            }
+        }
+        #endregion
+
+        #region DEX
+        /// <summary>
+        /// Reads the machine's DEX audit: a remote-monitored machine's from the server, any other's
+        /// over the serial cable, the way the DEX test page reads it. The meters go into the restock
+        /// and its lanes, the summary shows them, and the read's log goes to the server.
+        /// </summary>
+        private async Task OnDexClicked()
+        {
+            Utility.SaveMethodName($"ServiceMachineViewModel: Function: {Utility.GetMethodName()}");
+            var log = new DexLog { AssetId = Restock.AssetId, RouteId = Restock.RouteId, Model = Restock.Model, DeviceModel = Depends.AppInfo.DeviceModel, MobileXVersion = Depends.AppInfo.Version };
+            var started = DateTime.Now;
+            string report = null;
+            try
+            {
+                IsBusy = true;
+                if (Restock.UseRemoteDexForMobileApp)
+                {
+                    if (!IsOnline)
+                    {
+                        await ShowNetworkErrorMessageAsync();
+                        return;
+                    }
+                    var response = await webClient.GetDexReport(Restock.AssetId, Restock.RestockId);
+                    if (response.Response != ResponseCode.OK)
+                        throw new InvalidOperationException(response.ErrorMessage);
+                    report = response.DexReport;
+                }
+                else
+                {
+                    using (var reader = App.Locator.DexTestViewModel)
+                        report = await reader.ReadDexAsync();
+                }
+                log.AddMsg($"DEX read: {report.Length} characters");
+            }
+            catch (Exception ex)
+            {
+                Restock.FailedToReadDEXCash = true;
+                log.AddMsg(ex.Message, true);
+                await ShowOkMessageAsync(Strings.Error, $"The DEX could not be read: {ex.Message}");
+            }
+            finally
+            {
+                IsBusy = false;
+            }
+
+            if (report != null)
+            {
+                var audit = new DEXAudit(report);
+                log.IsValidDex = audit.VendMeters.Any();
+                ApplyDex(report, audit);
+                var summary = new TaskCompletionSource<Tuple<bool, List<DexValidationModel>>>();
+                Session.DexSummary = new DexSummary(audit, Restock, summary);
+                await Nav.PushAsync(App.Locator.DexSummaryView);
+                dexValidations = (await summary.Task).Item2;
+            }
+            await SendDexLogAsync(log, started);
+        }
+
+        /// <summary>
+        /// The audit's meters into the restock (values in cents, as the machine counts them) and
+        /// each lane's vend meter, with the vends since the last read.
+        /// </summary>
+        private void ApplyDex(string report, DEXAudit audit)
+        {
+            Restock.DEXReport = report;
+            Restock.DexId = audit.MachineSerialNumber;
+            Restock.FailedToReadDEXCash = false;
+            Restock.IsManualMeterReading = false;
+            Restock.SalesMeter = Cents(audit.CashSales);
+            Restock.CashlessMeter = Cents(audit.CashlessSales);
+            Restock.CardSales = audit.CashlessSales;
+            Restock.TestVendMeter = audit.TestVends;
+            Restock.FreeVendMeter = audit.FreeVends;
+            Restock.CashInMeter = Cents(audit.CashIn);
+            Restock.CashToCashboxMeter = Cents(audit.CashToCashbox);
+            Restock.CashToTubesMeter = Cents(audit.CashToTubes);
+            Restock.BillsInMeter = Cents(audit.BillsIn);
+            Restock.ChangeDispensedMeter = Cents(audit.ChangeDispensed);
+            Restock.ChangeManuallyDispensedMeter = Cents(audit.ChangeManuallyDispensed);
+            foreach (var lane in RestockDetails)
+            {
+                var meter = audit.VendMeters.Values.FirstOrDefault(m => m.Selection == lane.Code || lane.DEXCode != null && m.Selection == lane.DEXCode);
+                lane.DEXMeter = meter?.VendMeter;
+                lane.DexSales = meter?.VendMeter - lane.LastDEXMeter;
+            }
+            dexMeters = audit.VendMeters.Values.ToList();
+            RaisePropertyChanged(nameof(SalesMeter));
+        }
+
+        private static int Cents(decimal amount) => (int)Math.Round(amount * 100);
+
+        /// <summary>
+        /// The log of the read goes to the server when online; it is only written to the debug log
+        /// otherwise.
+        /// </summary>
+        private async Task SendDexLogAsync(DexLog log, DateTime started)
+        {
+            log.TimeToDexSeconds = (int)(DateTime.Now - started).TotalSeconds;
+            try
+            {
+                if (IsOnline && !UseAppInOfflineMode)
+                {
+                    var response = await webClient.SaveDexLog(log);
+                    if (response.Response != ResponseCode.OK)
+                        await DebugInfo.WriteErrorLineAsync("SaveDexLog error: " + response.ErrorMessage);
+                }
+            }
+            catch (Exception ex)
+            {
+                await DebugInfo.WriteErrorLineAsync("SaveDexLog error: " + ex);
+            }
         }
         #endregion
 
@@ -300,8 +621,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #endregion
 
         /// <summary>
-        /// Reads the machine's restock, lanes and cash bags and shows the products tab. Page must
-        /// be set first.
+        /// Reads the machine's restock, lanes, cash bags and photos and shows the first tab. Page
+        /// must be set first.
         /// </summary>
         public void Load(MachineListItem machineListItem)
         {
@@ -311,26 +632,54 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 machine = machineListItem;
                 Restock = machine.Restock;
                 int restockId = Restock.RestockId.GetValueOrDefault();
-                RestockDetails = dal.GetRestockDetails(Restock.AssetId, Restock.RestockId, false, false, Restock.EnableSpaceToSales, false, IsMicroMarket, false);
+                RestockDetails = dal.GetRestockDetails(Restock.AssetId, Restock.RestockId, false, false, Restock.EnableSpaceToSales, false, IsMicroMarket, IsBillChanger);
                 RestockDetails.ForEach(d => d.ParentViewModel = this);
                 AvailableCashbag = dal.GetAvailableCashBags(restockId);
                 SelectedCashbag = AvailableCashbag.FirstOrDefault(b => b.Id == Restock.CashBagId);
+                ServiceActions = Enum.GetNames(typeof(RestockType)).Union(new[] { Restock.Action }.Where(a => !string.IsNullOrEmpty(a))).ToList();
                 SelectedServiceActionIndex = Math.Max(0, ServiceActions.IndexOf(Restock.Action));
+                dal.GetAssetPhotosByRestock(restockId).ForEach(AssetPhotos.Add);
+                if (IsBillChanger)
+                {
+                    billChangerSet = dal.GetBillChangerSetDescription(Restock.AssetId, dal.GetScheduleDate() ?? DateTime.Today);
+                    if (billChangerSet != null && Restock.ChangerValue == null)
+                        Restock.ChangerValue = (int)Restock.ChangerPar;
+                }
 
                 GridProductTabView = new GridProductTabView();
-                tabs.Add(GridProductTabView);
+                tabs.Add(IsFinalCollect ? new FinalCollectTab() : IsBillChanger ? new BillChangerFillsTabView() : (View)GridProductTabView);
                 tabs.Add(new CashTabView());
                 if (Restock.RequiresCashlessTamperCheck == true)
                     tabs.Add(new CashlessTamperTabView());
+                tabs.Add(new MachinePhotosTabView());
+                // A tab keeps its bindings while another is shown, instead of losing the page's.
+                tabs.ForEach(t => t.BindingContext = this);
                 ShowTab(0);
-
-                if (scanner != null)
-                    scanner.BarcodeScanned += Scanner_BarcodeScanned;
             }
             catch (Exception ex)
             {
                 HandleException(ex, nameof(Load));
             }
+        }
+
+        /// <summary>
+        /// The page takes the scanner while it is on screen.
+        /// </summary>
+        public void OnPageAppearing()
+        {
+            if (scanner == null)
+                return;
+            scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+            scanner.BarcodeScanned += Scanner_BarcodeScanned;
+            scanner.Open();
+        }
+
+        public void OnPageDisappearing()
+        {
+            if (scanner == null)
+                return;
+            scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+            scanner.Close();
         }
 
         private void ShowTab(int index)
@@ -446,9 +795,15 @@ namespace Cytatra.VendSysMobileX.ViewModels
             var productBarcode = dal.GetProductBarcode(barcode);
             var row = productBarcode == null ? null : RestockDetails.FirstOrDefault(d => d.ProductId == productBarcode.ProductId);
             if (row == null)
+            {
                 await ShowOkMessageAsync(Strings.Error, Strings.ProductNotFound);
-            else
-                await GridProductTabView.ScrollToRow(row, ScrollToPosition.MakeVisible);
+                return;
+            }
+            if (ScanGridChecked && IsMicroMarket)
+                ShowGridView = true;
+            await GridProductTabView.ScrollToRow(row, ScrollToPosition.MakeVisible);
+            RaisePropertyChanged(nameof(POGViewDetail));
+            ShowItemViews();
         }
 
         private async Task HandleCashBagBarcodeAsync(string barcode)
@@ -493,6 +848,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 await ShowOkMessageAsync(Strings.ValidationError, "Answer whether the cashless device shows signs of tampering.");
                 return;
             }
+            if (Restock.CashlessWasTampered == true && string.IsNullOrWhiteSpace(Restock.CashlessTamperNote))
+            {
+                await ShowOkMessageAsync(Strings.ValidationError, "Describe the signs of tampering in the notes.");
+                return;
+            }
             try
             {
                 IsBusy = true;
@@ -501,12 +861,17 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 Restock.DateEntered = Restock.TimeServiced = DateTime.Now;
                 Restock.HasSynced = false;
                 dal.UpdateRestock(Restock, RestockDetails);
+                if (dexMeters != null)
+                {
+                    int restockId = Restock.RestockId.GetValueOrDefault();
+                    dal.DeleteDEXMetersByRestockId(restockId);
+                    dexMeters.ForEach(m => dal.InsertDEXMeter(m.Selection, restockId, m.Price, m.VendMeter, m.ValueVended));
+                    dal.SaveDEXValidations(restockId, dexValidations ?? new List<DexValidationModel>());
+                }
                 machine.ServiceAction = Restock.Action;
                 machine.RefreshLabel();
+                // The route's synchronize sends the restock.
                 await CloseAsync();
-                // Sent right away when online; otherwise the route's synchronize sends it.
-                if (XamEssentials.IsOnline && !UseAppInOfflineMode)
-                    await SyncService.Instance.SyncRestock(Restock.RestockId.GetValueOrDefault(), false, null);
             }
             catch (Exception ex)
             {
@@ -520,8 +885,6 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private async Task CloseAsync()
         {
-            if (scanner != null)
-                scanner.BarcodeScanned -= Scanner_BarcodeScanned;
             await Nav.PopAsync();
         }
     }

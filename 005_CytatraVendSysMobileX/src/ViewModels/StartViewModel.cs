@@ -31,6 +31,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         public ICommand BarcodeTestClicked => new Command(async () => await OpenAsync(() => App.Locator.BarcodeTestView));
 
+        public ICommand DexTestClicked => new Command(async () => await OpenAsync(() => App.Locator.DexTestView));
+
         private Task OpenLoginAsync(bool driverLogin)
         {
             return OpenAsync(() =>

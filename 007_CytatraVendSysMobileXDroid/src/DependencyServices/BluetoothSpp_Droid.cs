@@ -5,6 +5,7 @@ using Android.App;
 using Android.Bluetooth;
 using Android.Content;
 using Cytatra.VendSysMobileX.Droid.DependencyServices;
+using Cytatra.VendSysMobileX.Helpers;
 using Cytatra.VendSysMobileX.Interfaces;
 using Xamarin.Forms;
 
@@ -12,7 +13,8 @@ using Xamarin.Forms;
 namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 {
     /// <summary>
-    /// A Bluetooth serial (SPP) link to a paired device, found by its name.
+    /// A Bluetooth serial (SPP) link to a paired device, found by its name. Without a Bluetooth
+    /// adapter, or with no such device paired, there is nothing to connect to and no link is made.
     /// </summary>
     public class BluetoothSpp_Droid : IBluetooth
     {
@@ -31,10 +33,13 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
 
         public async Task ConnectAsync(string deviceName, bool secure)
         {
-            var adapter = ((BluetoothManager)activity.GetSystemService(Context.BluetoothService)).Adapter
-                ?? throw new InvalidOperationException("This device has no Bluetooth adapter");
-            var device = adapter.BondedDevices.FirstOrDefault(d => d.Name == deviceName)
-                ?? throw new InvalidOperationException($"No paired Bluetooth device named {deviceName}");
+            var adapter = ((BluetoothManager)activity.GetSystemService(Context.BluetoothService)).Adapter;
+            var device = adapter?.BondedDevices.FirstOrDefault(d => d.Name == deviceName);
+            if (device == null)
+            {
+                DebugInfo.WriteInfoLine($"Bluetooth: {(adapter == null ? "this device has no adapter" : $"no paired device named {deviceName}")}");
+                return;
+            }
 
             socket?.Close();
             socket = secure ? device.CreateRfcommSocketToServiceRecord(SppUuid) : device.CreateInsecureRfcommSocketToServiceRecord(SppUuid);
