@@ -76,7 +76,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             DeletePhotoClicked = new Command<AssetPhotoModel>(async photo => await OnDeletePhotoClicked(photo));
             FillClicked = new Command(() => RemoveProduct(false));
             WasteClicked = new Command(() => RemoveProduct(true));
-            OnSelectionChanged = new Command(() => { });
+            OnSelectionChanged = new Command<RestockDetailView>(SelectLane);
         }
 
         public ServiceMachinePage Page { get; set; }
@@ -220,9 +220,6 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #endregion
 
         #region Service
-        /// <summary>
-        /// The app's restock types, and the action the schedule gave the restock (a final collect).
-        /// </summary>
         /// <summary>
         /// The app's restock types, and the action the schedule gave the restock (a final collect).
         /// </summary>
