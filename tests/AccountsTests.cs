@@ -63,7 +63,7 @@ namespace VendSysMobileX.Tests
 
             app.Do($"tap {app.Line("Riverside Gym |") + 1}");
             Assert.Contains("== Riverside Gym ==", app.Screen[0]);
-            Assert.Contains(app.Screen, l => l.Contains("[Vending] Sign in at the front desk"));
+            Assert.Contains(app.Screen, l => l.Contains("[VEND] Sign in at the front desk"));
             Assert.Contains(app.Screen, l => l.Contains("[Front Desk - Combo (A5009) ]"));
             Assert.Contains(app.Screen, l => l.Contains("[Instructions]"));
             Assert.Contains(app.Screen, l => l.Contains("row: Dev Patel | Gym Manager | Email: | dev@riversidegym.example"));

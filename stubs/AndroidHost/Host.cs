@@ -1,8 +1,8 @@
 // The launcher: it plays the phone for the Android head (007). Start creates MainApplication and MainActivity on the
 // main thread and runs their OnCreate (and the activity's OnStart and OnResume), so 007's own start code runs. Show
 // gives the current page (the top of the modal and navigation stacks), or the dialog over it, as numbered text
-// lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE,
-// show, quit), lets the UI settle (no work and no busy indicator on the screen running) and gives the screen again,
+// lines. Execute carries out one command (tap N, type N TEXT, pick N ITEM, draw N X Y, back, scan CODE, network on|off,
+// photo FILE, show, quit), lets the UI settle (no work and no busy indicator on the screen running) and gives the screen again,
 // with the warnings Xamarin.Forms logged (a binding whose property its source lacks, ...) under it. A scan goes out as
 // the DataWedge service of a Zebra device sends it, to the receiver the app registered; `network off` takes the
 // phone's network away and `network on` brings it back; `photo FILE` is the picture the camera takes next.
@@ -25,7 +25,7 @@ namespace AndroidHost
 {
     public sealed class Host
     {
-        private const string Commands = "commands: tap N, type N TEXT, pick N ITEM, back, scan CODE, network on|off, photo FILE, show, quit";
+        private const string Commands = "commands: tap N, type N TEXT, pick N ITEM, draw N X Y, back, scan CODE, network on|off, photo FILE, show, quit";
         private static readonly TimeSpan SettleTime = TimeSpan.FromSeconds(10);
 
         private readonly MainLooper looper = AndroidDevice.MainLooper;
@@ -93,6 +93,9 @@ namespace AndroidHost
                 case "pick":
                     error = Run(words, 3, item => item.Pick, (item, text) => item.Pick(text));
                     break;
+                case "draw":
+                    error = Run(words, 3, item => item.Draw, (item, text) => item.Draw(text));
+                    break;
                 case "back":
                     OnMain(() => error = Back());
                     break;
@@ -142,7 +145,7 @@ namespace AndroidHost
                 return $"there is no element {number} on the screen";
             var item = items[number - 1];
             if (action(item) == null)
-                return $"element {number} ({item.Text}) can't be {(words[0] == "tap" ? "tapped" : words[0] == "type" ? "typed into" : "picked from")}";
+                return $"element {number} ({item.Text}) can't be {(words[0] == "tap" ? "tapped" : words[0] == "type" ? "typed into" : words[0] == "draw" ? "drawn on" : "picked from")}";
             if (!item.Enabled)
                 return $"element {number} ({item.Text}) is disabled";
             string error = null;
@@ -430,13 +433,16 @@ namespace AndroidHost
                 Add($"{Texts(element)} (tap)", view, () => tap.SendTapped(view));
                 folded = true;
             }
+            var pan = view?.GestureRecognizers.OfType<PanGestureRecognizer>().FirstOrDefault();
+            if (pan != null)
+                Add($"{element.GetType().Name} (draw)", view, draw: text => Pan(pan, view, text));
             foreach (var child in controller.LogicalChildren.ToList())
                 Walk(child, folded);
         }
 
-        private void Add(string text, VisualElement element = null, Action tap = null, Action<string> type = null, Action<string> pick = null)
+        private void Add(string text, VisualElement element = null, Action tap = null, Action<string> type = null, Action<string> pick = null, Action<string> draw = null)
         {
-            items.Add(new Item { Text = text, Enabled = element?.IsEnabled ?? true, Tap = tap, Type = type, Pick = pick });
+            items.Add(new Item { Text = text, Enabled = element?.IsEnabled ?? true, Tap = tap, Type = type, Pick = pick, Draw = draw });
             lines.Add($"{items.Count}. {text}");
         }
 
@@ -502,6 +508,20 @@ namespace AndroidHost
             public Action Tap;
             public Action<string> Type;
             public Action<string> Pick;
+            public Action<string> Draw;
+        }
+
+        /// <summary>
+        /// A finger that touches the view and moves by X, Y (in its units) before it lifts.
+        /// </summary>
+        private static void Pan(PanGestureRecognizer pan, View view, string text)
+        {
+            var move = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (move.Length != 2 || !double.TryParse(move[0], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double x) || !double.TryParse(move[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double y))
+                throw new ArgumentException($"draw needs a move X Y, as in 40 -10: '{text}' is none");
+            pan.SendPanStarted(view, 1);
+            pan.SendPan(view, x, y, 1);
+            pan.SendPanCompleted(view, 1);
         }
 
         /// <summary>

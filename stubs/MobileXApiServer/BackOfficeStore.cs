@@ -45,6 +45,20 @@ namespace MobileXApiServer
         public List<ModelModel> Models { get; set; } = new();
         public List<AccountContactModel> AccountContacts { get; set; } = new();
         public List<AccountDeliveryInstructionModel> DeliveryInstructions { get; set; } = new();
+        public List<ProductGroupModel> ProductGroups { get; set; } = new();
+        public List<ProductPackageModel> ProductPackages { get; set; } = new();
+        public List<ProductBarcodeModel> ProductBarcodes { get; set; } = new();
+        public List<InvGLCodeModel> GLCodes { get; set; } = new();
+        public List<AccountGlRateModel> AccountGlRates { get; set; } = new();
+        public List<GlTaxRates> GlTaxRates { get; set; } = new();
+        public List<TaxCodeModel> TaxCodes { get; set; } = new();
+        public List<TaxRateModel> TaxRates { get; set; } = new();
+        public List<PromotionModel> Promotions { get; set; } = new();
+        public List<PromotionProductModel> PromotionProducts { get; set; } = new();
+        public List<PromotionAccountModel> PromotionAccounts { get; set; } = new();
+        /// <summary>The accounts' past sales invoices; a sales invoice the app saves joins them.</summary>
+        public List<InvoiceHistoryModel> InvoiceHistory { get; set; } = new();
+        public List<InvoiceHistoryDetailModel> InvoiceHistoryDetails { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

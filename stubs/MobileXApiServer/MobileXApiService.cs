@@ -16,7 +16,7 @@ using VendSysMobile.DomainModel;
 
 namespace MobileXApiServer
 {
-    public class MobileXApiService
+    public partial class MobileXApiService
     {
         readonly BackOfficeStore store;
 
@@ -161,6 +161,7 @@ namespace MobileXApiServer
             var map = NewInvoice(invTransfer.Id);
             invTransfer.Id = map.NewId;
             invTransfer.InvoiceNumber = string.IsNullOrEmpty(invTransfer.InvoiceNumber) ? map.NewInvoiceNumber : invTransfer.InvoiceNumber;
+            AddInvoiceHistory(invTransfer);
             return new InvTransferResponse { InvTransferId = invTransfer.Id, UpdatedInvoiceNumber = invTransfer.InvoiceNumber };
         }
 

@@ -4,12 +4,15 @@
 //   company:   CompanyInfo (CompanyInfoModel), Warehouse (WarehouseModel), SessionSetting (SessionSettingModel),
 //              WebAppSettingModel (WebAppSettingModel)
 //   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
-//   warehouse: Route (RouteModel), Product (ProductModel)
+//   warehouse: Route (RouteModel), Product (ProductModel), ProductGroupModel, ProductPackageModel, ProductBarcodeModel,
+//              WarehouseProduct (WarehouseProductModel, the products at the warehouse), InvGLCode (InvGLCodeModel),
+//              TaxCodeModel, TaxRateModel, PromotionModel, PromotionProductModel, PromotionAccountModel
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
-//              ServiceCall (ServiceCallModel)
+//              ServiceCall (ServiceCallModel), AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates),
+//              InvoiceHistoryModel, InvoiceHistoryDetailModel
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -45,6 +48,16 @@ namespace MobileXApiServer
         {
             (typeof(RouteModel), s.Routes.Where(r => r.WarehouseId == warehouseId).Select(Copy<RouteModel>).ToList()),
             (typeof(ProductModel), s.Products),
+            (typeof(ProductGroupModel), s.ProductGroups),
+            (typeof(ProductPackageModel), s.ProductPackages),
+            (typeof(ProductBarcodeModel), s.ProductBarcodes),
+            (typeof(WarehouseProductModel), s.Products.Select(p => new WarehouseProductModel { WarehouseId = warehouseId, ProductId = p.Id, DefaultPrice = p.DefaultPrice, Cost = p.Cost, ProductGroupId = p.ProductGroupId, AvailableForOCS = p.AvailableForOCS }).ToList()),
+            (typeof(InvGLCodeModel), s.GLCodes),
+            (typeof(TaxCodeModel), s.TaxCodes),
+            (typeof(TaxRateModel), s.TaxRates),
+            (typeof(PromotionModel), s.Promotions),
+            (typeof(PromotionProductModel), s.PromotionProducts),
+            (typeof(PromotionAccountModel), s.PromotionAccounts),
         };
 
         static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
@@ -65,6 +78,10 @@ namespace MobileXApiServer
                 (typeof(AccountContactModel), s.AccountContacts.Where(c => accountIds.Contains(c.AccountId)).ToList()),
                 (typeof(AccountDeliveryInstructionModel), s.DeliveryInstructions.Where(i => accountIds.Contains(i.AccountId)).ToList()),
                 (typeof(ServiceCallModel), s.ServiceCalls.Where(c => accountIds.Contains(c.AccountId ?? 0)).Select(Copy<ServiceCallModel>).ToList()),
+                (typeof(AccountGlRateModel), s.AccountGlRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
+                (typeof(GlTaxRates), s.GlTaxRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
+                (typeof(InvoiceHistoryModel), s.InvoiceHistory.Where(i => accountIds.Contains(i.AccountId)).ToList()),
+                (typeof(InvoiceHistoryDetailModel), s.InvoiceHistoryDetails.Where(d => s.InvoiceHistory.Any(i => i.Id == d.InvTransferId && accountIds.Contains(i.AccountId))).ToList()),
             };
         }
 

@@ -582,22 +582,31 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<InvTransferCategoryModel> GetSalesTransferCategory()
         {
-            throw new NotImplementedException();
+            return Rows<InvTransferCategoryModel>().Where(c => c.IsSalesCategory && c.Active).ToList();
         }
 
         public void UpdateInvTransferId(int oldId, int newId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.RunInTransaction(() =>
+            {
+                SetColumn<InvTransferModel>(db, "Id", newId, "Id", oldId);
+                SetColumn<InvTransferModel>(db, "OrderId", newId, "OrderId", oldId);
+                SetColumn<InvTransferDetailModel>(db, "InvTransferId", newId, "InvTransferId", oldId);
+                SetColumn<ExistingGLInformationModel>(db, "InvTransferId", newId, "InvTransferId", oldId);
+                SetColumn<MultiLocationItem>(db, "InvTransferId", newId, "InvTransferId", oldId);
+                SetColumn<InvTransferPhotoModel>(db, "InvTransferId", newId, "InvTransferId", oldId);
+            });
         }
 
         public void UpdateInvoiceNumberFromServer(int invTransferId, string invoiceNumber)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "InvoiceNumber", invoiceNumber, "Id", invTransferId);
         }
 
         public void UpdateInvTransferIsNew(bool isNew, int id)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "IsNew", isNew, "Id", id);
         }
 
         public List<SynchronizeCashView> GetEnteredRefundCommissionTestVend()
@@ -632,17 +641,33 @@ namespace Cytatra.VendSysMobileX.Services
 
         public ProductBarcodeModel GetProductBarcode(string barcode)
         {
-            throw new NotImplementedException();
+            var productBarcode = Rows<ProductBarcodeModel>().FirstOrDefault(b => b.Barcode == barcode);
+            if (productBarcode != null && string.IsNullOrEmpty(productBarcode.Product))
+            {
+                productBarcode.Product = GetFullProductDescriptionWithoutPrice(productBarcode.ProductId, productBarcode.ProductPackageId);
+            }
+            return productBarcode;
         }
 
         public ProductModel GetProductById(int id)
         {
-            throw new NotImplementedException();
+            return Rows<ProductModel>().FirstOrDefault(p => p.Id == id);
         }
 
         public List<ProductWithPackageModel> GetProductsWithPackage()
         {
-            throw new NotImplementedException();
+            var packages = Rows<ProductPackageModel>();
+            return Rows<ProductModel>().SelectMany(p => new[] { new ProductWithPackageModel { Package = "" } }
+                .Concat(packages.Where(k => k.ProductId == p.Id).Select(k => new ProductWithPackageModel { Package = k.Description, ProductPackageId = k.Id }))
+                .Select(w =>
+                {
+                    w.Id = p.Id;
+                    w.Description = p.Description;
+                    w.Number = p.Number;
+                    w.ProductGroupId = p.ProductGroupId;
+                    w.ProductFamilyId = p.ProductFamilyId;
+                    return w;
+                })).ToList();
         }
 
         public ModelModel GetModelById(int modelId)
@@ -652,12 +677,13 @@ namespace Cytatra.VendSysMobileX.Services
 
         public WarehouseProductModel GetWarehouseProduct(int productId)
         {
-            throw new NotImplementedException();
+            var warehouseProducts = Rows<WarehouseProductModel>().Where(w => w.ProductId == productId).ToList();
+            return warehouseProducts.FirstOrDefault(w => w.WarehouseId == GetDriver()?.WarehouseId) ?? warehouseProducts.FirstOrDefault();
         }
 
         public ProductPackageModel GetProductPackage(int productPackageId)
         {
-            throw new NotImplementedException();
+            return Rows<ProductPackageModel>().FirstOrDefault(p => p.Id == productPackageId);
         }
 
         public List<ServiceCallModel> GetServiceCalls()
@@ -672,7 +698,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void SetInvTransferSyncingStarted(int transferId)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "SyncingStarted", true, "Id", transferId);
         }
 
         public int GetNextAvailableServiceCallId()
@@ -713,222 +739,452 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void InsertUpdateNewAccountDeliveryInstruction(int? id, int accountId, int deliveryTypeId, string instructions, DateTime? expiryDate)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<AccountDeliveryInstructionModel>();
+            // The back office names the delivery types VEND (1) and OCS (2).
+            string deliveryType = deliveryTypeId == 1 ? "VEND" : "OCS";
+            if (id.HasValue)
+            {
+                db.Execute($"update \"{db.GetMapping<AccountDeliveryInstructionModel>().TableName}\" set DeliveryTypeId = ?, DeliveryType = ?, Instructions = ?, ExpiryDate = ?, IsModified = 1 where Id = ?",
+                    deliveryTypeId, deliveryType, instructions, expiryDate, id.Value);
+                return;
+            }
+            db.Insert(new AccountDeliveryInstructionModel
+            {
+                Id = NextLocalId(NextAvailableIdType.DeliveryInstructionId, Rows<AccountDeliveryInstructionModel>().Select(i => i.Id)),
+                AccountId = accountId,
+                DeliveryTypeId = deliveryTypeId,
+                DeliveryType = deliveryType,
+                Instructions = instructions,
+                ExpiryDate = expiryDate,
+                IsModified = true
+            });
         }
 
         public int GetNextAvailableInvTransferDetailId()
         {
-            throw new NotImplementedException();
+            return NextLocalId(NextAvailableIdType.InvTransferDetailId, Rows<InvTransferDetailModel>().Select(d => d.Id));
         }
 
         public int GetNextAvailableInvTransferId()
         {
-            throw new NotImplementedException();
+            return NextLocalId(NextAvailableIdType.InvTransferId, Rows<InvTransferModel>().Select(t => t.Id));
+        }
+
+        /// <summary>
+        /// The local (negative) ids handed out so far, by kind.
+        /// </summary>
+        private static readonly Dictionary<NextAvailableIdType, int> localIds = new Dictionary<NextAvailableIdType, int>();
+
+        /// <summary>
+        /// The next local id of a kind: below every id stored and every id handed out before, as
+        /// callers take several (a detail for each new line) before they store any.
+        /// </summary>
+        private static int NextLocalId(NextAvailableIdType type, IEnumerable<int> storedIds)
+        {
+            lock (localIds)
+            {
+                localIds.TryGetValue(type, out int last);
+                localIds[type] = Math.Min(last, storedIds.DefaultIfEmpty(0).Min()) - 1;
+                return localIds[type];
+            }
         }
 
         public InvTransferModel GetInvTransfer(int invTransferId)
         {
-            throw new NotImplementedException();
+            return Rows<InvTransferModel>().FirstOrDefault(t => t.Id == invTransferId);
         }
 
         public InvTransferModel GetAccountInvTransfer(int? id, out IList<InvTransferDetailModel> details)
         {
-            throw new NotImplementedException();
+            var invTransfer = id.HasValue ? GetInvTransfer(id.Value) : null;
+            details = invTransfer != null ? GetInvTransferDetails(invTransfer.Id) : new List<InvTransferDetailModel>();
+            return invTransfer;
         }
 
         public IList<SalesInvoiceView> GetExistingGLDetails(int invTransferId, SalesTransactionViewModel salesTransactionViewModel)
         {
-            throw new NotImplementedException();
+            var accountId = GetInvTransfer(invTransferId)?.AccountId ?? 0;
+            var glCodes = Rows<InvGLCodeModel>();
+            return GetExistingGLInformationById(invTransferId).Select(gl => new SalesInvoiceView(salesTransactionViewModel)
+            {
+                ProductId = -1,
+                Product = gl.Description,
+                Description = gl.Description,
+                Qty = 1,
+                Price = gl.Value,
+                EachPrice = gl.Value,
+                InvGLCodeTypeId = gl.InvGLCodeTypeId,
+                Tax = glCodes.Any(c => c.Id == gl.InvGLCodeId && c.IsTaxable) ? gl.Value * GetGlTaxRates(accountId, gl.InvGLCodeId) / 100 : 0
+            }).ToList();
         }
 
         public string GetFullProductDescription(int productId, int? productPackageId, decimal price)
         {
-            throw new NotImplementedException();
+            return $"{GetFullProductDescriptionWithoutPrice(productId, productPackageId)} @ {price:0.00}";
         }
 
         public string GetFullProductDescription(int productId, int? productPackageId, int accountId, int qty, int? sumQty, int? locationId)
         {
-            throw new NotImplementedException();
+            return GetFullProductDescription(productId, productPackageId, GetAccountProductPrice(accountId, productId, productPackageId, qty, sumQty, locationId));
         }
 
         public decimal GetAccountProductPrice(int accountId, int productId, int? productPackageId, int qty, int? sumQty, int? locationId)
         {
-            throw new NotImplementedException();
+            var accountPrice = AccountPrice(accountId, productId, productPackageId, qty + (sumQty ?? 0), locationId);
+            if (accountPrice?.AccountPackagePrice != null)
+            {
+                return accountPrice.AccountPackagePrice.Value;
+            }
+            // Without a price of the account, the warehouse's default price of the product (or package).
+            var product = GetProduct(productId);
+            var warehouseProduct = GetWarehouseProduct(productId);
+            return warehouseProduct != null ? GetWarehouseProductPrice(warehouseProduct, productPackageId, true)
+                : (product?.DefaultPrice ?? 0) * PackageUnits(productPackageId);
+        }
+
+        /// <summary>
+        /// The account's price rows that apply at the location: the location's own rows, and the
+        /// account-wide ones (no location) of the products the location has none for.
+        /// </summary>
+        private List<AccountPriceFullModel> AccountPrices(int accountId, int? locationId)
+        {
+            var prices = Rows<AccountPriceFullModel>().Where(p => p.AccountId == accountId).ToList();
+            var atLocation = prices.Where(p => locationId.HasValue && p.LocationId == locationId).ToList();
+            return atLocation.Concat(prices.Where(p => p.LocationId == null && !atLocation.Any(l => l.ProductId == p.ProductId))).ToList();
+        }
+
+        /// <summary>
+        /// The account's price row of the product (package): of tiered rows the one with the highest
+        /// minimum order quantity that qty reaches, else the lowest tier.
+        /// </summary>
+        private AccountPriceFullModel AccountPrice(int accountId, int productId, int? productPackageId, int qty, int? locationId)
+        {
+            var tiers = AccountPrices(accountId, locationId).Where(p => p.ProductId == productId && p.AccountProductPackageId == productPackageId)
+                .OrderBy(p => p.MinimumOrderQty).ToList();
+            return tiers.LastOrDefault(p => p.MinimumOrderQty <= qty) ?? tiers.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The units in a package; 1 for no package.
+        /// </summary>
+        private int PackageUnits(int? productPackageId)
+        {
+            return productPackageId.HasValue ? GetProductPackage(productPackageId.Value)?.Units ?? 1 : 1;
         }
 
         public bool AccountProductNotDiscountable(int accountId, int productId, int? productPackageId, int qty, int? sumQty = null, int? locationId = null)
         {
-            throw new NotImplementedException();
+            return AccountPrice(accountId, productId, productPackageId, qty + (sumQty ?? 0), locationId)?.NotDiscountable ?? false;
         }
 
         public List<GLRateModel> GetAccountGlRate(int accountId)
         {
-            throw new NotImplementedException();
+            var glCodes = Rows<InvGLCodeModel>();
+            return Rows<AccountGlRateModel>().Where(r => r.AccountId == accountId).Select(r =>
+            {
+                var glCode = glCodes.FirstOrDefault(c => c.Id == r.InvGlCodeId);
+                return new GLRateModel
+                {
+                    AccountId = r.AccountId,
+                    InvGLCodeId = r.InvGlCodeId,
+                    Rate = r.Rate,
+                    Description = glCode?.Description,
+                    IsTaxable = glCode?.IsTaxable ?? false,
+                    InvGlCodeTypeId = glCode?.InvGlCodeTypeId ?? 0
+                };
+            }).ToList();
         }
 
         public decimal GetGlTaxRates(int accountId, int InvGLCodeId)
         {
-            throw new NotImplementedException();
+            return Rows<GlTaxRates>().FirstOrDefault(t => t.AccountId == accountId && t.InvGLCodeId == InvGLCodeId)?.TaxRate ?? 0;
         }
 
         public int? GetDepositProductId(int productId)
         {
-            throw new NotImplementedException();
+            return GetProduct(productId)?.Deposit_ProductId;
         }
 
         public string GetFullProductDescriptionWithPrice(int productId, int? productPackageId, int accountId, int qty, int? sumQty, out decimal price, int? locationId)
         {
-            throw new NotImplementedException();
+            price = GetAccountProductPrice(accountId, productId, productPackageId, qty, sumQty, locationId);
+            return GetFullProductDescription(productId, productPackageId, price);
         }
 
         public string GetFullProductDescriptionWithoutPrice(int productId, int? productPackageId)
         {
-            throw new NotImplementedException();
+            var package = productPackageId.HasValue ? GetProductPackage(productPackageId.Value) : null;
+            return package == null ? GetProductDescription(productId) : $"{GetProductDescription(productId)} - {package.Description}";
         }
 
         public int? GetAccountProductPar(int productId, int? productPackageId, int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            return AccountPrice(accountId, productId, productPackageId, 0, locationId)?.Par;
         }
 
         public ProductModel GetProduct(int productId)
         {
-            throw new NotImplementedException();
+            return GetProductById(productId);
         }
 
         public List<int> GetProductFamilyIdsByProductId(int productId)
         {
-            throw new NotImplementedException();
+            var familyIds = Rows<ProductFamilyDetailModel>().Where(f => f.ProductId == productId).Select(f => f.ProductFamilyId).ToList();
+            var product = GetProduct(productId);
+            if (product?.ProductFamilyId != null && !familyIds.Contains(product.ProductFamilyId.Value))
+            {
+                familyIds.Add(product.ProductFamilyId.Value);
+            }
+            return familyIds;
         }
 
         public decimal GetWarehouseProductPrice(WarehouseProductModel warehouseProduct, int? productPackageId, bool isPrice)
         {
-            throw new NotImplementedException();
+            if (warehouseProduct == null)
+            {
+                return 0;
+            }
+            return (isPrice ? warehouseProduct.DefaultPrice : warehouseProduct.Cost) * PackageUnits(productPackageId);
         }
 
         public ProductModel GetDepositProductById(int depositProductId)
         {
-            throw new NotImplementedException();
+            var product = GetProduct(depositProductId);
+            return product != null && product.IsDeposit ? product : null;
         }
 
         public bool HasCategory()
         {
-            throw new NotImplementedException();
+            return GetSalesTransferCategory().Any();
         }
 
         public decimal GetMinimumOrder(int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            var location = locationId.HasValue ? GetLocationById(locationId.Value) : null;
+            return location != null && location.MinimumOrderValue > 0 ? location.MinimumOrderValue : GetAccountById(accountId)?.MinimumOrderValue ?? 0;
         }
 
         public bool AccountHasDeliveryCharge(int accountId, int invTransferId)
         {
-            throw new NotImplementedException();
+            var otherTransfers = new HashSet<int>(Rows<InvTransferModel>().Where(t => t.AccountId == accountId && t.Id != invTransferId).Select(t => t.Id));
+            return Rows<ExistingGLInformationModel>().Any(gl => otherTransfers.Contains(gl.InvTransferId) && gl.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge);
         }
 
         public bool IsNoDeliveryChargeForMinimim(int accountId)
         {
-            throw new NotImplementedException();
+            return GetAccountById(accountId)?.NoDeliveryChargeForMinimumOrder ?? false;
         }
 
         public decimal GetDeliveryChargeTax(int accountId, int glCodeId)
         {
-            throw new NotImplementedException();
+            return GetGlTaxRates(accountId, glCodeId);
         }
 
         public InvGLCodeModel GetDeliveryCharge()
         {
-            throw new NotImplementedException();
+            return Rows<InvGLCodeModel>().FirstOrDefault(c => c.InvGlCodeTypeId == (int)InvGLCodeType.DeliveryCharge);
         }
 
         public decimal? GetOCSDiscountPercent(int accountId)
         {
-            throw new NotImplementedException();
+            return GetAccountById(accountId)?.OCSDiscountPercent;
         }
 
         public string GetProductDescription(int productId)
         {
-            throw new NotImplementedException();
+            return GetProduct(productId)?.Description;
         }
 
         public IList<int> GetProductGroupIdsByProductCategoryId(int productCategoryId)
         {
-            throw new NotImplementedException();
+            return Rows<ProductGroupModel>().Where(g => g.ProductCategoryId == productCategoryId).Select(g => g.Id).ToList();
         }
 
         public IList<int> GetProducIdsByProductGroupId(int productGroupId)
         {
-            throw new NotImplementedException();
+            return Rows<ProductModel>().Where(p => p.ProductGroupId == productGroupId).Select(p => p.Id).ToList();
         }
 
         public IList<int> GetProducIdsByProductBrandId(int productBrandId)
         {
-            throw new NotImplementedException();
+            return Rows<ProductModel>().Where(p => p.BrandId == productBrandId).Select(p => p.Id).ToList();
         }
 
         public DateTime? GetNextOCSDeliveryDate(int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            var location = locationId.HasValue ? GetLocationById(locationId.Value) : null;
+            var date = location != null ? location.NextOCSDeliveryDate : GetAccountById(accountId)?.NextOCSDeliveryDate ?? DateTime.MinValue;
+            // MinValue marks an unset date.
+            return date > DateTime.MinValue ? date : (DateTime?)null;
         }
 
         public bool HasLocation(int accountId)
         {
-            throw new NotImplementedException();
+            return GetLocation(accountId).Any();
         }
 
         public IList<LocationModel> GetLocation(int accountId)
         {
-            throw new NotImplementedException();
+            return GetLocations().Where(l => l.AccountId == accountId).ToList();
         }
 
         public IList<LocationModel> GetLocations(int accountId)
         {
-            throw new NotImplementedException();
+            return GetLocation(accountId);
         }
 
         public IList<PromotionView> GetCurrentPromotion(int accountId)
         {
-            throw new NotImplementedException();
+            var account = GetAccountById(accountId);
+            List<int> Ids<T>(Func<T, bool> ofPromotion, Func<T, int> id) where T : new() => Rows<T>().Where(ofPromotion).Select(id).ToList();
+            return Rows<PromotionModel>().Where(p => p.ToDate == null || p.ToDate.Value.Date >= DateTime.Today)
+                .Where(p => p.ForAllAccounts || Rows<PromotionAccountModel>().Any(a => a.PromotionId == p.Id && a.AccountId == accountId)
+                    || Rows<PromotionAccountGroupModel>().Any(g => g.PromotionId == p.Id && g.AccountGroupId == account?.AccountPricingGroupId))
+                .Select(p =>
+                {
+                    var promotion = new PromotionView
+                    {
+                        Id = p.Id,
+                        ToDate = p.ToDate,
+                        Description = p.Description,
+                        CanBeCombinedWithOtherPromotions = p.CanBeCombinedWithOtherPromotions,
+                        BonusMinimum = p.BonusMinimum,
+                        BonusUnits = p.BonusUnits,
+                        BonusPercentOff = p.BonusPercentOff,
+                        BonusDollarOff = p.BonusDollarOff,
+                        BonusMaximum = p.BonusMaximum,
+                        ForAllAccounts = p.ForAllAccounts,
+                        FixedPrice = p.FixedPrice,
+                        PromotionTypeId = p.PromotionTypeId,
+                        ActiveProductIds = Ids<PromotionProductModel>(x => x.PromotionId == p.Id, x => x.ProductId),
+                        ActiveProductGroupIds = Ids<PromotionProductGroupModel>(x => x.PromotionId == p.Id, x => x.ProductGroupId),
+                        ActiveProductCategoryIds = Ids<PromotionProductCategoryModel>(x => x.PromotionId == p.Id, x => x.ProductCategoryId),
+                        ActiveProductBrandIds = Ids<PromotionProductBrandModel>(x => x.PromotionId == p.Id, x => x.ProductBrandId),
+                        ActiveProductFamilyIds = Ids<PromotionProductFamilyModel>(x => x.PromotionId == p.Id, x => x.ProductFamilyId),
+                        ActiveBonusProductIds = Ids<PromotionBonusProductModel>(x => x.PromotionId == p.Id, x => x.ProductId)
+                    };
+                    promotion.HasProducts = promotion.ActiveProductIds.Any();
+                    promotion.HasProductGroups = promotion.ActiveProductGroupIds.Any();
+                    promotion.HasProductCategories = promotion.ActiveProductCategoryIds.Any();
+                    promotion.HasProductBrands = promotion.ActiveProductBrandIds.Any();
+                    promotion.HasProductFamilies = promotion.ActiveProductFamilyIds.Any();
+                    promotion.HasBonusProducts = promotion.ActiveBonusProductIds.Any();
+                    return promotion;
+                }).ToList();
         }
 
         public bool HasPrintOption(int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            return HasOnSiteOCSInvoice(accountId, locationId) || HasOnSiteOCSDeliveryNote(accountId, locationId);
         }
 
         public void ZeroInvTransferDetailQty(InvTransferDetailModel invTransferDetail)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferDetailModel>(Db(), "Qty", 0, "Id", invTransferDetail.Id);
         }
 
         public int InsertInvTransfer(InvTransferModel invTransfer, IList<InvTransferDetailModel> transactions, bool isInProgress)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<InvTransferModel>();
+            db.CreateTable<InvTransferDetailModel>();
+            // A transfer already stored under the id isn't overwritten: 0 tells the caller to take a new id.
+            if (GetInvTransfer(invTransfer.Id) != null)
+            {
+                return 0;
+            }
+            db.RunInTransaction(() =>
+            {
+                db.Insert(invTransfer);
+                SaveInvTransferDetails(db, invTransfer.Id, transactions);
+            });
+            return invTransfer.Id;
         }
 
         public int UpdateInvTransfer(InvTransferModel invTransfer, IList<InvTransferDetailModel> transactions)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<InvTransferModel>();
+            db.CreateTable<InvTransferDetailModel>();
+            db.RunInTransaction(() =>
+            {
+                db.Execute($"delete from \"{db.GetMapping<InvTransferModel>().TableName}\" where Id = ?", invTransfer.Id);
+                db.Insert(invTransfer);
+                // A transfer made on the device drops the lines taken off it; the back office's own
+                // transfer keeps them, so that a line zeroed on the device reaches it.
+                if (invTransfer.Id < 0)
+                {
+                    var kept = new HashSet<int>(transactions.Select(t => t.Id));
+                    foreach (var removed in GetInvTransferDetails(invTransfer.Id).Where(d => !kept.Contains(d.Id)))
+                    {
+                        db.Execute($"delete from \"{db.GetMapping<InvTransferDetailModel>().TableName}\" where Id = ?", removed.Id);
+                    }
+                }
+                SaveInvTransferDetails(db, invTransfer.Id, transactions);
+            });
+            return invTransfer.Id;
+        }
+
+        /// <summary>
+        /// Stores the transfer's lines under it, each in place of a line stored with its id.
+        /// </summary>
+        private static void SaveInvTransferDetails(SQLiteConnection db, int invTransferId, IList<InvTransferDetailModel> details)
+        {
+            foreach (var detail in details)
+            {
+                detail.InvTransferId = invTransferId;
+                db.Execute($"delete from \"{db.GetMapping<InvTransferDetailModel>().TableName}\" where Id = ?", detail.Id);
+                db.Insert(detail);
+            }
+        }
+
+        /// <summary>
+        /// Sets a column of the rows of T's table whose key column holds key; a database without
+        /// the table has none.
+        /// </summary>
+        private static void SetColumn<T>(SQLiteConnection db, string column, object value, string keyColumn, object key)
+        {
+            var table = db.GetMapping<T>().TableName;
+            if (TableExists(db, table))
+            {
+                db.Execute($"update \"{table}\" set \"{column}\" = ? where \"{keyColumn}\" = ?", value, key);
+            }
         }
 
         public void SetInvoiceCreated(int invTranferId)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "InvoiceCreated", true, "Id", invTranferId);
         }
 
         public void UpdateExistingInvGLInformation(int invTransferId, string description, decimal value)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<ExistingGLInformationModel>();
+            db.Execute($"update \"{db.GetMapping<ExistingGLInformationModel>().TableName}\" set Value = ?, IsNew = 1 where InvTransferId = ? and Description = ?", value, invTransferId, description);
         }
 
         public void InsertInvGLInformation(int invTransferId, string description, decimal value)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<ExistingGLInformationModel>();
+            var glCode = Rows<InvGLCodeModel>().FirstOrDefault(c => c.Description == description);
+            db.Insert(new ExistingGLInformationModel
+            {
+                InvTransferId = invTransferId,
+                InvGLCodeId = glCode?.Id ?? 0,
+                InvGLCodeTypeId = glCode?.InvGlCodeTypeId ?? 0,
+                Description = description,
+                Value = value,
+                IsNew = true
+            });
         }
 
         public void DeleteDeliveryCharges(int invTransferId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<ExistingGLInformationModel>();
+            db.Execute($"delete from \"{db.GetMapping<ExistingGLInformationModel>().TableName}\" where InvTransferId = ? and InvGLCodeTypeId = ?", invTransferId, (int)InvGLCodeType.DeliveryCharge);
         }
 
         public IList<InvTransferModel> GetRouteInvTransfers()
@@ -938,7 +1194,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public string GetProductNumber(int productId)
         {
-            throw new NotImplementedException();
+            return GetProduct(productId)?.Number;
         }
 
         public void DeleteInvTransfer(int id)
@@ -948,22 +1204,33 @@ namespace Cytatra.VendSysMobileX.Services
 
         public string GenerateInvoiceNumber()
         {
-            throw new NotImplementedException();
+            // The route, the day worked and the count of the day's invoices made on the device, e.g.
+            // 101-261214-02: unique on the route, and apart from the back office's own numbers.
+            var driver = GetDriver();
+            string prefix = $"{driver?.Id}-{driver?.ScheduleDate:yyMMdd}-";
+            int count = Rows<InvTransferModel>().Count(t => t.InvoiceNumber != null && t.InvoiceNumber.StartsWith(prefix));
+            return $"{prefix}{count + 1:D2}";
         }
 
         public void UpdateInvTransferStatus(int confirmed, int value)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "TransferStatusId", confirmed, "Id", value);
         }
 
         public IList<InvTransferDetailModel> GetInvTransferDetails(int invTransferId, int? accountId = null)
         {
-            throw new NotImplementedException();
+            var details = Rows<InvTransferDetailModel>().Where(d => d.InvTransferId == invTransferId).ToList();
+            if (accountId.HasValue)
+            {
+                details.ForEach(d => d.Cost = d.Cost ?? GetWarehouseProductPrice(GetWarehouseProduct(d.ProductId), d.ProductPackageId, false));
+            }
+            return details;
         }
 
         public SyncInvTransferModel GetInvTransferFromId(int invTransferId)
         {
-            throw new NotImplementedException();
+            var invTransfer = GetInvTransfer(invTransferId);
+            return invTransfer == null ? null : ConvertOCSTransactionToSyncInvTransferModel(invTransfer, GetInvTransferDetails(invTransferId).ToList(), GetExistingGLInformationById(invTransferId));
         }
 
         public bool GetRestockSynced(int restockId)
@@ -973,7 +1240,8 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void UpdateAccountHasInvTransfer(int accountId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<AccountModel>().TableName}\" set HasScheduledInvTransfer = 1 where Id = ?", accountId);
         }
 
         public List<SignedInvoiceSummary> GetSignedInvoices()
@@ -1018,27 +1286,130 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<InvTransferModel> GetOCSTransactions()
         {
-            throw new NotImplementedException();
+            var ocsTypes = new[] { (int)TransferType.SalesOrder, (int)TransferType.SalesInvoice, (int)TransferType.SalesCredit };
+            return Rows<InvTransferModel>().Where(t => ocsTypes.Contains(t.TransferTypeId) && t.IsNew).ToList();
         }
 
         public List<ExistingGLInformationModel> GetExistingGLInformationById(int invTransferId)
         {
-            throw new NotImplementedException();
+            return Rows<ExistingGLInformationModel>().Where(gl => gl.InvTransferId == invTransferId).ToList();
         }
 
         public SyncInvTransferModel ConvertOCSTransactionToSyncInvTransferModel(InvTransferModel transaction, List<InvTransferDetailModel> list, List<ExistingGLInformationModel> glInfomation)
         {
-            throw new NotImplementedException();
+            var account = transaction.AccountId.HasValue ? GetAccountById(transaction.AccountId.Value) : null;
+            var location = transaction.LocationId.HasValue ? GetLocationById(transaction.LocationId.Value) : null;
+            var company = GetCompanyInfo();
+            var sync = new SyncInvTransferModel
+            {
+                Id = transaction.Id,
+                TransferDate = transaction.TransferDate,
+                TransferTypeId = transaction.TransferTypeId,
+                TransferStatusId = transaction.TransferStatusId,
+                SupplierId = transaction.SupplierId,
+                Source_WarehouseId = transaction.Source_WarehouseId,
+                Dest_WarehouseId = transaction.Dest_WarehouseId,
+                Source_RouteId = transaction.Source_RouteId,
+                Dest_RouteId = transaction.Dest_RouteId,
+                DeliveryDate = transaction.DeliveryDate,
+                DeliveryInstructions = transaction.DeliveryInstructions,
+                OrderId = transaction.OrderId,
+                InvoiceNumber = transaction.InvoiceNumber,
+                CheckNumber = transaction.CheckNumber,
+                PeriodId = transaction.PeriodId,
+                AccountId = transaction.AccountId,
+                InvGLCodeId = transaction.InvGLCodeId,
+                Signature = transaction.SignatureImage,
+                PaymentReceived = transaction.AmountRecieved > 0,
+                Notes = transaction.Notes,
+                PONumber = transaction.PONumber,
+                DateCreated = transaction.DateCreated,
+                Source_SectionId = transaction.Source_SectionId,
+                Dest_SectionId = transaction.Dest_SectionId,
+                SignatureName = transaction.SignatureName,
+                LocationId = transaction.LocationId,
+                SalesTaxTotal = transaction.SalesTax,
+                SalesTotal = transaction.SalesTotal,
+                SupplierAccountId = transaction.SupplierAccountId,
+                InvTransferCategoryId = transaction.InvTransferCategoryId,
+                FoodProductionLineId = transaction.FoodProductionLineId,
+                ProductionDate = transaction.ProductionDate,
+                IsPartialInventory = transaction.IsPartialInventory,
+                IsRecountInventory = transaction.IsRecountInventory,
+                PaymentBy = transaction.PaymentBy,
+                AmountRecieved = transaction.AmountRecieved,
+                ArProcessNote = transaction.ArProcessNote,
+                MobileDeviceRecordId = transaction.MobileDeviceRecordId,
+                SyncingTimedOut = transaction.SyncingTimedOut,
+                IncludeDeliveryPhotoInSalesInvoiceEmails = transaction.IncludeDeliveryPhotoInSalesInvoiceEmails,
+                SalesInvoiceDeliveryPhoto = transaction.SalesInvoiceDeliveryPhoto,
+                DriverName = GetDriver()?.DriverName,
+                AccountName = account?.AccountName,
+                AccountNumber = account?.AccountNumber,
+                AccountBillToName = account?.AccountName,
+                AccountBillToAddress1 = account?.BillingAddress1,
+                AccountBillToAddress2 = account?.BillingAddress2,
+                AccountBillToCityStateZip = account?.BillingCityStateZip,
+                AccountAddress1 = account?.Address1,
+                AccountAddress2 = account?.Address2,
+                AccountCityStateZip = account?.CityStateZip,
+                EmailDriverSalesOrder = company?.EmailDriverSalesOrders ?? false,
+                EmailDriverSalesInvoice = company?.EmailDriverSalesInvoices ?? false,
+                SalesOrderReplyEmail = company?.SalesOrderEmail,
+                SalesInvoiceReplyEmail = company?.SalesInvoiceReplyEmail,
+                OCSInvoiceEmailRecipients = account?.OCSInvoiceEmailRecipients,
+                OCSDeliveryNoteEmailRecipients = location?.OCSDeliveryNoteEmailRecipients ?? account?.OCSDeliveryNoteEmailRecipients,
+                DeliveryCharge = location != null && location.DeliveryCharge > 0 ? location.DeliveryCharge : account?.DeliveryCharge,
+                MinimumOrderValue = account == null ? 0 : GetMinimumOrder(account.Id, transaction.LocationId),
+                NoDeliveryChargeForMinimum = account?.NoDeliveryChargeForMinimumOrder ?? false,
+                EmailDeliverySlip = location?.EmailDeliveryNoteHandheld == true || account?.EmailDeliveryNoteHandheld == true,
+                InvGLInformation = glInfomation.Select(gl => new SyncInvGLInformation
+                {
+                    InvTransferId = gl.InvTransferId,
+                    InvGLCodeId = gl.InvGLCodeId,
+                    Description = gl.Description,
+                    Value = gl.Value,
+                    InvGLCodeTypeId = gl.InvGLCodeTypeId
+                }).ToArray()
+            };
+            sync.Details = list.Select((d, index) => new SyncInvTransferDetailModel
+            {
+                Id = d.Id,
+                InvTransferId = d.InvTransferId,
+                ProductId = d.ProductId,
+                ProductPackageId = d.ProductPackageId,
+                PackageUnits = d.ProductPackageId.HasValue ? GetProductPackage(d.ProductPackageId.Value)?.Units : null,
+                OrderQty = d.OrderQty,
+                Qty = d.Qty,
+                ExtCost = d.Cost,
+                EachQty = d.EachQty,
+                ProductDescription = d.ProductDescription ?? GetProductDescription(d.ProductId),
+                ProductNumber = d.ProductNumber ?? GetProductNumber(d.ProductId),
+                Price = d.Price,
+                EachPrice = d.Qty > 0 ? d.Price / d.Qty : d.Price,
+                Description = d.Description,
+                ProductLot = d.ProductLot,
+                ProductTemp = d.ProductTemp,
+                Recipe_ProductId = d.Recipe_ProductId,
+                FoodProductionLineId = d.FoodProductionLineId,
+                NotDiscountable = d.NotDiscountable,
+                IsDepositReturn = d.IsRefund,
+                MobileDeviceRecordId = d.MobileDeviceRecordId,
+                ItemOrder = d.OrderIndex ?? index
+            }).ToArray();
+            return sync;
         }
 
         public void SaveSyncError(SyncType SyncType, int SyncId, string errorMessage)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<SyncError>();
+            db.Insert(new SyncError { SyncType = SyncType.ToString(), SyncId = SyncId, ErrorMessage = errorMessage });
         }
 
         public List<SyncError> SyncErrorsById(SyncType syncType, int SyncId)
         {
-            throw new NotImplementedException();
+            return Rows<SyncError>().Where(e => e.SyncType == syncType.ToString() && e.SyncId == SyncId).ToList();
         }
 
         public List<SyncError> SyncErrorsBySyncType(SyncType syncType)
@@ -1071,17 +1442,19 @@ namespace Cytatra.VendSysMobileX.Services
 
         public IList<InvGLCodeModel> GetGLCodes()
         {
-            throw new NotImplementedException();
+            return Rows<InvGLCodeModel>();
         }
 
         public bool HasOnSiteOCSDeliveryNote(int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            var location = locationId.HasValue ? GetLocationById(locationId.Value) : null;
+            return location?.PrintDeliveryNoteHandheld == true || GetAccountById(accountId)?.PrintDeliveryNoteHandheld == true;
         }
 
         public bool HasOnSiteOCSInvoice(int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            var location = locationId.HasValue ? GetLocationById(locationId.Value) : null;
+            return location?.PrintInvoiceHandheld == true || GetAccountById(accountId)?.PrintInvoiceHandheld == true;
         }
 
         public List<AccountEmailModel> GetAccountEmail()
@@ -1096,7 +1469,8 @@ namespace Cytatra.VendSysMobileX.Services
 
         public int ProductCategoryId(int productId)
         {
-            throw new NotImplementedException();
+            var product = GetProduct(productId);
+            return product == null ? 0 : GetProductGroupById(product.ProductGroupId)?.ProductCategoryId ?? 0;
         }
 
         public List<AccountStandardOrderParModel> GetAccountStandardOrderParModels(int accountId)
@@ -1121,7 +1495,33 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<AccountProductModel> GetAccountPriceProductModel(int AccountId, int LocationId, bool AccountProductOnly = false, bool GroupProductOnly = false)
         {
-            throw new NotImplementedException();
+            var products = Rows<ProductModel>();
+            return AccountPrices(AccountId, LocationId > 0 ? LocationId : (int?)null)
+                .Where(p => (!AccountProductOnly || p.IsAccountProduct) && (!GroupProductOnly || p.IsGroupProduct))
+                .Select(p =>
+                {
+                    var product = products.FirstOrDefault(x => x.Id == p.ProductId);
+                    return new AccountProductModel
+                    {
+                        AccountId = p.AccountId,
+                        ProductId = p.ProductId,
+                        ProductPackageId = p.AccountProductPackageId,
+                        MinimumOrderQty = p.MinimumOrderQty,
+                        Price = p.AccountPackagePrice ?? GetAccountProductPrice(AccountId, p.ProductId, p.AccountProductPackageId, p.MinimumOrderQty, null, p.LocationId),
+                        LocationId = p.LocationId,
+                        Par = p.Par,
+                        StandardOrderQty = p.StandardOrderQty,
+                        ProductDescription = product?.Description,
+                        ProductGroupId = product?.ProductGroupId ?? 0,
+                        IsProductGroup = product?.IsProductGroup ?? false,
+                        IsAccountProduct = p.IsAccountProduct,
+                        IsGroupProduct = p.IsGroupProduct,
+                        // A deposit product stands for the bottle deposit charge.
+                        InvGlCodeTypeId = (int)(product?.IsDeposit == true ? InvGLCodeType.BottleDeposit : InvGLCodeType.Standard),
+                        NotDiscountable = p.NotDiscountable,
+                        PantryForecastQty = p.PantryForecastQty
+                    };
+                }).ToList();
         }
 
         public List<InvTransferModel> GetEnteredSalesInvoices()
@@ -1131,27 +1531,31 @@ namespace Cytatra.VendSysMobileX.Services
 
         public LocationModel GetLocationById(int id)
         {
-            throw new NotImplementedException();
+            return GetLocations().FirstOrDefault(l => l.Id == id);
         }
 
         public void SaveMultiLocationItem(MultiLocationItem item)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<MultiLocationItem>();
+            db.InsertOrReplace(item);
         }
 
         public List<MultiLocationItem> GetMultiLocationItems(int InvTransferId)
         {
-            throw new NotImplementedException();
+            return Rows<MultiLocationItem>().Where(i => i.InvTransferId == InvTransferId).ToList();
         }
 
         public void DeleteMultiLocationItems(int InvTransferId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<MultiLocationItem>();
+            db.Table<MultiLocationItem>().Delete(i => i.InvTransferId == InvTransferId);
         }
 
         public void UpdateInvTransferInvoiceUsesOrderPrice(int orderId, bool setFlag)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "InvoiceUsesOrderPrice", setFlag, "Id", orderId);
         }
 
         public List<GPSDataModel> GetGpsData()
@@ -1246,7 +1650,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public InvTransferPhotoModel GetInvTransferPhoto(int invTransferId)
         {
-            throw new NotImplementedException();
+            return Rows<InvTransferPhotoModel>().FirstOrDefault(p => p.InvTransferId == invTransferId);
         }
 
         public List<InvTransferPhotoModel> GetInvTransferPhotosToSync()
@@ -1330,7 +1734,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<WarehouseProductModel> GetWarehouseOCSProducts()
         {
-            throw new NotImplementedException();
+            return GetWarehouseProducts().Where(w => w.AvailableForOCS).ToList();
         }
 
         public void SaveFoodOrderId(FoodOrderIdModel foodOrderIdModel)
@@ -1480,12 +1884,30 @@ namespace Cytatra.VendSysMobileX.Services
 
         public decimal GetTaxFromAccountProductFullList(int accountId, int productId, int? productPackageId, int qty, decimal? eachPrice, bool? overridePrice, bool fromLoadTransaction, int? locationId, int? sumQty)
         {
-            throw new NotImplementedException();
+            decimal price = eachPrice ?? GetAccountProductPrice(accountId, productId, productPackageId, qty, sumQty, locationId);
+            decimal percentRate, unitRate;
+            var accountPrice = AccountPrice(accountId, productId, productPackageId, qty + (sumQty ?? 0), locationId);
+            if (accountPrice != null)
+            {
+                percentRate = accountPrice.TaxPercentRate;
+                unitRate = accountPrice.TaxUnitRate;
+            }
+            else
+            {
+                // A product the account has no price for is taxed by the account's OCS tax code.
+                var taxCodeId = GetAccountById(accountId)?.OCSTaxCodeId;
+                var productGroupId = GetProduct(productId)?.ProductGroupId;
+                var taxRate = GetTaxRates().FirstOrDefault(r => r.TaxCodeId == taxCodeId && r.ProductGroupId == productGroupId);
+                percentRate = taxRate?.Rate ?? 0;
+                unitRate = taxRate?.UnitRate ?? 0;
+            }
+            // The percentage is of the price; the unit rate is per unit, a package counting its units.
+            return price * qty * percentRate / 100 + unitRate * qty * PackageUnits(productPackageId);
         }
 
         public ProductGroupModel GetProductGroupById(int productGroupId)
         {
-            throw new NotImplementedException();
+            return GetProductGroups().FirstOrDefault(g => g.Id == productGroupId);
         }
 
         public string GetProductDescription(int productId, int? productPackageId)
@@ -1500,7 +1922,29 @@ namespace Cytatra.VendSysMobileX.Services
 
         public IList<InvoiceHistoryDetailView> GetInvoiceHistory(int accountId, int? locationId)
         {
-            throw new NotImplementedException();
+            var invoices = Rows<InvoiceHistoryModel>().Where(i => i.AccountId == accountId).ToList();
+            var history = Rows<InvoiceHistoryDetailModel>().Where(d => invoices.Any(i => i.Id == d.InvTransferId)).Select(d => new InvoiceHistoryDetailView
+            {
+                ProductId = d.ProductId,
+                ProductPackageId = d.ProductPackageId,
+                Qty = d.Qty,
+                EachQty = d.EachQty,
+                TransferDate = invoices.First(i => i.Id == d.InvTransferId).TransferDate
+            }).ToList();
+            // The account's invoices signed on the device since the history was sent.
+            var signed = Rows<InvTransferModel>().Where(t => t.AccountId == accountId && t.TransferTypeId == (int)TransferType.SalesInvoice
+                && t.SignatureImage != null && t.SignatureImage.Length > 0 && !invoices.Any(i => i.Id == t.Id)).ToList();
+            history.AddRange(signed.SelectMany(t => GetInvTransferDetails(t.Id).Where(d => d.ProductId > 0 && d.Qty > 0 && !d.IsDeposit && !d.IsRefund).Select(d => new InvoiceHistoryDetailView
+            {
+                ProductId = d.ProductId,
+                ProductPackageId = d.ProductPackageId,
+                Qty = d.Qty ?? 0,
+                EachQty = d.EachQty ?? 0,
+                TransferDate = t.TransferDate,
+                LocationId = t.LocationId
+            })));
+            history.ForEach(h => h.Product = GetFullProductDescriptionWithoutPrice(h.ProductId, h.ProductPackageId));
+            return history.Where(h => locationId == null || h.LocationId == null || h.LocationId == locationId).ToList();
         }
 
         public ProductImageModel GetProductImage(int productId)

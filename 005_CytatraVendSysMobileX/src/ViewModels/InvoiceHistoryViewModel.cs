@@ -107,7 +107,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 Session.CurrInvTransferId = null;
                 Session.TransferType = transferType;
                 Session.TransferTypeId = (int)transferType;
-                await Nav.PushAsync(App.Locator.SalesTransactionView);
+                var page = App.Locator.SalesTransactionView;
+                // The new transaction took the rows; a transaction started later starts empty.
+                Session.InvoiceHistoryDetails = null;
+                await Nav.PushAsync(page);
             }
             catch (Exception ex)
             {

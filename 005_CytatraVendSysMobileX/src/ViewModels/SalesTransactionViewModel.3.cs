@@ -158,6 +158,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     // depend on them.
                     SetInvTransferStatusId();
 
+                    if (!IsSalesCredit)
+                    {
+                        // Credits skip promotions, so no promotion price is applied to credited lines.
+                        this.currentPromotions = dal.GetCurrentPromotion(accountId.Value);
+                    }
+
                     // The source of the new transaction is chosen in this order: an existing
                     // order, then invoice history, then an empty transaction for the chosen
                     // account.
@@ -366,11 +372,6 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 // SetupInvTransfer needs invTransferId and accountId to have values. Without them
                 // .Value throws and its own handler deals with it.
                 SetupInvTransfer();
-                if (!IsSalesCredit)
-                {
-                    // Credits skip promotions, so no promotion price is applied to credited lines.
-                    this.currentPromotions = dal.GetCurrentPromotion(accountId.Value);
-                }
 
                 // A delivery photo goes in invoice emails when either the location or the account
                 // asks for it. The location setting cannot turn off the account setting.
