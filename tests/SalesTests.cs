@@ -33,7 +33,9 @@ namespace VendSysMobileX.Tests
         void OpenAccount(string account)
         {
             app.Do($"tap {app.Line("[Driver Login]")}");
+            app.WaitFor("Main Warehouse |");
             app.Do($"pick {app.Line("Picker")} Main Warehouse");
+            app.WaitFor("Dana Reyes - Route 101 Downtown [");
             app.Do($"type {app.Line("Entry")} 1234");
             app.Do($"tap {app.Line("[Login]")}");
             app.Do($"tap {app.Line("[Service Accounts]")}");
