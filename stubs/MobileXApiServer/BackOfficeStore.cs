@@ -59,6 +59,20 @@ namespace MobileXApiServer
         public List<BillChangerSchedule> BillChangerSchedules { get; set; } = new();
         /// <summary>The latest DEX audit that the telemetry of a remote-monitored machine sent, by AssetId.</summary>
         public Dictionary<int, string> DexReports { get; set; } = new();
+        public List<ProductGroupModel> ProductGroups { get; set; } = new();
+        public List<ProductPackageModel> ProductPackages { get; set; } = new();
+        public List<ProductBarcodeModel> ProductBarcodes { get; set; } = new();
+        public List<InvGLCodeModel> GLCodes { get; set; } = new();
+        public List<AccountGlRateModel> AccountGlRates { get; set; } = new();
+        public List<GlTaxRates> GlTaxRates { get; set; } = new();
+        public List<TaxCodeModel> TaxCodes { get; set; } = new();
+        public List<TaxRateModel> TaxRates { get; set; } = new();
+        public List<PromotionModel> Promotions { get; set; } = new();
+        public List<PromotionProductModel> PromotionProducts { get; set; } = new();
+        public List<PromotionAccountModel> PromotionAccounts { get; set; } = new();
+        /// <summary>The accounts' past sales invoices; a sales invoice the app saves joins them.</summary>
+        public List<InvoiceHistoryModel> InvoiceHistory { get; set; } = new();
+        public List<InvoiceHistoryDetailModel> InvoiceHistoryDetails { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

@@ -4,13 +4,16 @@
 //   company:   CompanyInfo (CompanyInfoModel), Warehouse (WarehouseModel), SessionSetting (SessionSettingModel),
 //              WebAppSettingModel (WebAppSettingModel)
 //   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
-//   warehouse: Route (RouteModel), Product (ProductModel)
+//   warehouse: Route (RouteModel), Product (ProductModel), ProductGroupModel, ProductPackageModel, ProductBarcodeModel,
+//              WarehouseProduct (WarehouseProductModel, the products at the warehouse), InvGLCode (InvGLCodeModel),
+//              TaxCodeModel, TaxRateModel, PromotionModel, PromotionProductModel, PromotionAccountModel
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
 //              ServiceCall (ServiceCallModel), RestockDetailModel (RestockDetailModel), CashBagModel (CashBagModel),
-//              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule)
+//              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
+//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -46,6 +49,16 @@ namespace MobileXApiServer
         {
             (typeof(RouteModel), s.Routes.Where(r => r.WarehouseId == warehouseId).Select(Copy<RouteModel>).ToList()),
             (typeof(ProductModel), s.Products),
+            (typeof(ProductGroupModel), s.ProductGroups),
+            (typeof(ProductPackageModel), s.ProductPackages),
+            (typeof(ProductBarcodeModel), s.ProductBarcodes),
+            (typeof(WarehouseProductModel), s.Products.Select(p => new WarehouseProductModel { WarehouseId = warehouseId, ProductId = p.Id, DefaultPrice = p.DefaultPrice, Cost = p.Cost, ProductGroupId = p.ProductGroupId, AvailableForOCS = p.AvailableForOCS }).ToList()),
+            (typeof(InvGLCodeModel), s.GLCodes),
+            (typeof(TaxCodeModel), s.TaxCodes),
+            (typeof(TaxRateModel), s.TaxRates),
+            (typeof(PromotionModel), s.Promotions),
+            (typeof(PromotionProductModel), s.PromotionProducts),
+            (typeof(PromotionAccountModel), s.PromotionAccounts),
         };
 
         static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
@@ -70,6 +83,10 @@ namespace MobileXApiServer
                 (typeof(CashBagModel), s.CashBags.GetValueOrDefault(routeId ?? 0, new List<CashBagModel>())),
                 (typeof(BillChangerSetModel), s.BillChangerSets),
                 (typeof(BillChangerSchedule), s.BillChangerSchedules.Where(b => assetIds.Contains(b.AssetId)).ToList()),
+                (typeof(AccountGlRateModel), s.AccountGlRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
+                (typeof(GlTaxRates), s.GlTaxRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
+                (typeof(InvoiceHistoryModel), s.InvoiceHistory.Where(i => accountIds.Contains(i.AccountId)).ToList()),
+                (typeof(InvoiceHistoryDetailModel), s.InvoiceHistoryDetails.Where(d => s.InvoiceHistory.Any(i => i.Id == d.InvTransferId && accountIds.Contains(i.AccountId))).ToList()),
             };
         }
 
