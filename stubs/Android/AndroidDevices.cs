@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's device surface that the Android head and Xamarin.Essentials use: Android.Bluetooth (the
-// phone played here has no Bluetooth adapter), Android.Hardware.Usb (no USB device is attached) and Android.Print (no
-// printer: printing needs an Android device), Android.Media (no speaker: a tone is a notice on the launcher's screen),
+// phone played here has no Bluetooth adapter), Android.Hardware.Usb (no USB device is attached) and Android.Print (one
+// printer, whose printed documents land in the data folder), Android.Media (no speaker: a tone is a notice on the launcher's screen),
 // Android.Locations (a GPS at the position the launcher was given), Android.Telephony (numbers are dialled as given),
 // with Java.Util.UUID and Locale.
 using System;
@@ -291,11 +291,43 @@ namespace Android.Print
 		Document = 0,
 	}
 
+	/// <summary>
+	/// The phone's print service, with one printer that the launcher plays: a job's document, as the app's print
+	/// adapter lays it out and writes it (a PDF, text, whatever it is), lands in the data folder's printed/ under the
+	/// job's name, and the screen shows a notice of it. The print dialog takes its defaults and the job is never
+	/// cancelled.
+	/// </summary>
 	public class PrintManager : Java.Lang.Object
 	{
 		public void Print (string printJobName, PrintDocumentAdapter documentAdapter, PrintAttributes attributes)
 		{
-			throw AndroidDevice.Required ("PrintManager.print");
+			string path = System.IO.Path.Combine (AndroidDevice.Folder ("printed"), printJobName);
+			var signal = new CancellationSignal ();
+			bool written = false;
+			documentAdapter.OnLayout (null, attributes ?? new PrintAttributes (), signal, new LayoutResult (() => {
+				documentAdapter.OnWrite (new [] { PageRange.AllPages }, new ParcelFileDescriptor (path), signal, new WriteResult (() => written = true));
+				if (written)
+					AndroidDevice.Notices.Enqueue ($"printer: printed {printJobName} ({new System.IO.FileInfo (path).Length} bytes) to printed/{printJobName}");
+			}), null);
+		}
+
+		sealed class LayoutResult : PrintDocumentAdapter.LayoutResultCallback
+		{
+			readonly Action finished;
+
+			internal LayoutResult (Action finished) => this.finished = finished;
+
+			public override void OnLayoutCancelled () => AndroidDevice.Notices.Enqueue ("printer: the job's layout was cancelled");
+			public override void OnLayoutFinished (PrintDocumentInfo info, bool changed) => finished ();
+		}
+
+		sealed class WriteResult : PrintDocumentAdapter.WriteResultCallback
+		{
+			readonly Action finished;
+
+			internal WriteResult (Action finished) => this.finished = finished;
+
+			public override void OnWriteFinished (PageRange [] pages) => finished ();
 		}
 	}
 
@@ -319,7 +351,7 @@ namespace Android.Print
 
 	public sealed class PrintAttributes : Java.Lang.Object
 	{
-		PrintAttributes ()
+		internal PrintAttributes ()
 		{
 		}
 	}
@@ -330,7 +362,7 @@ namespace Android.Print
 		{
 		}
 
-		public static PageRange AllPages => throw AndroidDevice.Required ("PageRange.ALL_PAGES");
+		public static PageRange AllPages { get; } = new PageRange ();
 	}
 
 	public sealed class PrintDocumentInfo : Java.Lang.Object
@@ -341,10 +373,12 @@ namespace Android.Print
 
 		public sealed class Builder : Java.Lang.Object
 		{
-			public Builder (string name) => throw AndroidDevice.Required ("new PrintDocumentInfo.Builder");
+			public Builder (string name)
+			{
+			}
 
-			public Builder SetContentType (PrintContentType type) => throw AndroidDevice.Required ("PrintDocumentInfo.Builder.setContentType");
-			public PrintDocumentInfo Build () => throw AndroidDevice.Required ("PrintDocumentInfo.Builder.build");
+			public Builder SetContentType (PrintContentType type) => this;
+			public PrintDocumentInfo Build () => new PrintDocumentInfo ();
 		}
 	}
 }

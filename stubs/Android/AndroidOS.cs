@@ -2,7 +2,7 @@
 // IParcelableCreator and ParcelableWriteFlags as types only; Bundle; Build (the launcher plays a Zebra device
 // on Android 11, API 30, whose scanner service is DataWedge); Looper and Handler (the main looper is the launcher's
 // main thread); PowerManager (a wake lock is held, there being no screen here to keep on); CancellationSignal and
-// ParcelFileDescriptor, which only printing hands out.
+// ParcelFileDescriptor, which only printing hands out (a file of the launcher's printer).
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -139,17 +139,24 @@ namespace Android.OS
 		}
 	}
 
+	/// <summary>
+	/// Nobody cancels here: the launcher's print dialog takes its defaults.
+	/// </summary>
 	public class CancellationSignal : Java.Lang.Object
 	{
-		public bool IsCanceled {
-			get { throw AndroidDevice.Required ("CancellationSignal.isCanceled"); }
-		}
+		public bool IsCanceled => false;
 	}
 
+	/// <summary>
+	/// The file that the print service hands an adapter to write its document to.
+	/// </summary>
 	public class ParcelFileDescriptor : Java.Lang.Object
 	{
-		public Java.IO.FileDescriptor FileDescriptor {
-			get { throw AndroidDevice.Required ("ParcelFileDescriptor.getFileDescriptor"); }
+		internal ParcelFileDescriptor (string path)
+		{
+			FileDescriptor = new Java.IO.FileDescriptor (path);
 		}
+
+		public Java.IO.FileDescriptor FileDescriptor { get; }
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Java.IO surface: ISerializable, FileDescriptor, File (a path in the launcher's
-// data folder), the file streams and IOException, with Java.Net.URLEncoder. Streams go through Java, so they need an
-// Android device.
+// data folder), the file streams (over the launcher's files: a descriptor is the file the print service hands out)
+// and IOException, with Java.Net.URLEncoder.
 using System;
 using System.IO;
 using System.Linq;
@@ -18,6 +18,13 @@ namespace Java.IO
 			: base (javaReference, transfer)
 		{
 		}
+
+		internal FileDescriptor (string path)
+		{
+			Path = path;
+		}
+
+		internal string Path { get; }
 	}
 
 	public class File : Java.Lang.Object
@@ -72,35 +79,34 @@ namespace Java.IO
 
 	public abstract class InputStream : Java.Lang.Object
 	{
+		internal Stream Stream;
+
+		/// <summary>
+		/// The bytes read into buffer, or -1 at the end of the stream.
+		/// </summary>
 		public int Read (byte[] buffer)
 		{
-			throw AndroidDevice.Required ("java.io.InputStream.read");
+			int count = Stream.Read (buffer, 0, buffer.Length);
+			return count == 0 && buffer.Length > 0 ? -1 : count;
 		}
 
-		public void Close ()
-		{
-			throw AndroidDevice.Required ("java.io.InputStream.close");
-		}
+		public void Close () => Stream.Dispose ();
 	}
 
 	public abstract class OutputStream : Java.Lang.Object
 	{
-		public void Write (byte[] buffer, int offset, int count)
-		{
-			throw AndroidDevice.Required ("java.io.OutputStream.write");
-		}
+		internal Stream Stream;
 
-		public void Close ()
-		{
-			throw AndroidDevice.Required ("java.io.OutputStream.close");
-		}
+		public void Write (byte[] buffer, int offset, int count) => Stream.Write (buffer, offset, count);
+
+		public void Close () => Stream.Dispose ();
 	}
 
 	public class FileInputStream : InputStream
 	{
 		public FileInputStream (string name)
 		{
-			throw AndroidDevice.Required ("new java.io.FileInputStream");
+			Stream = System.IO.File.OpenRead (name);
 		}
 	}
 
@@ -108,7 +114,7 @@ namespace Java.IO
 	{
 		public FileOutputStream (FileDescriptor fd)
 		{
-			throw AndroidDevice.Required ("new java.io.FileOutputStream");
+			Stream = System.IO.File.Create (fd.Path);
 		}
 	}
 

@@ -48,6 +48,8 @@ namespace AndroidHost
             // The app's own home: .NET's personal and application data folders are under it, as on the device.
             Environment.SetEnvironmentVariable("HOME", AndroidDevice.DataFolder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+            foreach (var folder in new[] { Environment.SpecialFolder.Personal, Environment.SpecialFolder.ApplicationData })
+                Directory.CreateDirectory(Environment.GetFolderPath(folder, Environment.SpecialFolderOption.DoNotVerify));
             AndroidDevice.Manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
             AndroidDevice.Receivers.Add(Tuple.Create<BroadcastReceiver, IntentFilter>(dataWedge, new IntentFilter(DataWedge.Action)));
             // What Xamarin.Forms logs (a binding whose property its source lacks, ...) shows under the screen.
@@ -404,9 +406,20 @@ namespace AndroidHost
                         var cell = cells[i];
                         int row = i;
                         Add($"row: {CellText(cell)}" + (cell.BindingContext != null && Equals(list.SelectedItem, cell.BindingContext) ? " (selected)" : ""),
-                            list, () => list.NotifyRowTapped(row, cell));
+                            list, list.IsGroupingEnabled ? (Action)null : () => list.NotifyRowTapped(row, cell));
                         if (cell is ViewCell viewCell)
                             Walk(viewCell.View, true);
+                        // A grouped list's cells are its groups' headers; each group's rows follow its header.
+                        var group = list.IsGroupingEnabled ? ((Xamarin.Forms.ITemplatedItemsList<Cell>)cells).GetGroup(i) : null;
+                        for (int j = 0; j < (group?.Count ?? 0); j++)
+                        {
+                            var groupCell = group[j];
+                            int inGroup = j;
+                            Add($"row: {CellText(groupCell)}" + (groupCell.BindingContext != null && Equals(list.SelectedItem, groupCell.BindingContext) ? " (selected)" : ""),
+                                list, () => list.NotifyRowTapped(row, inGroup, groupCell));
+                            if (groupCell is ViewCell groupViewCell)
+                                Walk(groupViewCell.View, true);
+                        }
                     }
                     return;
                 case ItemsView itemsView:
