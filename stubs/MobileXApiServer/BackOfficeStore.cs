@@ -52,6 +52,16 @@ namespace MobileXApiServer
         /// <summary>Machines' services done (ApplyRestock) and their alerts.</summary>
         public List<ServiceMachineAccountAssetHistory> ServiceHistory { get; set; } = new();
         public List<ServiceMachineAccountAssetAlert> ServiceAlerts { get; set; } = new();
+        public List<ProductGroupModel> ProductGroups { get; set; } = new();
+        public List<ProductPackageModel> ProductPackages { get; set; } = new();
+        /// <summary>The OCS orders the back office sends the route to deliver (no DeliveryDate: on every date),
+        /// and their lines.</summary>
+        public List<InvTransferModel> InvTransfers { get; set; } = new();
+        public List<InvTransferDetailModel> InvTransferDetails { get; set; } = new();
+        public List<MenuModel> Menus { get; set; } = new();
+        public List<MobileXApiModel.Model.MenuProductModel> MenuProducts { get; set; } = new();
+        /// <summary>The food orders: those sent from the route and those the back office holds.</summary>
+        public List<BackOfficeFoodOrder> FoodOrders { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

@@ -4,12 +4,13 @@
 //   company:   CompanyInfo (CompanyInfoModel), Warehouse (WarehouseModel), SessionSetting (SessionSettingModel),
 //              WebAppSettingModel (WebAppSettingModel)
 //   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
-//   warehouse: Route (RouteModel), Product (ProductModel)
+//   warehouse: Route (RouteModel), Product (ProductModel), ProductGroupModel, ProductPackageModel
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
-//              ServiceCall (ServiceCallModel)
+//              ServiceCall (ServiceCallModel), RestockPickModel (what to pick for each restock), InvTransferModel and
+//              InvTransferDetailModel (the OCS orders to deliver)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -45,6 +46,8 @@ namespace MobileXApiServer
         {
             (typeof(RouteModel), s.Routes.Where(r => r.WarehouseId == warehouseId).Select(Copy<RouteModel>).ToList()),
             (typeof(ProductModel), s.Products),
+            (typeof(ProductGroupModel), s.ProductGroups),
+            (typeof(ProductPackageModel), s.ProductPackages),
         };
 
         static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
@@ -53,6 +56,8 @@ namespace MobileXApiServer
             drivers.ForEach(d => d.ScheduleDate = scheduleDate);
             var accountIds = s.Accounts.Where(a => a.RouteId == routeId).Select(a => a.Id).ToHashSet();
             var assetIds = s.Machines.Where(m => m.RouteId == routeId).Select(m => m.AssetId).ToHashSet();
+            var orders = s.InvTransfers.Where(t => accountIds.Contains(t.AccountId ?? 0) && (t.DeliveryDate ?? scheduleDate).Date == scheduleDate.Date).Select(Copy<InvTransferModel>).ToList();
+            orders.ForEach(o => o.DeliveryDate = scheduleDate.Date);
             return new()
             {
                 (typeof(DriverModel), drivers),
@@ -65,6 +70,9 @@ namespace MobileXApiServer
                 (typeof(AccountContactModel), s.AccountContacts.Where(c => accountIds.Contains(c.AccountId)).ToList()),
                 (typeof(AccountDeliveryInstructionModel), s.DeliveryInstructions.Where(i => accountIds.Contains(i.AccountId)).ToList()),
                 (typeof(ServiceCallModel), s.ServiceCalls.Where(c => accountIds.Contains(c.AccountId ?? 0)).Select(Copy<ServiceCallModel>).ToList()),
+                (typeof(RestockPickModel), s.Restocks.Where(r => assetIds.Contains(r.AssetId) && s.IsOn(r, scheduleDate)).SelectMany(r => Picks(s, r, scheduleDate)).ToList()),
+                (typeof(InvTransferModel), orders),
+                (typeof(InvTransferDetailModel), s.InvTransferDetails.Where(d => orders.Any(o => o.Id == d.InvTransferId)).ToList()),
             };
         }
 
@@ -83,6 +91,17 @@ namespace MobileXApiServer
                 return row;
             }).ToList();
             return visits.Any() ? visits : new[] { machine };
+        }
+
+        /// <summary>
+        /// What to pick for a restock: per product, the units that its machine's lanes sold since the last
+        /// visit (as its forecast has them, and Service Machines shows them), which the visit fills again.
+        /// </summary>
+        static IEnumerable<RestockPickModel> Picks(BackOfficeStore s, RestockModel restock, DateTime scheduleDate)
+        {
+            var forecast = s.Forecasts.FirstOrDefault(f => f.AssetId == restock.AssetId) ?? new MachineForecast();
+            int days = forecast.DaysSinceVisit(scheduleDate);
+            return forecast.Lanes.GroupBy(l => l.ProductId).Select(g => new RestockPickModel { RestockId = restock.RestockId.Value, ProductId = g.Key, PickQty = g.Sum(l => l.SoldAfter(days)) });
         }
 
         /// <summary>

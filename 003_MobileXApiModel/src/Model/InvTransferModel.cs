@@ -49,6 +49,7 @@ namespace MobileXApiModel.Model
         /// This array is null unless something assigns it, so code must check it before
         /// enumerating.
         /// </summary>
+        [SQLite.Ignore]
         public InvTransferDetailModel[] Details { get ; set ; }
         public int? InvTransferCategoryId { get ; set ; }
         public bool IsPartialInventory { get ; set ; }

@@ -522,7 +522,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public string GetAccountName(int accountId)
         {
-            throw new NotImplementedException();
+            return GetAccountById(accountId)?.AccountName;
         }
 
         public CashBagModel GetCashBagById(int cashBagId)
@@ -627,7 +627,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<RestockModel> GetAssetInformationFromRestock()
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().ToList();
         }
 
         public ProductBarcodeModel GetProductBarcode(string barcode)
@@ -879,12 +879,12 @@ namespace Cytatra.VendSysMobileX.Services
 
         public IList<LocationModel> GetLocation(int accountId)
         {
-            throw new NotImplementedException();
+            return GetLocations().Where(l => l.AccountId == accountId).ToList();
         }
 
         public IList<LocationModel> GetLocations(int accountId)
         {
-            throw new NotImplementedException();
+            return GetLocation(accountId);
         }
 
         public IList<PromotionView> GetCurrentPromotion(int accountId)
@@ -1115,9 +1115,12 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The accounts that order food: those with a menu.
+        /// </summary>
         public List<AccountModel> GetFoodAccounts()
         {
-            throw new NotImplementedException();
+            return Db().Table<AccountModel>().Where(a => a.MenuId > 0).ToList();
         }
 
         public List<AccountProductModel> GetAccountPriceProductModel(int AccountId, int LocationId, bool AccountProductOnly = false, bool GroupProductOnly = false)
@@ -1344,7 +1347,9 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void SaveFoodOrderId(FoodOrderIdModel foodOrderIdModel)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<FoodOrderIdModel>();
+            db.InsertOrReplace(foodOrderIdModel);
         }
 
         public void SetInvTransferSyncingTimedOut(int invtransferId)
@@ -1402,9 +1407,63 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// What to pick for the restocks and the transactions: each product's quantity (the restocks'
+        /// picks and the transactions' lines together) in whole packages and singles, by product group
+        /// in pick order. The package is the warehouse's package of the product, else its largest.
+        /// </summary>
         public List<PickListItem> GetPickList(int warehouseId, IEnumerable<int> restockIds, IEnumerable<int> transactionIds)
         {
-            throw new NotImplementedException();
+            var restocks = new HashSet<int>(restockIds);
+            var transactions = new HashSet<int>(transactionIds);
+            var quantities = Rows<RestockPickModel>().Where(p => restocks.Contains(p.RestockId)).Select(p => (p.ProductId, Qty: p.PickQty))
+                .Concat(Rows<InvTransferDetailModel>().Where(d => transactions.Contains(d.InvTransferId)).Select(d => (d.ProductId, Qty: d.Qty ?? 0)));
+            var packages = LoadProductPackages();
+            var warehouseProducts = GetWarehouseProducts().Where(w => w.WarehouseId == warehouseId).ToList();
+            return quantities.GroupBy(q => q.ProductId).Select(g => (Product: GetProductWithGroupInfo(g.Key), Qty: g.Sum(q => q.Qty)))
+                .Where(p => p.Qty > 0)
+                .OrderBy(p => p.Product?.PickOrder ?? int.MaxValue).ThenBy(p => p.Product?.ProductGroupDescription).ThenBy(p => p.Product?.Description)
+                .Select(p =>
+                {
+                    int? packageId = warehouseProducts.FirstOrDefault(w => w.ProductId == p.Product.Id)?.WarehouseProductPackageId;
+                    var package = packages.FirstOrDefault(k => k.Id == packageId) ?? packages.Where(k => k.ProductId == p.Product.Id).OrderByDescending(k => k.Units).FirstOrDefault();
+                    int units = package?.Units ?? 0;
+                    return new PickListItem
+                    {
+                        ProductId = p.Product.Id,
+                        Product = p.Product.Description,
+                        ProductGroup = p.Product.ProductGroupDescription,
+                        Package = package?.Description,
+                        Cases = units > 0 ? p.Qty / units : 0,
+                        Singles = units > 0 ? p.Qty % units : p.Qty
+                    };
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The product with its product group's description, pick order and category.
+        /// </summary>
+        public PickListSummaryView GetProductWithGroupInfo(int productId)
+        {
+            var product = Rows<ProductModel>().FirstOrDefault(p => p.Id == productId) ?? new ProductModel { Id = productId };
+            var group = GetProductGroups().FirstOrDefault(g => g.Id == product.ProductGroupId);
+            return new PickListSummaryView
+            {
+                Id = product.Id,
+                Description = product.Description,
+                ProductGroupId = product.ProductGroupId,
+                ProductGroupDescription = group?.Description,
+                PickOrder = group?.PickOrder,
+                ProductCategoryId = group?.ProductCategoryId ?? 0
+            };
+        }
+
+        /// <summary>
+        /// The sales orders still open: the OCS orders waiting to be delivered.
+        /// </summary>
+        public List<InvTransferModel> GetPendingTransactions()
+        {
+            return GetInvTransfers().Where(t => t.TransferTypeId == (int)TransferType.SalesOrder && t.TransferStatusId == (int)TransferStatus.Open).ToList();
         }
 
         public List<ServiceCallView> GetServiceCallsByAccountId(int accountId)
@@ -1868,11 +1927,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public PickListSummaryView GetProductWithGroupInfo(int productId)
-        {
-            throw new NotSupportedException();
-        }
-
         public PrintSettings GetPrintSettings()
         {
             throw new NotSupportedException();
@@ -1979,11 +2033,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public int GetInvTransferInventoryTypeId(int? sourceRouteId, int? destinationRouteId, int? sourceWarehouseId, int? destinationWarehouseId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<InvTransferModel> GetPendingTransactions()
         {
             throw new NotSupportedException();
         }

@@ -37,7 +37,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 driver = dal.GetDriver();
                 Machines = dal.GetAssetInformationFromRestock().Where(r => r.RestockId.HasValue)
                     .Select(r => new Choice { Id = r.RestockId.Value, FullTitle = $"{r.AssetNumber} - {r.Location}", Group = dal.GetAccountName(r.AccountId) }).ToList();
-                Transactions = dal.GetOCSTransactions()
+                Transactions = dal.GetPendingTransactions()
                     .Select(t => new Choice { Id = t.Id, FullTitle = $"{t.InvoiceNumber} {t.DeliveryDate:d}", Group = t.AccountId.HasValue ? dal.GetAccountName(t.AccountId.Value) : string.Empty }).ToList();
                 LoadItems();
             }
