@@ -14,10 +14,13 @@ namespace MobileXApiServer
         /// <summary>Days before its delivery that an order can be placed from.</summary>
         const int FoodOrderDays = 7;
 
-        /// <summary>The food orders of the credential's route that are delivered from the date on.</summary>
+        /// <summary>
+        /// The food orders that are delivered from the date on: the credential's route's, or every route's
+        /// for a VendSys user (whose credential names no route).
+        /// </summary>
         public RouteFoodOrderResponse GetRouteFoodOrders(Credential credential, DateTime FromDate)
         {
-            var accounts = store.Accounts.Where(a => a.RouteId == credential?.RouteID).ToDictionary(a => a.Id);
+            var accounts = store.Accounts.Where(a => (credential?.RouteID ?? 0) == 0 || a.RouteId == credential.RouteID).ToDictionary(a => a.Id);
             return new RouteFoodOrderResponse
             {
                 RouteFoodOrders = FoodOrders().Where(o => accounts.ContainsKey(o.AccountId) && o.DeliveryDate >= FromDate.Date).OrderBy(o => o.DeliveryDate).Select(o => new RouteFoodOrder

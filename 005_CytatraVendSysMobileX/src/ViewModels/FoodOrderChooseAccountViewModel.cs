@@ -60,6 +60,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public string ShowAllAccountsLabel => Strings.UnscheduledMachine_ShowAllAccounts;
 
         /// <summary>
+        /// Gets the placeholder of the account search.
+        /// </summary>
+        public string SearchAccountsLabel => "Search accounts";
+
+        /// <summary>
         /// Gets or sets a value indicating whether to Show All Accounts
         /// </summary>
         public bool ShowAllAccounts

@@ -909,7 +909,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         /// <summary>
         /// Route data includes food orders. When neither is loaded, a route download is tried, and
-        /// the food-orders flag as it stands afterwards is the result.
+        /// whether the route data is in afterwards is the result.
         /// </summary>
         async Task<bool> LoadFoodOrdersData()
         {
@@ -920,7 +920,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (!await LoadServiceAccountsData())
                 return false;
 
-            return Session.DatabaseFileIncludesFoodOrdersData;
+            return Session.DatabaseFileIncludesRouteAccountsData;
         }
 
         /// <summary>
