@@ -13,7 +13,9 @@
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
 //              ServiceCall (ServiceCallModel), RestockDetailModel (RestockDetailModel), CashBagModel (CashBagModel),
 //              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
-//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel
+//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel,
+//              RestockPickModel (what to pick for each restock), InvTransferModel and
+//              InvTransferDetailModel (the OCS orders to deliver)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -67,6 +69,8 @@ namespace MobileXApiServer
             drivers.ForEach(d => d.ScheduleDate = scheduleDate);
             var accountIds = s.Accounts.Where(a => a.RouteId == routeId).Select(a => a.Id).ToHashSet();
             var assetIds = s.Machines.Where(m => m.RouteId == routeId).Select(m => m.AssetId).ToHashSet();
+            var orders = s.InvTransfers.Where(t => accountIds.Contains(t.AccountId ?? 0) && (t.DeliveryDate ?? scheduleDate).Date == scheduleDate.Date).Select(Copy<InvTransferModel>).ToList();
+            orders.ForEach(o => o.DeliveryDate = scheduleDate.Date);
             return new()
             {
                 (typeof(DriverModel), drivers),
@@ -87,6 +91,9 @@ namespace MobileXApiServer
                 (typeof(GlTaxRates), s.GlTaxRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
                 (typeof(InvoiceHistoryModel), s.InvoiceHistory.Where(i => accountIds.Contains(i.AccountId)).ToList()),
                 (typeof(InvoiceHistoryDetailModel), s.InvoiceHistoryDetails.Where(d => s.InvoiceHistory.Any(i => i.Id == d.InvTransferId && accountIds.Contains(i.AccountId))).ToList()),
+                (typeof(RestockPickModel), s.Restocks.Where(r => assetIds.Contains(r.AssetId) && s.IsOn(r, scheduleDate)).SelectMany(r => Picks(s, r, scheduleDate)).ToList()),
+                (typeof(InvTransferModel), orders),
+                (typeof(InvTransferDetailModel), s.InvTransferDetails.Where(d => orders.Any(o => o.Id == d.InvTransferId)).ToList()),
             };
         }
 
@@ -115,6 +122,17 @@ namespace MobileXApiServer
             var detail = Copy<RestockDetailModel>(lane);
             detail.Product = s.Products.FirstOrDefault(p => p.Id == lane.ProductId)?.Description;
             return detail;
+        }
+
+        /// <summary>
+        /// What to pick for a restock: per product, the units that its machine's lanes sold since the last
+        /// visit (as its forecast has them, and Service Machines shows them), which the visit fills again.
+        /// </summary>
+        static IEnumerable<RestockPickModel> Picks(BackOfficeStore s, RestockModel restock, DateTime scheduleDate)
+        {
+            var forecast = s.Forecasts.FirstOrDefault(f => f.AssetId == restock.AssetId) ?? new MachineForecast();
+            int days = forecast.DaysSinceVisit(scheduleDate);
+            return forecast.Lanes.GroupBy(l => l.ProductId).Select(g => new RestockPickModel { RestockId = restock.RestockId.Value, ProductId = g.Key, PickQty = g.Sum(l => l.SoldAfter(days)) });
         }
 
         /// <summary>
