@@ -20,10 +20,13 @@ namespace VendSysMobileX.Tests
     {
         public readonly Host Host = new Host();
         public readonly string DataFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        readonly WebApplication server = MobileXApiHost.Create(new[] { "--urls", "http://127.0.0.1:0" });
+        /// <summary>The server's data, which uploads change.</summary>
+        public readonly BackOfficeStore Store = BackOfficeStore.LoadSeed();
+        readonly WebApplication server;
 
         public RunningApp()
         {
+            server = MobileXApiHost.Create(new[] { "--urls", "http://127.0.0.1:0" }, Store);
             server.StartAsync().Wait();
             Host.Start(DataFolder);
             ((WebClient)App.Locator.WebClient).Url = server.Urls.First() + MobileXApiHost.Path;

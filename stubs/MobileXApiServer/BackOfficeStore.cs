@@ -74,13 +74,19 @@ namespace MobileXApiServer
         public List<InvoiceHistoryModel> InvoiceHistory { get; set; } = new();
         public List<InvoiceHistoryDetailModel> InvoiceHistoryDetails { get; set; } = new();
         /// <summary>The OCS orders the back office sends the route to deliver (no DeliveryDate: on every date),
-        /// and their lines.</summary>
+        /// the transfers and counts it holds (one the app sends joins them), and their lines.</summary>
         public List<InvTransferModel> InvTransfers { get; set; } = new();
         public List<InvTransferDetailModel> InvTransferDetails { get; set; } = new();
         public List<MenuModel> Menus { get; set; } = new();
         public List<MobileXApiModel.Model.MenuProductModel> MenuProducts { get; set; } = new();
         /// <summary>The food orders: those sent from the route and those the back office holds.</summary>
         public List<BackOfficeFoodOrder> FoodOrders { get; set; } = new();
+
+        /// <summary>What the warehouses and routes held before the transfers and counts in InvTransfers.</summary>
+        public List<StockLevel> Stock { get; set; } = new();
+        public List<SupplierModel> Suppliers { get; set; } = new();
+        /// <summary>The latest count of each micromarket's products.</summary>
+        public List<MarketProductCountModel> MarketProductCounts { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

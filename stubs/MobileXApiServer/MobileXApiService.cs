@@ -158,10 +158,15 @@ namespace MobileXApiServer
         public InvTransferResponse SaveInvTransfer(Credential credential, SyncInvTransferModel invTransfer)
         {
             Keep(credential, invTransfer);
-            var map = NewInvoice(invTransfer.Id);
-            invTransfer.Id = map.NewId;
-            invTransfer.InvoiceNumber = string.IsNullOrEmpty(invTransfer.InvoiceNumber) ? map.NewInvoiceNumber : invTransfer.InvoiceNumber;
+            // A transfer the server keeps (not a sale) is saved again under its id; any other gets the server's.
+            if (SalesTypes.Contains(invTransfer.TransferTypeId) || !store.InvTransfers.Any(t => t.Id == invTransfer.Id))
+            {
+                var map = NewInvoice(invTransfer.Id);
+                invTransfer.Id = map.NewId;
+                invTransfer.InvoiceNumber = string.IsNullOrEmpty(invTransfer.InvoiceNumber) ? map.NewInvoiceNumber : invTransfer.InvoiceNumber;
+            }
             AddInvoiceHistory(invTransfer);
+            KeepInvTransfer(invTransfer);
             return new InvTransferResponse { InvTransferId = invTransfer.Id, UpdatedInvoiceNumber = invTransfer.InvoiceNumber };
         }
 
@@ -213,7 +218,6 @@ namespace MobileXApiServer
         public BaseResponse SendErrorEmail(Credential credential, SendEmailRequest request) => Keep(credential, request);
         public BaseResponse SaveRestockPhoto(Credential credential, ObservableCollection<SyncAssetPhotoModel> assetPhotos) => Keep(credential, assetPhotos);
         public BaseResponse SaveProductBarcode(Credential credential, ProductBarcodeModel pbm) => Keep(credential, pbm);
-        public BaseResponse SaveMarketProductCount(Credential credential, ObservableCollection<MarketProductCountModel> marketProductCounts) => Keep(credential, marketProductCounts);
         public BaseResponse SaveGpsData(Credential credential, string GPSDataXml) => Keep(credential, GPSDataXml);
         public BaseResponse SaveCrashLog(Credential credential, string crashLog) => Keep(credential, crashLog);
 

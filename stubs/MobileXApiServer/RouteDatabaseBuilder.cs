@@ -6,7 +6,7 @@
 //   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
 //   warehouse: Route (RouteModel), Product (ProductModel), ProductGroupModel, ProductPackageModel, ProductBarcodeModel,
 //              WarehouseProduct (WarehouseProductModel, the products at the warehouse), InvGLCode (InvGLCodeModel),
-//              TaxCodeModel, TaxRateModel, PromotionModel, PromotionProductModel, PromotionAccountModel
+//              TaxCodeModel, TaxRateModel, PromotionModel, PromotionProductModel, PromotionAccountModel, Supplier (SupplierModel)
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
@@ -15,7 +15,7 @@
 //              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
 //              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel,
 //              RestockPickModel (what to pick for each restock), InvTransferModel and
-//              InvTransferDetailModel (the OCS orders to deliver)
+//              InvTransferDetailModel (the OCS orders to deliver, the route's transfers and counts)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -61,6 +61,7 @@ namespace MobileXApiServer
             (typeof(PromotionModel), s.Promotions),
             (typeof(PromotionProductModel), s.PromotionProducts),
             (typeof(PromotionAccountModel), s.PromotionAccounts),
+            (typeof(SupplierModel), s.Suppliers),
         };
 
         static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
@@ -71,6 +72,7 @@ namespace MobileXApiServer
             var assetIds = s.Machines.Where(m => m.RouteId == routeId).Select(m => m.AssetId).ToHashSet();
             var orders = s.InvTransfers.Where(t => accountIds.Contains(t.AccountId ?? 0) && (t.DeliveryDate ?? scheduleDate).Date == scheduleDate.Date).Select(Copy<InvTransferModel>).ToList();
             orders.ForEach(o => o.DeliveryDate = scheduleDate.Date);
+            orders.AddRange(s.InvTransfers.Where(t => routeId != null && (t.Source_RouteId == routeId || t.Dest_RouteId == routeId)));
             return new()
             {
                 (typeof(DriverModel), drivers),

@@ -1,3 +1,4 @@
+using Cytatra.VendSysMobileX.Interfaces;
 using Cytatra.VendSysMobileX.ViewModels;
 using VendSysMobile.DomainModel;
 using Xamarin.Forms;
@@ -15,6 +16,38 @@ namespace Cytatra.VendSysMobileX.Forms
         public InvTransferAddProductsPage()
         {
             InitializeComponent();
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            if (Depends.BarcodeScanner is IBarcodeScanner scanner)
+            {
+                scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+                scanner.BarcodeScanned += Scanner_BarcodeScanned;
+                scanner.Open();
+            }
+        }
+
+        protected override void OnDisappearing()
+        {
+            if (Depends.BarcodeScanner is IBarcodeScanner scanner)
+            {
+                scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+                scanner.Close();
+            }
+            base.OnDisappearing();
+        }
+
+        /// <summary>
+        /// A scanned product is added as a tapped one is.
+        /// </summary>
+        async void Scanner_BarcodeScanned(object sender, BarcodeScanEventArgs e)
+        {
+            if (e.EventHandled || !(BindingContext is InvTransferViewModel vm))
+                return;
+            e.EventHandled = true;
+            await vm.AddScannedProduct(e.Barcode);
         }
 
         async void OnProductTapped(object sender, ItemTappedEventArgs e)

@@ -1,9 +1,21 @@
+using MobileXApiModel.Web.MobileXAPIService;
+using Cytatra.SyncErrorLogClient;
+using Cytatra.VendsysMobileX.Model.Database;
+using Cytatra.VendsysMobileX.Services.Classes;
 using Cytatra.VendSysMobileX.Classes;
+using Cytatra.VendSysMobileX.Popups.PopupViews;
 using Cytatra.VendSysMobileX.ViewModels;
 using System.Collections.Generic;
+using Syncfusion.SfDataGrid.XForms;
+using Syncfusion.XForms.BadgeView;
+using Syncfusion.XForms.Buttons;
+using Cytatra.VendSysMobileX.Controls.PopupTabViews;
 
 using System.Net.Http.Headers;
+using Cytatra.VendSysMobileX.Controls.Cards;
 
+using Cytatra.VendSysMobileX.DependencyInjection;
+using Cytatra.VendSysMobileX.Services.Classes;
 using Cytatra.VendSysMobileX.Services.Interfaces;
 using Xamarin.Forms;
 
@@ -28,32 +40,8 @@ namespace Cytatra.VendSysMobileX.Forms
       
         public string CurrentSelectedTerminalCode;
 
-        /// <summary>
-        /// A hamburger menu entry is the text of one of the page's buttons and does what it does.
-        /// </summary>
-        void HamburgerMenuTapGestureRecognizer_Tapped(object sender, System.EventArgs e)
-        {
-            switch ((sender as BindableObject)?.BindingContext as string)
-            {
-                case "Add":
-                    OnAddProductButtonClicked(sender, e);
-                    break;
-                case "Print":
-                    Handle_PrintButtonClicked(sender, e);
-                    break;
-                case "Transfer":
-                    OnTransferButtonClicked(sender, e);
-                    break;
-                case "Cancel":
-                    OnCancelButtonClicked(sender, e);
-                    break;
-            }
-        }
-
         private sealed partial class MenuItemTemplateLoader
         {
-            internal InvTransferPage root;
-
             internal object LoadDataTemplate()
             {
                 var layout = new Xamarin.Forms.Grid

@@ -97,10 +97,10 @@ namespace Cytatra.VendSysMobileX.Forms
         {
             try
             {
-                // The ImageButton's BindingContext is the row's InvTransferDetailItem, which is how
+                // The delete icon's BindingContext is the row's InvTransferDetailItem, which is how
                 // the tapped line is identified. Nothing is removed unless the view model
                 // currently allows editing.
-                if ((sender as ImageButton).BindingContext is InvTransferDetailItem itd && this.vm.AllowEdit)
+                if ((sender as BindableObject)?.BindingContext is InvTransferDetailItem itd && this.vm.AllowEdit)
                 {
                     this.vm.LstInvTransferDetails.Remove(itd);
 

@@ -42,7 +42,10 @@ namespace Cytatra.VendSysMobileX.Helpers
         public static bool DatabaseFileIncludesBuildPlanogramData { get; set; }
         public static bool DatabaseFileIncludesProductsData { get; set; }
         public static bool DataTableRecordsDeletePending { get; set; }
-        public static bool ValidVendSysDatabase { get; set; } = true;
+        /// <summary>
+        /// The database is a VendSys login's, not a driver's route database.
+        /// </summary>
+        public static bool ValidVendSysDatabase => IsVendsysLogin;
         public static bool VendSysdataBaseIsInTransaction { get; set; }
         public static string ArchiveFileName { get; set; }
         public static IDataAccess ArchiveDAL { get; set; }
@@ -106,7 +109,6 @@ namespace Cytatra.VendSysMobileX.Helpers
             DatabaseFileIncludesBuildPlanogramData = false;
             DatabaseFileIncludesProductsData = false;
             DataTableRecordsDeletePending = false;
-            ValidVendSysDatabase = true;
             DebugInfoRecordsCount = 0;
         }
 

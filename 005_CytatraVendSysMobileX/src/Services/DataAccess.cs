@@ -1219,9 +1219,21 @@ namespace Cytatra.VendSysMobileX.Services
             db.Execute($"delete from \"{db.GetMapping<ExistingGLInformationModel>().TableName}\" where InvTransferId = ? and InvGLCodeTypeId = ?", invTransferId, (int)InvGLCodeType.DeliveryCharge);
         }
 
+        /// <summary>
+        /// The types of the inventory transfers and counts (no sales or purchases).
+        /// </summary>
+        private static readonly int[] inventoryTransferTypes =
+        {
+            (int)TransferType.RouteRequisition, (int)TransferType.RouteReturn, (int)TransferType.RouteWaste, (int)TransferType.RouteTransfer,
+            (int)TransferType.InterWarehouseTransfer, (int)TransferType.RouteStockCount, (int)TransferType.WarehouseStockCount, (int)TransferType.InventoryAdjustment
+        };
+
+        /// <summary>
+        /// The inventory transfers and counts made on the device that the server doesn't have yet.
+        /// </summary>
         public IList<InvTransferModel> GetRouteInvTransfers()
         {
-            throw new NotImplementedException();
+            return Rows<InvTransferModel>().Where(t => t.IsNew && inventoryTransferTypes.Contains(t.TransferTypeId)).ToList();
         }
 
         public string GetProductNumber(int productId)
@@ -1231,7 +1243,18 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void DeleteInvTransfer(int id)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.RunInTransaction(() =>
+            {
+                foreach (var table in new[] { db.GetMapping<InvTransferDetailModel>().TableName, db.GetMapping<ExistingGLInformationModel>().TableName })
+                {
+                    if (TableExists(db, table))
+                    {
+                        db.Execute($"delete from \"{table}\" where InvTransferId = ?", id);
+                    }
+                }
+                db.Execute($"delete from \"{db.GetMapping<InvTransferModel>().TableName}\" where Id = ?", id);
+            });
         }
 
         public string GenerateInvoiceNumber()
@@ -1459,7 +1482,10 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void ClearSyncError(SyncType syncType)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var type = syncType.ToString();
+            db.CreateTable<SyncError>();
+            db.Table<SyncError>().Delete(e => e.SyncType == type);
         }
 
         public List<SyncError> SyncErrorsByRestock(int restockId)
@@ -1467,9 +1493,12 @@ namespace Cytatra.VendSysMobileX.Services
             return Rows<SyncError>().Where(e => e.SyncType == SyncType.Restock.ToString() && e.SyncId == restockId).ToList();
         }
 
+        /// <summary>
+        /// The inventory transfers and counts that the server has: its own and those sent from here.
+        /// </summary>
         public IList<InvTransferModel> GetSyncedInvTranfers()
         {
-            throw new NotImplementedException();
+            return Rows<InvTransferModel>().Where(t => !t.IsNew && inventoryTransferTypes.Contains(t.TransferTypeId)).ToList();
         }
 
         public IList<InvGLCodeModel> GetGLCodes()
@@ -1494,9 +1523,18 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The micromarket counts not sent yet.
+        /// </summary>
         public List<MarketProductCountModel> GetMarketProductCounts()
         {
-            throw new NotImplementedException();
+            return Rows<MicromarketInventoryCountModel>().Where(c => !c.DidSync).Select(c => new MarketProductCountModel
+            {
+                AssetId = c.AssetId,
+                ProductId = c.ProductId,
+                CountDateTime = c.CountDateTime,
+                Quantity = c.Quantity
+            }).ToList();
         }
 
         public int ProductCategoryId(int productId)
@@ -1892,7 +1930,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void SetInvTransferSyncingTimedOut(int invtransferId)
         {
-            throw new NotImplementedException();
+            SetColumn<InvTransferModel>(Db(), "SyncingTimedOut", true, "Id", invtransferId);
         }
 
         public void UpdateRestockId(int oldId, int newId)
@@ -2168,19 +2206,28 @@ namespace Cytatra.VendSysMobileX.Services
             db.Execute($"update \"{db.GetMapping<AccountModel>().TableName}\" set HasScheduledInvTransfer = 1 where Id = ?", accountId);
         }
 
+        /// <summary>
+        /// The route's machines whose model is a micromarket, once each (by its visit of the day if it has one).
+        /// </summary>
         public List<RestockModel> GetAllMicromarkets()
         {
-            throw new NotImplementedException();
+            var marketModels = new HashSet<int>(Rows<ModelModel>().Where(m => m.IsMicromarket).Select(m => m.Id));
+            return Rows<RestockModel>().Where(r => marketModels.Contains(r.ModelId))
+                .GroupBy(r => r.AssetId).Select(g => g.OrderByDescending(r => r.RestockId.HasValue).First())
+                .OrderBy(r => r.Description).ToList();
         }
 
         public void SaveMicromarketCount(List<MicromarketInventoryCountModel> counts)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<MicromarketInventoryCountModel>();
+            db.InsertAll(counts);
         }
 
         public void MicromarketCountDidSync(int assetId, int productId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.Execute($"update \"{db.GetMapping<MicromarketInventoryCountModel>().TableName}\" set DidSync = 1 where AssetId = ? and ProductId = ?", assetId, productId);
         }
 
         /// <summary>

@@ -159,6 +159,22 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
+        /// Adds the product (in the package) that the barcode is for.
+        /// </summary>
+        public async Task AddScannedProduct(string barcode)
+        {
+            Utility.SaveMethodName($"InvTransferViewModel: Function: {Utility.GetMethodName()}");
+            var productBarcode = dal.GetProductBarcode(barcode);
+            var product = productBarcode == null ? null : Products.FirstOrDefault(p => p.Id == productBarcode.ProductId && p.ProductPackageId == (productBarcode.ProductPackageId ?? 0));
+            if (product == null)
+            {
+                await ShowOkMessageAsync(Strings.Error, Strings.ProductNotFound);
+                return;
+            }
+            await AddProduct(product);
+        }
+
+        /// <summary>
         /// Writes the header and its lines to the database, in progress until transferred.
         /// </summary>
         public async Task Save()

@@ -7,6 +7,7 @@ using MobileXApiModel.Model;
 
 using Cytatra.VendSysMobileX.Forms;
 using Cytatra.VendSysMobileX.Helpers;
+using Cytatra.VendSysMobileX.Models;
 using Cytatra.VendSysMobileX.Services;
 using VendSysMobile.DomainModel;
 
@@ -108,6 +109,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #endregion
 
 
+        /// <summary>
+        /// Set by a login menu whose route data comes on demand: a route transaction's menu item
+        /// is loaded through it before the transaction opens.
+        /// </summary>
+        public Func<SyncedMenuItemClickedEventArgs, Task<bool>> SyncedMenuItemLoaded { get; set; }
+
         public InventoryTransactionDisplay SelectedTransaction
         {
             get { return _SelectedTransaction; }
@@ -185,6 +192,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         async Task OnMicromarketStockCountClicked()
         {
             Utility.SaveMethodName("InventoryTransactionViewModel: Function: " + Utility.GetMethodName(nameof(OnMicromarketStockCountClicked)));
+            if (SyncedMenuItemLoaded != null && !await SyncedMenuItemLoaded(SyncedMenuItemClickedEventArgs.MicroMarketStockCount))
+                return;
             IsBusy = true;
             await Task.Delay(100);
 
@@ -206,6 +215,13 @@ namespace Cytatra.VendSysMobileX.ViewModels
             // Ignores taps while a transfer page is already being opened.
             if (InEditMode == false)
             {
+                var menuItem = transferType == TransferType.RouteRequisition ? SyncedMenuItemClickedEventArgs.Requisition
+                    : transferType == TransferType.RouteWaste ? SyncedMenuItemClickedEventArgs.Waste
+                    : transferType == TransferType.RouteReturn ? SyncedMenuItemClickedEventArgs.Return
+                    : transferType == TransferType.RouteStockCount ? (isRecount ? SyncedMenuItemClickedEventArgs.StockRecount : SyncedMenuItemClickedEventArgs.StockCount)
+                    : transferType == TransferType.RouteTransfer ? SyncedMenuItemClickedEventArgs.InterRouteTransfer : null;
+                if (SyncedMenuItemLoaded != null && menuItem != null && !await SyncedMenuItemLoaded(menuItem))
+                    return;
                 InEditMode = true;
                 // The transfer page reads its type from Session, so it is set before the page is
                 // resolved and pushed.

@@ -64,6 +64,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         public ICommand EditTransactionsClicked => new Command(async () => await OnEditTransactionsClicked());
 
+        public ICommand PrintInventoryReportsClicked => new Command(async () => await PushPageAsync(App.Locator.PrintInventoryReportsPage));
+
         public bool RefreshingImages
         {
             get => _refreshingImages;
@@ -116,7 +118,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             });
         }
 
-        private async Task OnEditTransactionsClicked()
+        protected virtual async Task OnEditTransactionsClicked(bool routeTransactions = true)
         {
             Utility.SaveMethodName($"LoginMenuViewModel: Function: {Utility.GetMethodName()}");
 
@@ -126,6 +128,14 @@ namespace Cytatra.VendSysMobileX.ViewModels
             InventoryTransactionPage inventoryTransactionView = App.Locator.InventoryTransactionView;
             inventoryTransactionView.viewModel.ShowRouteTransactions = true;
             await PushPageAsync(inventoryTransactionView);
+        }
+
+        /// <summary>
+        /// Makes sure a route menu item's data is in the database (see OnSyncedMenuItemClicked).
+        /// </summary>
+        protected async Task<bool> SyncedMenuItemLoaded(SyncedMenuItemClickedEventArgs menuItem)
+        {
+            return OnSyncedMenuItemClicked == null || await OnSyncedMenuItemClicked(menuItem);
         }
 
         /// <summary>

@@ -174,13 +174,17 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 scanner.BarcodeScanned -= Scanner_BarcodeScanned;
                 scanner.BarcodeScanned += Scanner_BarcodeScanned;
+                scanner.Open();
             }
         }
 
         public void OnDisappearing()
         {
             if (scanner != null)
+            {
                 scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+                scanner.Close();
+            }
         }
 
         private void LoadAccounts()

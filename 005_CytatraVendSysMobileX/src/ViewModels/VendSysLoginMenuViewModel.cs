@@ -433,7 +433,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             });
         }
 
-        async Task OnEditTransactionsClicked(bool routeTransactions = true)
+        protected override async Task OnEditTransactionsClicked(bool routeTransactions = true)
         {
             Utility.SaveMethodName(string.Format("DriverMenuViewModel: Function: {0}",
                 Utility.GetMethodName("OnEditTransactionsClicked")));
@@ -455,6 +455,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 InventoryTransactionPage inventoryTransactionView = App.Locator.InventoryTransactionView;
                 inventoryTransactionView.viewModel.ShowRouteTransactions = routeTransactions;
+                // A route transaction needs the route's data, which its menu item downloads first.
+                inventoryTransactionView.viewModel.SyncedMenuItemLoaded = routeTransactions ? SyncedMenuItemLoaded : (Func<SyncedMenuItemClickedEventArgs, Task<bool>>)null;
 
                 await Nav.PushAsync(inventoryTransactionView, true);
 
@@ -716,6 +718,15 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 case SyncedMenuItem.LearnBarcodes:
                     loaded = await LoadProductsData();
                     break;
+                case SyncedMenuItem.Requisition:
+                case SyncedMenuItem.Waste:
+                case SyncedMenuItem.Return:
+                case SyncedMenuItem.StockCount:
+                case SyncedMenuItem.StockRecount:
+                case SyncedMenuItem.MicroMarketStockCount:
+                case SyncedMenuItem.InterRouteTransfer:
+                    loaded = await LoadRouteInventoryTransactionsData();
+                    break;
                 default:
                     break;
             }
@@ -924,8 +935,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
-        /// Same rule as food orders: the route download covers these transactions, and their own
-        /// flag is the result.
+        /// Same rule as food orders: the route download covers these transactions, and whether the
+        /// route data is in afterwards is the result.
         /// </summary>
         async Task<bool> LoadRouteInventoryTransactionsData()
         {
@@ -936,7 +947,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (!await LoadServiceAccountsData())
                 return false;
 
-            return Session.DatabaseFileIncludesRouteInventoryTransactionsData;
+            return Session.DatabaseFileIncludesRouteAccountsData;
         }
 
         /// <summary>
