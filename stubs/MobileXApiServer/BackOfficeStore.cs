@@ -18,8 +18,8 @@ namespace MobileXApiServer
         public List<SessionSettingModel> SessionSettings { get; set; } = new();
         public List<WebAppSettingModel> WebAppSettings { get; set; } = new();
         public List<WarehouseModel> Warehouses { get; set; } = new();
-        /// <summary>A route and its driver; DriverPIN is the PIN a driver login must give.</summary>
-        public List<RouteDriver> Routes { get; set; } = new();
+        /// <summary>A route and its driver (with what the driver may change); DriverPIN is the PIN a driver login must give.</summary>
+        public List<DriverModel> Routes { get; set; } = new();
         /// <summary>VendSys users; Password is the one a VendSys login must give.</summary>
         public List<UserSessionModel> Users { get; set; } = new();
         /// <summary>Permission ids by UserId.</summary>

@@ -75,7 +75,7 @@ namespace MobileXApiServer
 
         public RouteDriverResponse GetRouteDrivers(int warehouseId)
         {
-            return new RouteDriverResponse { RouteDrivers = store.Routes.Where(r => r.WarehouseId == warehouseId).ToArray() };
+            return new RouteDriverResponse { RouteDrivers = store.Routes.Where(r => r.WarehouseId == warehouseId).Select(RouteDatabaseBuilder.Copy<RouteDriver>).ToArray() };
         }
 
         public GetWarehousesResponse VendSysGetWarehouses(GetWarehousesRequest request)
@@ -187,12 +187,30 @@ namespace MobileXApiServer
             return Keep(credential, model);
         }
 
-        /// <summary>Sets the par and standard order quantity of the matching account prices.</summary>
+        /// <summary>
+        /// Sets the par and standard order quantity of the account's prices of the product (package) at the
+        /// location; a product the account has no price for there becomes its product, at the warehouse's price.
+        /// A line of an account, product or location that the back office doesn't know is refused, and
+        /// nothing of the call is kept.
+        /// </summary>
         public BaseResponse SaveStandingOrderPar(Credential credential, ObservableCollection<SyncAccountStandardOrderPar> asops)
         {
-            foreach (var par in asops ?? new ObservableCollection<SyncAccountStandardOrderPar>())
+            asops ??= new ObservableCollection<SyncAccountStandardOrderPar>();
+            var unknown = asops.FirstOrDefault(par => !store.Accounts.Any(a => a.Id == par.AccountId) || !store.Products.Any(p => p.Id == par.ProductId)
+                || par.LocationId != null && !store.Locations.Any(l => l.Id == par.LocationId && l.AccountId == par.AccountId));
+            if (unknown != null)
             {
-                foreach (var price in store.Prices.Where(p => p.AccountId == par.AccountId && p.ProductId == par.ProductId && p.LocationId == par.LocationId))
+                return new BaseResponse { Response = ResponseCode.Error, ErrorMessage = $"Account {unknown.AccountId} has no product {unknown.ProductId} at location {unknown.LocationId}." };
+            }
+            foreach (var par in asops)
+            {
+                var prices = store.Prices.Where(p => p.AccountId == par.AccountId && p.ProductId == par.ProductId && p.LocationId == par.LocationId && p.AccountProductPackageId == par.ProductPackageId).ToList();
+                if (prices.Count == 0)
+                {
+                    prices.Add(new AccountPriceFullModel { AccountId = par.AccountId, LocationId = par.LocationId, ProductId = par.ProductId, AccountProductPackageId = par.ProductPackageId, IsAccountProduct = true });
+                    store.Prices.AddRange(prices);
+                }
+                foreach (var price in prices)
                 {
                     price.Par = par.Par;
                     price.StandardOrderQty = par.StandardOrderQty;

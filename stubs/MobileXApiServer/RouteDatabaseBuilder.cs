@@ -13,7 +13,8 @@
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
 //              ServiceCall (ServiceCallModel), RestockDetailModel (RestockDetailModel), CashBagModel (CashBagModel),
 //              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
-//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel
+//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel,
+//              AccountStandardOrderParModel (the accounts' par and standing-order lines, from their prices)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -87,6 +88,7 @@ namespace MobileXApiServer
                 (typeof(GlTaxRates), s.GlTaxRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
                 (typeof(InvoiceHistoryModel), s.InvoiceHistory.Where(i => accountIds.Contains(i.AccountId)).ToList()),
                 (typeof(InvoiceHistoryDetailModel), s.InvoiceHistoryDetails.Where(d => s.InvoiceHistory.Any(i => i.Id == d.InvTransferId && accountIds.Contains(i.AccountId))).ToList()),
+                (typeof(AccountStandardOrderParModel), StandingOrderPars(s, accountIds)),
             };
         }
 
@@ -105,6 +107,37 @@ namespace MobileXApiServer
                 return row;
             }).ToList();
             return visits.Any() ? visits : new[] { machine };
+        }
+
+        /// <summary>
+        /// The accounts' par and standing-order lines: one for each product (package) at a location (0: the
+        /// account as a whole) whose price has a par or a standard order quantity, priced at its lowest tier.
+        /// </summary>
+        static List<AccountStandardOrderParModel> StandingOrderPars(BackOfficeStore s, HashSet<int> accountIds)
+        {
+            return s.Prices.Where(p => accountIds.Contains(p.AccountId) && (p.Par != null || p.StandardOrderQty != null))
+                .GroupBy(p => (p.AccountId, p.LocationId, p.ProductId, p.AccountProductPackageId))
+                .Select(g => g.OrderBy(p => p.MinimumOrderQty).First())
+                .Select(p =>
+                {
+                    var product = s.Products.FirstOrDefault(x => x.Id == p.ProductId);
+                    var package = s.ProductPackages.FirstOrDefault(k => k.Id == p.AccountProductPackageId);
+                    int units = p.AccountProductPackageUnits ?? package?.Units ?? 1;
+                    return new AccountStandardOrderParModel
+                    {
+                        AccountId = p.AccountId,
+                        LocationId = p.LocationId ?? 0,
+                        ProductId = p.ProductId,
+                        ProductPackageId = p.AccountProductPackageId ?? 0,
+                        Product = product?.Description,
+                        PackageDescription = package?.Description ?? "Each",
+                        Units = units,
+                        Price = p.AccountPackagePrice ?? (product?.DefaultPrice ?? 0) * units,
+                        Par = p.Par ?? 0,
+                        StandardOrderQty = p.StandardOrderQty ?? 0,
+                        IsDirty = false
+                    };
+                }).ToList();
         }
 
         /// <summary>

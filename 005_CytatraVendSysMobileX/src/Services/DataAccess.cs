@@ -1446,7 +1446,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<SyncError> SyncErrorsBySyncType(SyncType syncType)
         {
-            throw new NotImplementedException();
+            return Rows<SyncError>().Where(e => e.SyncType == syncType.ToString()).ToList();
         }
 
         public void ClearSyncError(SyncType syncType, int SyncId)
@@ -1459,7 +1459,10 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void ClearSyncError(SyncType syncType)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var type = syncType.ToString();
+            db.CreateTable<SyncError>();
+            db.Table<SyncError>().Delete(e => e.SyncType == type);
         }
 
         public List<SyncError> SyncErrorsByRestock(int restockId)
@@ -1505,19 +1508,37 @@ namespace Cytatra.VendSysMobileX.Services
             return product == null ? 0 : GetProductGroupById(product.ProductGroupId)?.ProductCategoryId ?? 0;
         }
 
+        /// <summary>
+        /// The account's par and standing-order lines, at all its locations.
+        /// </summary>
         public List<AccountStandardOrderParModel> GetAccountStandardOrderParModels(int accountId)
         {
-            throw new NotImplementedException();
+            return Rows<AccountStandardOrderParModel>().Where(p => p.AccountId == accountId).ToList();
         }
 
+        /// <summary>
+        /// The lines changed on the device that the server doesn't have yet.
+        /// </summary>
         public List<AccountStandardOrderParModel> GetAccountStandardOrderParModelsForSync()
         {
-            throw new NotImplementedException();
+            return Rows<AccountStandardOrderParModel>().Where(p => p.IsDirty).ToList();
         }
 
+        /// <summary>
+        /// Stores the line as it is, IsDirty included; a line added on the device gets its key.
+        /// </summary>
         public void SaveAccountStandardOrderParModel(AccountStandardOrderParModel accountStandardOrderPar)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<AccountStandardOrderParModel>();
+            if (accountStandardOrderPar.PKey == 0)
+            {
+                db.Insert(accountStandardOrderPar);
+            }
+            else
+            {
+                db.Update(accountStandardOrderPar);
+            }
         }
 
         public List<AccountModel> GetFoodAccounts()

@@ -497,6 +497,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         
         public void OnPageAppearing() {
             AttachBarcodeEventHandlers();
+            App.Sleep += OnSleep;
             if (Device.RuntimePlatform == Device.Android)
             {
                 ShowScanner = false;
@@ -513,7 +514,6 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public void OnPageDisappearing() {
           Utility.SaveMethodName($"EditParsAndStandingOrdersViewModel: Function: {Utility.GetMethodName()}");  
             // While a product search is in progress, the hardware scanner is left open.
-            // editInProgress is only ever set to false here.
             if (editInProgress == false && scanner != null)
             {
                 DetachBarcodeEventHandlers();
@@ -618,6 +618,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
           Utility.SaveMethodName($"EditParsAndStandingOrdersViewModel: Function: {Utility.GetMethodName()}");  
             try
             {
+                editInProgress = true;
                 // Packages are shown in the picker only while this screen's search is open; the
                 // flag is reset once a product comes back.
                 Session.SelectProductIncludePackages = true;
