@@ -92,8 +92,7 @@ namespace VendSysMobileX.Tests
             using (var db = new SQLiteConnection(Path.Combine(folder, "Database.sqlite")))
             {
                 db.Insert(new ProductPackageModel { Id = 4, ProductId = 5, Description = "Six pack", Units = 6 });
-                db.CreateTable<WarehouseProductModel>();
-                db.Insert(new WarehouseProductModel { WarehouseId = 1, ProductId = 5, WarehouseProductPackageId = 4 });
+                db.Execute($"update \"{db.GetMapping<WarehouseProductModel>().TableName}\" set WarehouseProductPackageId = ? where WarehouseId = ? and ProductId = ?", 4, 1, 5);
                 db.Execute("update InvTransferModel set TransferStatusId = ? where Id = ?", (int)TransferStatus.Confirmed, 81002);
             }
             Assert.Equal("Beverages: Bottled Water 4 Six pack 0; Coffee: Coffee Pods 24ct 0  4", Lines(dal.GetPickList(1, new int[0], new[] { 81001 })));
