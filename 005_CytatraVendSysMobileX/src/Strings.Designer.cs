@@ -1281,7 +1281,7 @@ namespace Cytatra.VendSysMobileX {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to A product has no quantity entered..
+        ///   Looks up a localized string similar to An enabled lane has no product..
         /// </summary>
         public static string UnEnteredProduct {
             get {

@@ -35,6 +35,7 @@ namespace AndroidHost
         private readonly DataWedge dataWedge = new DataWedge();
         private readonly ConditionalWeakTable<object, View> realizedItems = new ConditionalWeakTable<object, View>();
         private readonly ConditionalWeakTable<VisualElement, object> focusable = new ConditionalWeakTable<VisualElement, object>();
+        private WeakReference<VisualElement> focused;
         private readonly System.Collections.Concurrent.ConcurrentQueue<string> warnings = new System.Collections.Concurrent.ConcurrentQueue<string>();
         private List<Item> items = new List<Item>();
         private List<string> lines = new List<string>();
@@ -410,6 +411,7 @@ namespace AndroidHost
                         + (text.Length == 0 && !string.IsNullOrEmpty(placeholder) ? $" ({placeholder})" : "") + (enabled ? "" : " (disabled)"),
                         view, type: value =>
                         {
+                            Focus(input);
                             controller.SetValueFromRenderer(InputView.TextProperty, value);
                             (input as Entry)?.SendCompleted();
                         });
@@ -479,6 +481,21 @@ namespace AndroidHost
             }
             foreach (var child in controller.LogicalChildren.ToList())
                 Walk(child, folded);
+        }
+
+        /// <summary>
+        /// As on Android, the field typed into takes the focus from the one that had it.
+        /// </summary>
+        private void Focus(VisualElement element)
+        {
+            if (focused != null && focused.TryGetTarget(out var previous))
+            {
+                if (previous == element)
+                    return;
+                ((IElementController)previous).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            }
+            focused = new WeakReference<VisualElement>(element);
+            ((IElementController)element).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
         }
 
         private void Add(string text, VisualElement element = null, Action tap = null, Action<string> type = null, Action<string> pick = null)

@@ -59,6 +59,11 @@ namespace MobileXApiServer
         public List<BillChangerSchedule> BillChangerSchedules { get; set; } = new();
         /// <summary>The latest DEX audit that the telemetry of a remote-monitored machine sent, by AssetId.</summary>
         public Dictionary<int, string> DexReports { get; set; } = new();
+        /// <summary>The selections of each selection matrix (a model's SelectionMatrixId): lane index, code and DEX code.</summary>
+        public List<SelectionModel> Selections { get; set; } = new();
+        public List<ProductBarcodeModel> ProductBarcodes { get; set; } = new();
+        /// <summary>The comms (telemetry) device number on a machine, by AssetNumber.</summary>
+        public Dictionary<string, string> CommsDeviceNumbers { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

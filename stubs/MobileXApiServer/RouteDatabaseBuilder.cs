@@ -4,13 +4,14 @@
 //   company:   CompanyInfo (CompanyInfoModel), Warehouse (WarehouseModel), SessionSetting (SessionSettingModel),
 //              WebAppSettingModel (WebAppSettingModel)
 //   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
-//   warehouse: Route (RouteModel), Product (ProductModel)
+//   warehouse: Route (RouteModel), Product (ProductModel), ProductBarcodeModel (ProductBarcodeModel)
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
 //              ServiceCall (ServiceCallModel), RestockDetailModel (RestockDetailModel), CashBagModel (CashBagModel),
-//              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule)
+//              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
+//              SelectionModel (SelectionModel)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -46,6 +47,7 @@ namespace MobileXApiServer
         {
             (typeof(RouteModel), s.Routes.Where(r => r.WarehouseId == warehouseId).Select(Copy<RouteModel>).ToList()),
             (typeof(ProductModel), s.Products),
+            (typeof(ProductBarcodeModel), s.ProductBarcodes),
         };
 
         static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
@@ -70,6 +72,7 @@ namespace MobileXApiServer
                 (typeof(CashBagModel), s.CashBags.GetValueOrDefault(routeId ?? 0, new List<CashBagModel>())),
                 (typeof(BillChangerSetModel), s.BillChangerSets),
                 (typeof(BillChangerSchedule), s.BillChangerSchedules.Where(b => assetIds.Contains(b.AssetId)).ToList()),
+                (typeof(SelectionModel), s.Selections),
             };
         }
 

@@ -140,5 +140,17 @@ namespace Cytatra.VendSysMobileX.Forms
                     "PlanogramBuilderPage GridNumberEntry_BindingContextChanged error: " + exception.ToString());
             }
         }
+
+        /// <summary>
+        /// The lane whose Cap or Par entry has the focus is the selected one, which a scanned
+        /// product goes to.
+        /// </summary>
+        private void GridNumberEntry_Focused(object sender, FocusEventArgs e)
+        {
+            if ((sender as GridNumberEntry)?.BindingContext is PlanogramBuilderDetailModel detailModel && this.BindingContext is PlanogramBuilderViewModel viewModel)
+            {
+                viewModel.SelectedPlanogramBuilderDetailItem = detailModel;
+            }
+        }
     }
 }

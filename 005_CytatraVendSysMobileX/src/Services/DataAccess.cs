@@ -33,6 +33,8 @@ namespace Cytatra.VendSysMobileX.Services
 
         public static string ArchiveName { get; set; }
 
+        private static int lastMachineLaneId;
+
         /// <summary>
         /// Works on the app's current database and photo database, through connections that every
         /// DataAccess made this way shares.
@@ -837,7 +839,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public ProductModel GetProduct(int productId)
         {
-            throw new NotImplementedException();
+            return Db().Table<ProductModel>().Where(p => p.Id == productId).FirstOrDefault();
         }
 
         public List<int> GetProductFamilyIdsByProductId(int productId)
@@ -1025,39 +1027,107 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The asset's lanes as the route database holds them.
+        /// </summary>
         public List<PlanogramBuilderDetailModel> LoadPlanogramBuilderDetail(int assetId)
         {
-            throw new NotImplementedException();
+            return Rows<PlanogramBuilderDetailModelServer>().Where(l => l.AssetId == assetId).Select(l => new PlanogramBuilderDetailModel
+            {
+                MachineLaneId = l.MachineLaneId,
+                AssetId = l.AssetId,
+                ProductId = l.ProductId,
+                LaneIndex = l.LaneIndex,
+                Price = l.Price,
+                Par = l.Par,
+                Maximum = l.Max,
+                Enabled = l.Enabled,
+                IsNewLane = l.IsNewLane,
+                IsDeletedLane = l.IsDeletedLane
+            }).ToList();
         }
 
         public List<SelectionModel> GetSeletionsBySelectionMatrixId(int selectionMatrixId)
         {
-            throw new NotImplementedException();
+            return Rows<SelectionModel>().Where(s => s.SelectionMatrixId == selectionMatrixId).OrderBy(s => s.LaneIndex).ToList();
         }
 
+        /// <summary>
+        /// Writes the lanes in place of the stored ones with their machine lane ids, and keeps each
+        /// as an edit to send, with the asset's model, until the route is synchronized.
+        /// </summary>
         public void UpdatePlanogramDetails(List<PlanogramBuilderDetailModel> details)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<PlanogramBuilderDetailModelServer>();
+            db.CreateTable<SyncPlanogramBuilderDetailModel>();
+            db.RunInTransaction(() =>
+            {
+                foreach (var detail in details)
+                {
+                    db.Table<PlanogramBuilderDetailModelServer>().Delete(l => l.MachineLaneId == detail.MachineLaneId);
+                    db.Table<SyncPlanogramBuilderDetailModel>().Delete(l => l.Id == detail.MachineLaneId);
+                    db.Insert(new PlanogramBuilderDetailModelServer
+                    {
+                        MachineLaneId = detail.MachineLaneId,
+                        AssetId = detail.AssetId,
+                        ProductId = detail.ProductId,
+                        LaneIndex = detail.LaneIndex,
+                        Price = detail.Price,
+                        Par = detail.Par,
+                        Max = detail.Maximum,
+                        Enabled = detail.Enabled,
+                        IsNewLane = detail.IsNewLane,
+                        IsDeletedLane = detail.IsDeletedLane
+                    });
+                    db.Insert(new SyncPlanogramBuilderDetailModel
+                    {
+                        Id = detail.MachineLaneId,
+                        ProductId = detail.ProductId,
+                        Price = detail.Price,
+                        Par = detail.Par,
+                        Max = detail.Maximum,
+                        Enabled = detail.Enabled,
+                        AssetId = detail.AssetId,
+                        LaneIndex = detail.LaneIndex,
+                        ModelId = db.Table<RestockModel>().Where(r => r.AssetId == detail.AssetId).FirstOrDefault()?.ModelId ?? 0
+                    });
+                }
+            });
         }
 
         public List<SyncPlanogramBuilderDetailModel> GetEditedPlanogramBuilderData()
         {
-            throw new NotImplementedException();
+            return Rows<SyncPlanogramBuilderDetailModel>();
         }
 
+        /// <summary>
+        /// Lanes made on the device get ids below zero, below every stored lane and every id handed
+        /// out before, as the builder asks for one per lane before it stores any.
+        /// </summary>
         public int GetNextAvailableMachineLaneId()
         {
-            throw new NotImplementedException();
+            lastMachineLaneId = Math.Min(lastMachineLaneId, Rows<PlanogramBuilderDetailModelServer>().Select(l => l.MachineLaneId).DefaultIfEmpty(0).Min()) - 1;
+            return lastMachineLaneId;
         }
 
         public void UpdateModelId(int assetId, int modelId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var model = GetModelById(modelId);
+            db.Execute($"update \"{db.GetMapping<RestockModel>().TableName}\" set ModelId = ?, Model = ? where AssetId = ?", modelId, model?.Description, assetId);
         }
 
+        /// <summary>
+        /// Removes the asset's lanes and the edits of them not yet sent.
+        /// </summary>
         public void DeletePlanogramBuilderDetailsByAssetId(int assetId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<PlanogramBuilderDetailModelServer>();
+            db.CreateTable<SyncPlanogramBuilderDetailModel>();
+            db.Table<PlanogramBuilderDetailModelServer>().Delete(l => l.AssetId == assetId);
+            db.Table<SyncPlanogramBuilderDetailModel>().Delete(l => l.AssetId == assetId);
         }
 
         public List<InvTransferModel> GetOCSTransactions()
@@ -1306,9 +1376,13 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The accounts that have a machine on the route.
+        /// </summary>
         public List<AccountModel> GetAccountsForPlanogramBuilder()
         {
-            throw new NotImplementedException();
+            var withMachines = new HashSet<int>(Rows<RestockModel>().Select(r => r.AccountId));
+            return Rows<AccountModel>().Where(a => withMachines.Contains(a.Id)).ToList();
         }
 
         /// <summary>

@@ -51,6 +51,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public ICommand BuildPlanogramClicked => new Command(async () =>
             await OpenSyncedPageAsync(SyncedMenuItemClickedEventArgs.BuildPlanogram, () => App.Locator.PlanogramBuilderAccountView));
 
+        public ICommand ProcessCommsDeviceNumberClicked => new Command(async () => await PushPageAsync(App.Locator.ProcessCommsDeviceNumberPage));
+
         public ICommand NewProductImagesClicked => new Command(async () =>
             await OpenSyncedPageAsync(SyncedMenuItemClickedEventArgs.NewProductIMages, () => new ProductImagePage()));
 
