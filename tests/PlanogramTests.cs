@@ -91,6 +91,22 @@ namespace VendSysMobileX.Tests
         }
 
         [Fact]
+        public void On_the_login_menus_Route_Build_Planogram_downloads_the_route_and_opens_the_builder()
+        {
+            app.Do($"tap {app.Line("[VendSys Login]")}");
+            app.Do($"type {app.Line("Entry")} manager");
+            app.Do($"type {app.Line("Entry") + 1} manager1");
+            app.Do($"tap {app.Line("[Login]")}");
+            app.Do($"tap {app.Line("[Route]")}");
+            app.Do($"tap {app.Line("Select Warehouse") + 1}");
+            app.Do($"tap {app.Line("[Main Warehouse]")}");
+            app.Do($"tap {app.Line("Select Route") + 1}");
+            app.Do($"tap {app.Line("[Dana Reyes - Route 101 Downtown]")}");
+            app.Do($"tap {app.Line("[Build Planogram]")}");
+            Assert.Contains(app.Screen, l => l.EndsWith(". row: City Library | 1 Main St  Springfield, IL"));
+        }
+
+        [Fact]
         public void A_machine_without_a_planogram_gets_an_empty_lane_for_each_selection_and_a_scan_needs_a_lane_a_known_barcode_and_a_product_on_each_lane()
         {
             DriverMenu();

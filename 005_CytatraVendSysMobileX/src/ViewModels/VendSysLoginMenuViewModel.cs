@@ -805,6 +805,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         // Set only after every save and cache load has succeeded. An exception
                         // before this leaves it false, so the next call downloads again.
                         Session.DatabaseFileIncludesRouteAccountsData = true;
+                        Session.DatabaseFileIncludesBuildPlanogramData = true;
 
                         RefreshMenuItemOpenPermissions();
 
@@ -990,6 +991,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         {
                             Session.DataTableRecordsDeletePending = false;
                             Session.DatabaseFileIncludesRouteAccountsData = false;
+                            Session.DatabaseFileIncludesBuildPlanogramData = false;
                         }
 
                         VendsysLoginModel vendsysLoginModel = Session.VendsysUser;
