@@ -81,6 +81,10 @@ namespace MobileXApiServer
         public List<MobileXApiModel.Model.MenuProductModel> MenuProducts { get; set; } = new();
         /// <summary>The food orders: those sent from the route and those the back office holds.</summary>
         public List<BackOfficeFoodOrder> FoodOrders { get; set; } = new();
+        /// <summary>The selections of each selection matrix (a model's SelectionMatrixId): lane index, code and DEX code.</summary>
+        public List<SelectionModel> Selections { get; set; } = new();
+        /// <summary>The comms (telemetry) device number on a machine, by AssetNumber.</summary>
+        public Dictionary<string, string> CommsDeviceNumbers { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

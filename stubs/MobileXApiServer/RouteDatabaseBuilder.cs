@@ -15,7 +15,8 @@
 //              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
 //              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel,
 //              RestockPickModel (what to pick for each restock), InvTransferModel and
-//              InvTransferDetailModel (the OCS orders to deliver)
+//              InvTransferDetailModel (the OCS orders to deliver),
+//              SelectionModel (SelectionModel)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -94,6 +95,7 @@ namespace MobileXApiServer
                 (typeof(RestockPickModel), s.Restocks.Where(r => assetIds.Contains(r.AssetId) && s.IsOn(r, scheduleDate)).SelectMany(r => Picks(s, r, scheduleDate)).ToList()),
                 (typeof(InvTransferModel), orders),
                 (typeof(InvTransferDetailModel), s.InvTransferDetails.Where(d => orders.Any(o => o.Id == d.InvTransferId)).ToList()),
+                (typeof(SelectionModel), s.Selections),
             };
         }
 

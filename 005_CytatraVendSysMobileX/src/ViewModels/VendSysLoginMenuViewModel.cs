@@ -805,6 +805,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         // Set only after every save and cache load has succeeded. An exception
                         // before this leaves it false, so the next call downloads again.
                         Session.DatabaseFileIncludesRouteAccountsData = true;
+                        Session.DatabaseFileIncludesRouteInventoryTransactionsData = true;
+                        Session.DatabaseFileIncludesFoodOrdersData = true;
+                        Session.DatabaseFileIncludesBuildPlanogramData = true;
 
                         RefreshMenuItemOpenPermissions();
 
@@ -909,7 +912,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         /// <summary>
         /// Route data includes food orders. When neither is loaded, a route download is tried, and
-        /// whether the route data is in afterwards is the result.
+        /// the food-orders flag as it stands afterwards is the result.
         /// </summary>
         async Task<bool> LoadFoodOrdersData()
         {
@@ -920,7 +923,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (!await LoadServiceAccountsData())
                 return false;
 
-            return Session.DatabaseFileIncludesRouteAccountsData;
+            return Session.DatabaseFileIncludesFoodOrdersData;
         }
 
         /// <summary>
@@ -990,6 +993,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         {
                             Session.DataTableRecordsDeletePending = false;
                             Session.DatabaseFileIncludesRouteAccountsData = false;
+                            Session.DatabaseFileIncludesRouteInventoryTransactionsData = false;
+                            Session.DatabaseFileIncludesFoodOrdersData = false;
+                            Session.DatabaseFileIncludesBuildPlanogramData = false;
                         }
 
                         VendsysLoginModel vendsysLoginModel = Session.VendsysUser;
