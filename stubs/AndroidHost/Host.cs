@@ -35,6 +35,7 @@ namespace AndroidHost
         private readonly DataWedge dataWedge = new DataWedge();
         private readonly ConditionalWeakTable<object, View> realizedItems = new ConditionalWeakTable<object, View>();
         private readonly ConditionalWeakTable<VisualElement, object> focusable = new ConditionalWeakTable<VisualElement, object>();
+        private WeakReference<VisualElement> focused;
         private readonly System.Collections.Concurrent.ConcurrentQueue<string> warnings = new System.Collections.Concurrent.ConcurrentQueue<string>();
         private List<Item> items = new List<Item>();
         private List<string> lines = new List<string>();
@@ -51,6 +52,8 @@ namespace AndroidHost
             // The app's own home: .NET's personal and application data folders are under it, as on the device.
             Environment.SetEnvironmentVariable("HOME", AndroidDevice.DataFolder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+            foreach (var folder in new[] { Environment.SpecialFolder.Personal, Environment.SpecialFolder.ApplicationData })
+                Directory.CreateDirectory(Environment.GetFolderPath(folder, Environment.SpecialFolderOption.DoNotVerify));
             AndroidDevice.Manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
             AndroidDevice.Receivers.Add(Tuple.Create<BroadcastReceiver, IntentFilter>(dataWedge, new IntentFilter(DataWedge.Action)));
             // What Xamarin.Forms logs (a binding whose property its source lacks, ...) shows under the screen.
@@ -413,6 +416,7 @@ namespace AndroidHost
                         + (text.Length == 0 && !string.IsNullOrEmpty(placeholder) ? $" ({placeholder})" : "") + (enabled ? "" : " (disabled)"),
                         view, type: value =>
                         {
+                            Focus(input);
                             controller.SetValueFromRenderer(InputView.TextProperty, value);
                             (input as Entry)?.SendCompleted();
                         });
@@ -452,9 +456,20 @@ namespace AndroidHost
                         var cell = cells[i];
                         int row = i;
                         Add($"row: {CellText(cell)}" + (cell.BindingContext != null && Equals(list.SelectedItem, cell.BindingContext) ? " (selected)" : ""),
-                            list, () => list.NotifyRowTapped(row, cell));
+                            list, list.IsGroupingEnabled ? (Action)null : () => list.NotifyRowTapped(row, cell));
                         if (cell is ViewCell viewCell)
                             Walk(viewCell.View, true);
+                        // A grouped list's cells are its groups' headers; each group's rows follow its header.
+                        var group = list.IsGroupingEnabled ? ((Xamarin.Forms.ITemplatedItemsList<Cell>)cells).GetGroup(i) : null;
+                        for (int j = 0; j < (group?.Count ?? 0); j++)
+                        {
+                            var groupCell = group[j];
+                            int inGroup = j;
+                            Add($"row: {CellText(groupCell)}" + (groupCell.BindingContext != null && Equals(list.SelectedItem, groupCell.BindingContext) ? " (selected)" : ""),
+                                list, () => list.NotifyRowTapped(row, inGroup, groupCell));
+                            if (groupCell is ViewCell groupViewCell)
+                                Walk(groupViewCell.View, true);
+                        }
                     }
                     return;
                 case ItemsView itemsView:
@@ -485,6 +500,21 @@ namespace AndroidHost
                 Add($"{element.GetType().Name} (draw)", view, draw: text => Pan(pan, view, text));
             foreach (var child in controller.LogicalChildren.ToList())
                 Walk(child, folded);
+        }
+
+        /// <summary>
+        /// As on Android, the field typed into takes the focus from the one that had it.
+        /// </summary>
+        private void Focus(VisualElement element)
+        {
+            if (focused != null && focused.TryGetTarget(out var previous))
+            {
+                if (previous == element)
+                    return;
+                ((IElementController)previous).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            }
+            focused = new WeakReference<VisualElement>(element);
+            ((IElementController)element).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
         }
 
         private void Add(string text, VisualElement element = null, Action tap = null, Action<string> type = null, Action<string> pick = null, Action<string> draw = null)
