@@ -18,8 +18,8 @@ namespace MobileXApiServer
         public List<SessionSettingModel> SessionSettings { get; set; } = new();
         public List<WebAppSettingModel> WebAppSettings { get; set; } = new();
         public List<WarehouseModel> Warehouses { get; set; } = new();
-        /// <summary>A route and its driver; DriverPIN is the PIN a driver login must give.</summary>
-        public List<RouteDriver> Routes { get; set; } = new();
+        /// <summary>A route and its driver (with what the driver may change); DriverPIN is the PIN a driver login must give.</summary>
+        public List<DriverModel> Routes { get; set; } = new();
         /// <summary>VendSys users; Password is the one a VendSys login must give.</summary>
         public List<UserSessionModel> Users { get; set; } = new();
         /// <summary>Permission ids by UserId.</summary>
@@ -81,6 +81,10 @@ namespace MobileXApiServer
         public List<MobileXApiModel.Model.MenuProductModel> MenuProducts { get; set; } = new();
         /// <summary>The food orders: those sent from the route and those the back office holds.</summary>
         public List<BackOfficeFoodOrder> FoodOrders { get; set; } = new();
+        /// <summary>The selections of each selection matrix (a model's SelectionMatrixId): lane index, code and DEX code.</summary>
+        public List<SelectionModel> Selections { get; set; } = new();
+        /// <summary>The comms (telemetry) device number on a machine, by AssetNumber.</summary>
+        public Dictionary<string, string> CommsDeviceNumbers { get; set; } = new();
 
         /// <summary>What the warehouses and routes held before the transfers and counts in InvTransfers.</summary>
         public List<StockLevel> Stock { get; set; } = new();

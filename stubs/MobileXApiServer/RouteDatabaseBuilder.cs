@@ -15,7 +15,9 @@
 //              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
 //              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel,
 //              RestockPickModel (what to pick for each restock), InvTransferModel and
-//              InvTransferDetailModel (the OCS orders to deliver, the route's transfers and counts)
+//              InvTransferDetailModel (the OCS orders to deliver, the route's transfers and counts),
+//              SelectionModel (SelectionModel),
+//              AccountStandardOrderParModel (the accounts' par and standing-order lines, from their prices)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -96,6 +98,8 @@ namespace MobileXApiServer
                 (typeof(RestockPickModel), s.Restocks.Where(r => assetIds.Contains(r.AssetId) && s.IsOn(r, scheduleDate)).SelectMany(r => Picks(s, r, scheduleDate)).ToList()),
                 (typeof(InvTransferModel), orders),
                 (typeof(InvTransferDetailModel), s.InvTransferDetails.Where(d => orders.Any(o => o.Id == d.InvTransferId)).ToList()),
+                (typeof(SelectionModel), s.Selections),
+                (typeof(AccountStandardOrderParModel), StandingOrderPars(s, accountIds)),
             };
         }
 
@@ -114,6 +118,37 @@ namespace MobileXApiServer
                 return row;
             }).ToList();
             return visits.Any() ? visits : new[] { machine };
+        }
+
+        /// <summary>
+        /// The accounts' par and standing-order lines: one for each product (package) at a location (0: the
+        /// account as a whole) whose price has a par or a standard order quantity, priced at its lowest tier.
+        /// </summary>
+        static List<AccountStandardOrderParModel> StandingOrderPars(BackOfficeStore s, HashSet<int> accountIds)
+        {
+            return s.Prices.Where(p => accountIds.Contains(p.AccountId) && (p.Par != null || p.StandardOrderQty != null))
+                .GroupBy(p => (p.AccountId, p.LocationId, p.ProductId, p.AccountProductPackageId))
+                .Select(g => g.OrderBy(p => p.MinimumOrderQty).First())
+                .Select(p =>
+                {
+                    var product = s.Products.FirstOrDefault(x => x.Id == p.ProductId);
+                    var package = s.ProductPackages.FirstOrDefault(k => k.Id == p.AccountProductPackageId);
+                    int units = p.AccountProductPackageUnits ?? package?.Units ?? 1;
+                    return new AccountStandardOrderParModel
+                    {
+                        AccountId = p.AccountId,
+                        LocationId = p.LocationId ?? 0,
+                        ProductId = p.ProductId,
+                        ProductPackageId = p.AccountProductPackageId ?? 0,
+                        Product = product?.Description,
+                        PackageDescription = package?.Description ?? "Each",
+                        Units = units,
+                        Price = p.AccountPackagePrice ?? (product?.DefaultPrice ?? 0) * units,
+                        Par = p.Par ?? 0,
+                        StandardOrderQty = p.StandardOrderQty ?? 0,
+                        IsDirty = false
+                    };
+                }).ToList();
         }
 
         /// <summary>

@@ -816,6 +816,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         // Set only after every save and cache load has succeeded. An exception
                         // before this leaves it false, so the next call downloads again.
                         Session.DatabaseFileIncludesRouteAccountsData = true;
+                        Session.DatabaseFileIncludesRouteInventoryTransactionsData = true;
+                        Session.DatabaseFileIncludesFoodOrdersData = true;
+                        Session.DatabaseFileIncludesBuildPlanogramData = true;
 
                         RefreshMenuItemOpenPermissions();
 
@@ -920,7 +923,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         /// <summary>
         /// Route data includes food orders. When neither is loaded, a route download is tried, and
-        /// whether the route data is in afterwards is the result.
+        /// the food-orders flag as it stands afterwards is the result.
         /// </summary>
         async Task<bool> LoadFoodOrdersData()
         {
@@ -931,12 +934,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (!await LoadServiceAccountsData())
                 return false;
 
-            return Session.DatabaseFileIncludesRouteAccountsData;
+            return Session.DatabaseFileIncludesFoodOrdersData;
         }
 
         /// <summary>
-        /// Same rule as food orders: the route download covers these transactions, and whether the
-        /// route data is in afterwards is the result.
+        /// Same rule as food orders: the route download covers these transactions, and their own
+        /// flag is the result.
         /// </summary>
         async Task<bool> LoadRouteInventoryTransactionsData()
         {
@@ -947,7 +950,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (!await LoadServiceAccountsData())
                 return false;
 
-            return Session.DatabaseFileIncludesRouteAccountsData;
+            return Session.DatabaseFileIncludesRouteInventoryTransactionsData;
         }
 
         /// <summary>
@@ -1001,6 +1004,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         {
                             Session.DataTableRecordsDeletePending = false;
                             Session.DatabaseFileIncludesRouteAccountsData = false;
+                            Session.DatabaseFileIncludesRouteInventoryTransactionsData = false;
+                            Session.DatabaseFileIncludesFoodOrdersData = false;
+                            Session.DatabaseFileIncludesBuildPlanogramData = false;
                         }
 
                         VendsysLoginModel vendsysLoginModel = Session.VendsysUser;
