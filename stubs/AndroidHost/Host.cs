@@ -604,8 +604,20 @@ namespace AndroidHost
                 intent.PutExtra("com.symbol.datawedge.data_string", code);
                 intent.PutExtra("com.motorolasolutions.emdk.datawedge.source", "scanner");
                 intent.PutExtra("com.motorolasolutions.emdk.datawedge.data_string", code);
+                intent.PutExtra("com.symbol.datawedge.label_type", LabelType(code));
+                intent.PutExtra("com.motorolasolutions.emdk.datawedge.label_type", LabelType(code));
                 AndroidDevice.Application.SendBroadcast(intent);
                 return null;
+            }
+
+            /// <summary>
+            /// The symbology DataWedge reports: that of the label the code is printed in, which here is the one its
+            /// form implies (8, 12, 13 or 14 digits are EAN-8, UPC-A, EAN-13 and ITF-14; anything else Code 128).
+            /// </summary>
+            private static string LabelType(string code)
+            {
+                int digits = code.All(char.IsDigit) ? code.Length : 0;
+                return "LABEL-TYPE-" + (digits switch { 8 => "EAN8", 12 => "UPCA", 13 => "EAN13", 14 => "I2OF5", _ => "CODE128" });
             }
         }
     }

@@ -212,7 +212,6 @@ namespace MobileXApiServer
         public BaseResponse SyncDebugInfo(Credential credential, ObservableCollection<string> debugInfo) => Keep(credential, debugInfo);
         public BaseResponse SendErrorEmail(Credential credential, SendEmailRequest request) => Keep(credential, request);
         public BaseResponse SaveRestockPhoto(Credential credential, ObservableCollection<SyncAssetPhotoModel> assetPhotos) => Keep(credential, assetPhotos);
-        public BaseResponse SaveProductBarcode(Credential credential, ProductBarcodeModel pbm) => Keep(credential, pbm);
         public BaseResponse SaveMarketProductCount(Credential credential, ObservableCollection<MarketProductCountModel> marketProductCounts) => Keep(credential, marketProductCounts);
         public BaseResponse SaveGpsData(Credential credential, string GPSDataXml) => Keep(credential, GPSDataXml);
         public BaseResponse SaveCrashLog(Credential credential, string crashLog) => Keep(credential, crashLog);

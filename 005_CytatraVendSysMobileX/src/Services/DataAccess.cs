@@ -570,7 +570,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public IList<ProductBarcodeModel> GetModifiedBarcodes()
         {
-            throw new NotImplementedException();
+            return Rows<ProductBarcodeModel>().Where(b => b.Modified).ToList();
         }
 
         public List<FoodOrderIdModel> GetFoodOrderIds()
@@ -1930,9 +1930,18 @@ namespace Cytatra.VendSysMobileX.Services
             return restockId;
         }
 
+        /// <summary>
+        /// The barcode belongs to this product (and package) only: a row that gave it to another
+        /// one goes.
+        /// </summary>
         public void SaveProductBarcode(ProductBarcodeModel newProductBarcodeModel)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.RunInTransaction(() =>
+            {
+                db.Execute($"delete from \"{db.GetMapping<ProductBarcodeModel>().TableName}\" where Barcode = ?", newProductBarcodeModel.Barcode);
+                db.Insert(newProductBarcodeModel);
+            });
         }
 
         public List<AssetPhotoModel> GetAssetPhotosByRestock(int restockId)
@@ -1992,7 +2001,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void ClearModifiedFlagFromProductBarcode(string barcode)
         {
-            throw new NotImplementedException();
+            SetColumn<ProductBarcodeModel>(Db(), "Modified", false, "Barcode", barcode);
         }
 
         public List<PurchaseOrderDisplay> GetPurchaseOrderDisplay()
@@ -2092,12 +2101,13 @@ namespace Cytatra.VendSysMobileX.Services
 
         public ProductImageModel GetProductImage(int productId)
         {
-            throw new NotImplementedException();
+            var db = Db(SqliteDbType.VendSysPhoto);
+            return TableExists(db, db.GetMapping<ProductImageModel>().TableName) ? db.Find<ProductImageModel>(productId) : null;
         }
 
         public void SaveProductImage(ProductImageModel pim)
         {
-            throw new NotImplementedException();
+            Db(SqliteDbType.VendSysPhoto).InsertOrReplace(pim);
         }
 
         /// <summary>

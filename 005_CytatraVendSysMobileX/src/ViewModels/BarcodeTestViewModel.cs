@@ -92,9 +92,13 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
+        /// <summary>
+        /// Each scan adds a line: the code, and the symbology when the scanner tells it.
+        /// </summary>
         private void Scanner_BarcodeScanned(object sender, BarcodeScanEventArgs e)
         {
-            Device.BeginInvokeOnMainThread(() => Barcodes += Environment.NewLine + e.Barcode);
+            var symbology = e.BarcodeDetails?.Symbology;
+            Device.BeginInvokeOnMainThread(() => Barcodes += Environment.NewLine + e.Barcode + (string.IsNullOrEmpty(symbology) ? "" : $" ({symbology})"));
         }
     }
 }

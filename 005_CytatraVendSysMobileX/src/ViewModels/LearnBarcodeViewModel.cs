@@ -34,7 +34,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
-        public string Product => selectedProduct == null ? null : $"{selectedProduct.Description} {selectedProduct.Package}";
+        public string Product => selectedProduct == null ? null : $"{selectedProduct.Description} {selectedProduct.Package}".Trim();
 
         public ICommand SelectProductClicked { get; }
         public ICommand SaveClicked { get; }

@@ -22,6 +22,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         private readonly IDataAccess _dataAccess;
         private bool _refreshingImages;
         private double _statusPercent;
+        private string _status;
         private bool _cancelRefreshImages;
 
         /// <summary>
@@ -81,6 +82,16 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 _statusPercent = value;
                 RaisePropertyChanged(nameof(StatusPercent));
+            }
+        }
+
+        public string Status
+        {
+            get => _status;
+            set
+            {
+                _status = value;
+                RaisePropertyChanged(nameof(Status));
             }
         }
 
@@ -157,6 +168,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 var webClient = App.Locator.WebClient;
                 for (int done = 0; done < productIds.Count && !_cancelRefreshImages; done += 10)
                 {
+                    Status = $"Updating Product Images {done} of {productIds.Count}";
                     var response = await webClient.GetProductImages(string.Join(",", productIds.Skip(done).Take(10)));
                     if (response.Response == ResponseCode.Success)
                     {
@@ -181,6 +193,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             finally
             {
                 RefreshingImages = false;
+                Status = string.Empty;
             }
         }
 

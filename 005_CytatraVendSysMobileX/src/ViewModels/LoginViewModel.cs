@@ -537,7 +537,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
     if (await AskQuestionAsync("Delete Images", "Are you sure you want to delete all product images?"))
     {
     // Deletes the image database file and clears the cached images, so images are downloaded again
-    // on the next login with UpdateProductImages set.
+    // on the next login with UpdateProductImages set. The open connection to the file is closed
+    // first, or it would go on reading the deleted file's images.
+    _dal.RefreshConnection(SqliteDbType.VendSysPhoto);
     if (Depends.LocalFileService.FileExists("photoDb.sqlite"))
     {
     Depends.LocalFileService.Delete("photoDb.sqlite");

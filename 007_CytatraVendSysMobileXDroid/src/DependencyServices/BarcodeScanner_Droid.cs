@@ -410,7 +410,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
                     // Open attaches one handler to a fresh object.
                     dataWedgeScanner.scanDataReceived += (s, scanData) =>
                     {
-                        RaiseBarcodeScanned(CleanseBarcodeStr(scanData.Data));
+                        BarcodeScanned?.Invoke(this, new BarcodeScanEventArgs(new Controls.ScannedResult(0, CleanseBarcodeStr(scanData.Data), scanData.LabelType)));
                     };
                     CreateProfile();
                     // Only UPC-E0 and UPC-E1 are set here. Every other decoder is sent with the

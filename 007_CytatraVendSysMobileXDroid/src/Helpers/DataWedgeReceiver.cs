@@ -14,6 +14,7 @@ namespace Cytatra.VendSysMobileX.Droid.Helpers
         public static string IntentCategory => BarcodeScanner_Droid.IntentCategory;
 
         private const string DATA_STRING_TAG = "com.motorolasolutions.emdk.datawedge.data_string";
+        private const string LABEL_TYPE_TAG = "com.motorolasolutions.emdk.datawedge.label_type";
 
         public event EventHandler<StatusEventArgs> scanDataReceived;
 
@@ -21,21 +22,24 @@ namespace Cytatra.VendSysMobileX.Droid.Helpers
         {
             if (intent.Action == IntentAction)
             {
-                scanDataReceived?.Invoke(this, new StatusEventArgs(intent.GetStringExtra(DATA_STRING_TAG)));
+                scanDataReceived?.Invoke(this, new StatusEventArgs(intent.GetStringExtra(DATA_STRING_TAG), intent.GetStringExtra(LABEL_TYPE_TAG)));
             }
         }
     }
 
     /// <summary>
-    /// A scan's data, as DataWedge gives it.
+    /// A scan's data and the symbology it was read in (DataWedge's label type), as DataWedge gives them.
     /// </summary>
     public class StatusEventArgs : EventArgs
     {
-        public StatusEventArgs(string data)
+        public StatusEventArgs(string data, string labelType)
         {
             Data = data;
+            LabelType = labelType;
         }
 
         public string Data { get; }
+
+        public string LabelType { get; }
     }
 }
