@@ -13,7 +13,11 @@
 //              AccountContact (AccountContactModel), AccountDeliveryInstructionModel (AccountDeliveryInstructionModel),
 //              ServiceCall (ServiceCallModel), RestockDetailModel (RestockDetailModel), CashBagModel (CashBagModel),
 //              BillChangerSetModel (BillChangerSetModel), BillChangerSchedule (BillChangerSchedule),
-//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel
+//              AccountGlRate (AccountGlRateModel), GlTaxRates (GlTaxRates), InvoiceHistoryModel, InvoiceHistoryDetailModel,
+//              RestockPickModel (what to pick for each restock), InvTransferModel and
+//              InvTransferDetailModel (the OCS orders to deliver),
+//              SelectionModel (SelectionModel),
+//              AccountStandardOrderParModel (the accounts' par and standing-order lines, from their prices)
 // DriverLogin sends company + warehouse + route tables; VendSysDoLogin's template company + user;
 // GetVendSysLoginWarehouseData/RouteData merge warehouse (+ route) tables into the device's file.
 using System;
@@ -67,6 +71,8 @@ namespace MobileXApiServer
             drivers.ForEach(d => d.ScheduleDate = scheduleDate);
             var accountIds = s.Accounts.Where(a => a.RouteId == routeId).Select(a => a.Id).ToHashSet();
             var assetIds = s.Machines.Where(m => m.RouteId == routeId).Select(m => m.AssetId).ToHashSet();
+            var orders = s.InvTransfers.Where(t => accountIds.Contains(t.AccountId ?? 0) && (t.DeliveryDate ?? scheduleDate).Date == scheduleDate.Date).Select(Copy<InvTransferModel>).ToList();
+            orders.ForEach(o => o.DeliveryDate = scheduleDate.Date);
             return new()
             {
                 (typeof(DriverModel), drivers),
@@ -87,6 +93,11 @@ namespace MobileXApiServer
                 (typeof(GlTaxRates), s.GlTaxRates.Where(r => accountIds.Contains(r.AccountId)).ToList()),
                 (typeof(InvoiceHistoryModel), s.InvoiceHistory.Where(i => accountIds.Contains(i.AccountId)).ToList()),
                 (typeof(InvoiceHistoryDetailModel), s.InvoiceHistoryDetails.Where(d => s.InvoiceHistory.Any(i => i.Id == d.InvTransferId && accountIds.Contains(i.AccountId))).ToList()),
+                (typeof(RestockPickModel), s.Restocks.Where(r => assetIds.Contains(r.AssetId) && s.IsOn(r, scheduleDate)).SelectMany(r => Picks(s, r, scheduleDate)).ToList()),
+                (typeof(InvTransferModel), orders),
+                (typeof(InvTransferDetailModel), s.InvTransferDetails.Where(d => orders.Any(o => o.Id == d.InvTransferId)).ToList()),
+                (typeof(SelectionModel), s.Selections),
+                (typeof(AccountStandardOrderParModel), StandingOrderPars(s, accountIds)),
             };
         }
 
@@ -108,6 +119,37 @@ namespace MobileXApiServer
         }
 
         /// <summary>
+        /// The accounts' par and standing-order lines: one for each product (package) at a location (0: the
+        /// account as a whole) whose price has a par or a standard order quantity, priced at its lowest tier.
+        /// </summary>
+        static List<AccountStandardOrderParModel> StandingOrderPars(BackOfficeStore s, HashSet<int> accountIds)
+        {
+            return s.Prices.Where(p => accountIds.Contains(p.AccountId) && (p.Par != null || p.StandardOrderQty != null))
+                .GroupBy(p => (p.AccountId, p.LocationId, p.ProductId, p.AccountProductPackageId))
+                .Select(g => g.OrderBy(p => p.MinimumOrderQty).First())
+                .Select(p =>
+                {
+                    var product = s.Products.FirstOrDefault(x => x.Id == p.ProductId);
+                    var package = s.ProductPackages.FirstOrDefault(k => k.Id == p.AccountProductPackageId);
+                    int units = p.AccountProductPackageUnits ?? package?.Units ?? 1;
+                    return new AccountStandardOrderParModel
+                    {
+                        AccountId = p.AccountId,
+                        LocationId = p.LocationId ?? 0,
+                        ProductId = p.ProductId,
+                        ProductPackageId = p.AccountProductPackageId ?? 0,
+                        Product = product?.Description,
+                        PackageDescription = package?.Description ?? "Each",
+                        Units = units,
+                        Price = p.AccountPackagePrice ?? (product?.DefaultPrice ?? 0) * units,
+                        Par = p.Par ?? 0,
+                        StandardOrderQty = p.StandardOrderQty ?? 0,
+                        IsDirty = false
+                    };
+                }).ToList();
+        }
+
+        /// <summary>
         /// A restock's lane as the route database holds it: with its product's description.
         /// </summary>
         static RestockDetailModel Detail(BackOfficeStore s, RestockDetailModel lane)
@@ -115,6 +157,17 @@ namespace MobileXApiServer
             var detail = Copy<RestockDetailModel>(lane);
             detail.Product = s.Products.FirstOrDefault(p => p.Id == lane.ProductId)?.Description;
             return detail;
+        }
+
+        /// <summary>
+        /// What to pick for a restock: per product, the units that its machine's lanes sold since the last
+        /// visit (as its forecast has them, and Service Machines shows them), which the visit fills again.
+        /// </summary>
+        static IEnumerable<RestockPickModel> Picks(BackOfficeStore s, RestockModel restock, DateTime scheduleDate)
+        {
+            var forecast = s.Forecasts.FirstOrDefault(f => f.AssetId == restock.AssetId) ?? new MachineForecast();
+            int days = forecast.DaysSinceVisit(scheduleDate);
+            return forecast.Lanes.GroupBy(l => l.ProductId).Select(g => new RestockPickModel { RestockId = restock.RestockId.Value, ProductId = g.Key, PickQty = g.Sum(l => l.SoldAfter(days)) });
         }
 
         /// <summary>

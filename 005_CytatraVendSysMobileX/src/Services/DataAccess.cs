@@ -33,6 +33,8 @@ namespace Cytatra.VendSysMobileX.Services
 
         public static string ArchiveName { get; set; }
 
+        private static int lastMachineLaneId;
+
         /// <summary>
         /// Works on the app's current database and photo database, through connections that every
         /// DataAccess made this way shares.
@@ -664,7 +666,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<RestockModel> GetAssetInformationFromRestock()
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().ToList();
         }
 
         public ProductBarcodeModel GetProductBarcode(string barcode)
@@ -1281,39 +1283,107 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The asset's lanes as the route database holds them.
+        /// </summary>
         public List<PlanogramBuilderDetailModel> LoadPlanogramBuilderDetail(int assetId)
         {
-            throw new NotImplementedException();
+            return Rows<PlanogramBuilderDetailModelServer>().Where(l => l.AssetId == assetId).Select(l => new PlanogramBuilderDetailModel
+            {
+                MachineLaneId = l.MachineLaneId,
+                AssetId = l.AssetId,
+                ProductId = l.ProductId,
+                LaneIndex = l.LaneIndex,
+                Price = l.Price,
+                Par = l.Par,
+                Maximum = l.Max,
+                Enabled = l.Enabled,
+                IsNewLane = l.IsNewLane,
+                IsDeletedLane = l.IsDeletedLane
+            }).ToList();
         }
 
         public List<SelectionModel> GetSeletionsBySelectionMatrixId(int selectionMatrixId)
         {
-            throw new NotImplementedException();
+            return Rows<SelectionModel>().Where(s => s.SelectionMatrixId == selectionMatrixId).OrderBy(s => s.LaneIndex).ToList();
         }
 
+        /// <summary>
+        /// Writes the lanes in place of the stored ones with their machine lane ids, and keeps each
+        /// as an edit to send, with the asset's model, until the route is synchronized.
+        /// </summary>
         public void UpdatePlanogramDetails(List<PlanogramBuilderDetailModel> details)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<PlanogramBuilderDetailModelServer>();
+            db.CreateTable<SyncPlanogramBuilderDetailModel>();
+            db.RunInTransaction(() =>
+            {
+                foreach (var detail in details)
+                {
+                    db.Table<PlanogramBuilderDetailModelServer>().Delete(l => l.MachineLaneId == detail.MachineLaneId);
+                    db.Table<SyncPlanogramBuilderDetailModel>().Delete(l => l.Id == detail.MachineLaneId);
+                    db.Insert(new PlanogramBuilderDetailModelServer
+                    {
+                        MachineLaneId = detail.MachineLaneId,
+                        AssetId = detail.AssetId,
+                        ProductId = detail.ProductId,
+                        LaneIndex = detail.LaneIndex,
+                        Price = detail.Price,
+                        Par = detail.Par,
+                        Max = detail.Maximum,
+                        Enabled = detail.Enabled,
+                        IsNewLane = detail.IsNewLane,
+                        IsDeletedLane = detail.IsDeletedLane
+                    });
+                    db.Insert(new SyncPlanogramBuilderDetailModel
+                    {
+                        Id = detail.MachineLaneId,
+                        ProductId = detail.ProductId,
+                        Price = detail.Price,
+                        Par = detail.Par,
+                        Max = detail.Maximum,
+                        Enabled = detail.Enabled,
+                        AssetId = detail.AssetId,
+                        LaneIndex = detail.LaneIndex,
+                        ModelId = db.Table<RestockModel>().Where(r => r.AssetId == detail.AssetId).FirstOrDefault()?.ModelId ?? 0
+                    });
+                }
+            });
         }
 
         public List<SyncPlanogramBuilderDetailModel> GetEditedPlanogramBuilderData()
         {
-            throw new NotImplementedException();
+            return Rows<SyncPlanogramBuilderDetailModel>();
         }
 
+        /// <summary>
+        /// Lanes made on the device get ids below zero, below every stored lane and every id handed
+        /// out before, as the builder asks for one per lane before it stores any.
+        /// </summary>
         public int GetNextAvailableMachineLaneId()
         {
-            throw new NotImplementedException();
+            lastMachineLaneId = Math.Min(lastMachineLaneId, Rows<PlanogramBuilderDetailModelServer>().Select(l => l.MachineLaneId).DefaultIfEmpty(0).Min()) - 1;
+            return lastMachineLaneId;
         }
 
         public void UpdateModelId(int assetId, int modelId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var model = GetModelById(modelId);
+            db.Execute($"update \"{db.GetMapping<RestockModel>().TableName}\" set ModelId = ?, Model = ? where AssetId = ?", modelId, model?.Description, assetId);
         }
 
+        /// <summary>
+        /// Removes the asset's lanes and the edits of them not yet sent.
+        /// </summary>
         public void DeletePlanogramBuilderDetailsByAssetId(int assetId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<PlanogramBuilderDetailModelServer>();
+            db.CreateTable<SyncPlanogramBuilderDetailModel>();
+            db.Table<PlanogramBuilderDetailModelServer>().Delete(l => l.AssetId == assetId);
+            db.Table<SyncPlanogramBuilderDetailModel>().Delete(l => l.AssetId == assetId);
         }
 
         public List<InvTransferModel> GetOCSTransactions()
@@ -1446,7 +1516,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<SyncError> SyncErrorsBySyncType(SyncType syncType)
         {
-            throw new NotImplementedException();
+            return Rows<SyncError>().Where(e => e.SyncType == syncType.ToString()).ToList();
         }
 
         public void ClearSyncError(SyncType syncType, int SyncId)
@@ -1459,7 +1529,10 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void ClearSyncError(SyncType syncType)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            var type = syncType.ToString();
+            db.CreateTable<SyncError>();
+            db.Table<SyncError>().Delete(e => e.SyncType == type);
         }
 
         public List<SyncError> SyncErrorsByRestock(int restockId)
@@ -1505,24 +1578,45 @@ namespace Cytatra.VendSysMobileX.Services
             return product == null ? 0 : GetProductGroupById(product.ProductGroupId)?.ProductCategoryId ?? 0;
         }
 
+        /// <summary>
+        /// The account's par and standing-order lines, at all its locations.
+        /// </summary>
         public List<AccountStandardOrderParModel> GetAccountStandardOrderParModels(int accountId)
         {
-            throw new NotImplementedException();
+            return Rows<AccountStandardOrderParModel>().Where(p => p.AccountId == accountId).ToList();
         }
 
+        /// <summary>
+        /// The lines changed on the device that the server doesn't have yet.
+        /// </summary>
         public List<AccountStandardOrderParModel> GetAccountStandardOrderParModelsForSync()
         {
-            throw new NotImplementedException();
+            return Rows<AccountStandardOrderParModel>().Where(p => p.IsDirty).ToList();
         }
 
+        /// <summary>
+        /// Stores the line as it is, IsDirty included; a line added on the device gets its key.
+        /// </summary>
         public void SaveAccountStandardOrderParModel(AccountStandardOrderParModel accountStandardOrderPar)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<AccountStandardOrderParModel>();
+            if (accountStandardOrderPar.PKey == 0)
+            {
+                db.Insert(accountStandardOrderPar);
+            }
+            else
+            {
+                db.Update(accountStandardOrderPar);
+            }
         }
 
+        /// <summary>
+        /// The accounts that order food: those with a menu.
+        /// </summary>
         public List<AccountModel> GetFoodAccounts()
         {
-            throw new NotImplementedException();
+            return Db().Table<AccountModel>().Where(a => a.MenuId > 0).ToList();
         }
 
         public List<AccountProductModel> GetAccountPriceProductModel(int AccountId, int LocationId, bool AccountProductOnly = false, bool GroupProductOnly = false)
@@ -1698,9 +1792,13 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The accounts that have a machine on the route.
+        /// </summary>
         public List<AccountModel> GetAccountsForPlanogramBuilder()
         {
-            throw new NotImplementedException();
+            var withMachines = new HashSet<int>(Rows<RestockModel>().Select(r => r.AccountId));
+            return Rows<AccountModel>().Where(a => withMachines.Contains(a.Id)).ToList();
         }
 
         /// <summary>
@@ -1882,7 +1980,9 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void SaveFoodOrderId(FoodOrderIdModel foodOrderIdModel)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<FoodOrderIdModel>();
+            db.InsertOrReplace(foodOrderIdModel);
         }
 
         public void SetInvTransferSyncingTimedOut(int invtransferId)
@@ -1949,9 +2049,63 @@ namespace Cytatra.VendSysMobileX.Services
             return Rows<AssetPhotoModel>().Where(p => p.RestockId == restockId).OrderBy(p => p.TimeStamp).ToList();
         }
 
+        /// <summary>
+        /// What to pick for the restocks and the transactions: each product's quantity (the restocks'
+        /// picks and the transactions' lines together) in whole packages and singles, by product group
+        /// in pick order. The package is the warehouse's package of the product, else its largest.
+        /// </summary>
         public List<PickListItem> GetPickList(int warehouseId, IEnumerable<int> restockIds, IEnumerable<int> transactionIds)
         {
-            throw new NotImplementedException();
+            var restocks = new HashSet<int>(restockIds);
+            var transactions = new HashSet<int>(transactionIds);
+            var quantities = Rows<RestockPickModel>().Where(p => restocks.Contains(p.RestockId)).Select(p => (p.ProductId, Qty: p.PickQty))
+                .Concat(Rows<InvTransferDetailModel>().Where(d => transactions.Contains(d.InvTransferId)).Select(d => (d.ProductId, Qty: d.Qty ?? 0)));
+            var packages = LoadProductPackages();
+            var warehouseProducts = GetWarehouseProducts().Where(w => w.WarehouseId == warehouseId).ToList();
+            return quantities.GroupBy(q => q.ProductId).Select(g => (Product: GetProductWithGroupInfo(g.Key), Qty: g.Sum(q => q.Qty)))
+                .Where(p => p.Qty > 0)
+                .OrderBy(p => p.Product?.PickOrder ?? int.MaxValue).ThenBy(p => p.Product?.ProductGroupDescription).ThenBy(p => p.Product?.Description)
+                .Select(p =>
+                {
+                    int? packageId = warehouseProducts.FirstOrDefault(w => w.ProductId == p.Product.Id)?.WarehouseProductPackageId;
+                    var package = packages.FirstOrDefault(k => k.Id == packageId) ?? packages.Where(k => k.ProductId == p.Product.Id).OrderByDescending(k => k.Units).FirstOrDefault();
+                    int units = package?.Units ?? 0;
+                    return new PickListItem
+                    {
+                        ProductId = p.Product.Id,
+                        Product = p.Product.Description,
+                        ProductGroup = p.Product.ProductGroupDescription,
+                        Package = package?.Description,
+                        Cases = units > 0 ? p.Qty / units : 0,
+                        Singles = units > 0 ? p.Qty % units : p.Qty
+                    };
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The product with its product group's description, pick order and category.
+        /// </summary>
+        public PickListSummaryView GetProductWithGroupInfo(int productId)
+        {
+            var product = Rows<ProductModel>().FirstOrDefault(p => p.Id == productId) ?? new ProductModel { Id = productId };
+            var group = GetProductGroups().FirstOrDefault(g => g.Id == product.ProductGroupId);
+            return new PickListSummaryView
+            {
+                Id = product.Id,
+                Description = product.Description,
+                ProductGroupId = product.ProductGroupId,
+                ProductGroupDescription = group?.Description,
+                PickOrder = group?.PickOrder,
+                ProductCategoryId = group?.ProductCategoryId ?? 0
+            };
+        }
+
+        /// <summary>
+        /// The sales orders still open: the OCS orders waiting to be delivered.
+        /// </summary>
+        public List<InvTransferModel> GetPendingTransactions()
+        {
+            return GetInvTransfers().Where(t => t.TransferTypeId == (int)TransferType.SalesOrder && t.TransferStatusId == (int)TransferStatus.Open).ToList();
         }
 
         public List<ServiceCallView> GetServiceCallsByAccountId(int accountId)
@@ -2416,11 +2570,6 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotSupportedException();
         }
 
-        public PickListSummaryView GetProductWithGroupInfo(int productId)
-        {
-            throw new NotSupportedException();
-        }
-
         public PrintSettings GetPrintSettings()
         {
             throw new NotSupportedException();
@@ -2527,11 +2676,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public int GetInvTransferInventoryTypeId(int? sourceRouteId, int? destinationRouteId, int? sourceWarehouseId, int? destinationWarehouseId)
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<InvTransferModel> GetPendingTransactions()
         {
             throw new NotSupportedException();
         }
