@@ -232,7 +232,7 @@ namespace VendSysMobileX.Tests
             Assert.Contains("P001   Cola 12oz   Each   6   74", Report(3, id));
 
             Assert.Equal("There is no transfer to report on.", Report(3, 99));
-            Assert.Equal("Report 1 is not available.", Report(1, 85001));
+            Assert.Equal("Report 4 is not available.", Report(4, 85001));
         }
     }
 }

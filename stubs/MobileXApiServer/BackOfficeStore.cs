@@ -91,6 +91,8 @@ namespace MobileXApiServer
         public List<SupplierModel> Suppliers { get; set; } = new();
         /// <summary>The latest count of each micromarket's products.</summary>
         public List<MarketProductCountModel> MarketProductCounts { get; set; } = new();
+        /// <summary>The visits the routes synchronized, on their day.</summary>
+        public List<ServicedRestock> ServicedRestocks { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

@@ -95,6 +95,10 @@ namespace MobileXApiServer
         {
             var parameters = reportParams.Params ?? new Dictionary<string, string>();
             int? Param(string name) => parameters.TryGetValue(name, out var text) && int.TryParse(text, out int value) ? value : null;
+            if (reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.CurrentServiceCardStatus)
+            {
+                return ServiceCardStatusReport(reportParams);
+            }
             if (reportParams.ReportId != 2 && reportParams.ReportId != 3)
             {
                 return new DriverReportResponse { Response = ResponseCode.Error, ErrorMessage = $"Report {reportParams.ReportId} is not available." };

@@ -125,36 +125,6 @@ namespace MobileXApiServer
 
         // ---- uploads ----
 
-        /// <summary>
-        /// Keeps the sync XML. Every element in it named InvTransfer, InvTransferModel or
-        /// SyncInvTransferModel with an Id child is an invoice: it gets a server id and invoice
-        /// number, sent back in InvTransferIdMapping.
-        /// </summary>
-        public SynchronizeResponse Synchronize(Credential credential, string syncXml)
-        {
-            if (string.IsNullOrWhiteSpace(syncXml))
-            {
-                return new SynchronizeResponse { Response = ResponseCode.Error, ErrorMessage = "Empty XML String Received" };
-            }
-            XDocument doc;
-            try
-            {
-                doc = XDocument.Parse(syncXml);
-            }
-            catch (XmlException ex)
-            {
-                return new SynchronizeResponse { Response = ResponseCode.Error, ErrorMessage = "Invalid sync XML: " + ex.Message };
-            }
-            Keep(credential, syncXml);
-            var mappings = doc.Descendants()
-                .Where(e => e.Name.LocalName is "InvTransfer" or "InvTransferModel" or "SyncInvTransferModel")
-                .Select(e => e.Elements().FirstOrDefault(c => c.Name.LocalName == "Id"))
-                .Where(id => id != null && int.TryParse(id.Value, out _))
-                .Select(id => NewInvoice(int.Parse(id.Value)))
-                .ToArray();
-            return new SynchronizeResponse { IdMapping = new IdMappingModel[0], InvTransferIdMapping = mappings };
-        }
-
         public InvTransferResponse SaveInvTransfer(Credential credential, SyncInvTransferModel invTransfer)
         {
             Keep(credential, invTransfer);

@@ -86,8 +86,9 @@ namespace MobileXApiServer
                 (typeof(ModelModel), s.Models),
                 (typeof(AccountContactModel), s.AccountContacts.Where(c => accountIds.Contains(c.AccountId)).ToList()),
                 (typeof(AccountDeliveryInstructionModel), s.DeliveryInstructions.Where(i => accountIds.Contains(i.AccountId)).ToList()),
-                (typeof(ServiceCallModel), s.ServiceCalls.Where(c => accountIds.Contains(c.AccountId ?? 0)).Select(Copy<ServiceCallModel>).ToList()),
-                (typeof(RestockDetailModel), s.RestockDetails.Where(d => assetIds.Contains(d.AssetId) && s.Restocks.Any(r => r.RestockId == d.RestockId)).Select(d => Detail(s, d)).ToList()),
+                (typeof(ServiceCallModel), s.ServiceCalls.Where(c => accountIds.Contains(c.AccountId ?? 0)).Select(Copy<ServiceCallModel>).Select(c => { c.SyncingCompleted = true; return c; }).ToList()),
+                (typeof(RestockDetailModel), s.RestockDetails.Where(d => assetIds.Contains(d.AssetId) && s.Restocks.Any(r => r.RestockId == d.RestockId) && ServicedRestock.Find(s, d.RestockId, scheduleDate) == null).Select(d => Detail(s, d))
+                    .Concat(s.ServicedRestocks.Where(v => v.RouteId == routeId && v.ScheduleDate == scheduleDate.Date).SelectMany(v => v.Lanes)).ToList()),
                 (typeof(CashBagModel), s.CashBags.GetValueOrDefault(routeId ?? 0, new List<CashBagModel>())),
                 (typeof(BillChangerSetModel), s.BillChangerSets),
                 (typeof(BillChangerSchedule), s.BillChangerSchedules.Where(b => assetIds.Contains(b.AssetId)).ToList()),
@@ -104,8 +105,9 @@ namespace MobileXApiServer
         }
 
         /// <summary>
-        /// A machine's rows in the Restock table: one for each of its restocks scheduled on the date, or the
-        /// machine alone (no RestockId) when it is not on the schedule.
+        /// A machine's rows in the Restock table: one for each of its restocks scheduled on the date (with what
+        /// was entered, once the route synchronized it), or the machine alone (no RestockId) when it is not on
+        /// the schedule.
         /// </summary>
         static IEnumerable<RestockModel> Visits(BackOfficeStore s, RestockModel machine, DateTime scheduleDate)
         {
@@ -115,7 +117,7 @@ namespace MobileXApiServer
                 row.RestockId = r.RestockId;
                 row.Action = r.Action;
                 row.VisitNumber = r.VisitNumber;
-                return row;
+                return ServicedRestock.Find(s, r.RestockId, scheduleDate)?.ApplyTo(row) ?? row;
             }).ToList();
             return visits.Any() ? visits : new[] { machine };
         }

@@ -577,37 +577,59 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<FoodOrderIdModel> GetFoodOrderIds()
         {
-            throw new NotImplementedException();
+            return Rows<FoodOrderIdModel>();
         }
 
+        /// <summary>
+        /// After a finalize without errors nothing is left to send: the sync errors go,
+        /// and the delivery instructions and service calls that the sync XML carried count as sent.
+        /// </summary>
         public void ClearDatabaseForPartialSync()
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.RunInTransaction(() =>
+            {
+                db.CreateTable<SyncError>();
+                db.DeleteAll<SyncError>();
+                SetColumn<AccountDeliveryInstructionModel>(db, "IsModified", false, "IsModified", true);
+                SetColumn<ServiceCallModel>(db, "SyncingCompleted", true, "SyncingCompleted", false);
+            });
         }
 
+        /// <summary>
+        /// The scheduled visits not entered yet.
+        /// </summary>
         public List<UnservicedMachineModel> GetUnservicedMachines()
         {
-            throw new NotImplementedException();
+            var accounts = Rows<AccountModel>();
+            return Rows<RestockModel>().Where(r => r.RestockId != null && r.DateEntered == null).Select(r => new UnservicedMachineModel
+            {
+                AccountName = accounts.FirstOrDefault(a => a.Id == r.AccountId)?.AccountName,
+                AssetNumber = r.AssetNumber
+            }).ToList();
         }
 
         public List<DexValidationModel> GetDexValidationsByRestockId(int restockId)
         {
-            throw new NotImplementedException();
+            return Rows<DexValidationModel>().Where(v => v.RestockId == restockId).ToList();
         }
 
         public List<DexValidationModel> GetDistinctRestockIdsFromDEXValidation()
         {
-            throw new NotImplementedException();
+            return Rows<DexValidationModel>().GroupBy(v => v.RestockId).Select(g => new DexValidationModel { RestockId = g.Key }).ToList();
         }
 
+        /// <summary>
+        /// The visits entered that the server doesn't have yet.
+        /// </summary>
         public List<RestockModel> GetEnteredRestocks()
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null && r.HasSynced == false).ToList();
         }
 
         public List<RestockModel> GetSyncedRestocks()
         {
-            throw new NotImplementedException();
+            return Db().Table<RestockModel>().Where(r => r.RestockId != null && r.HasSynced == true).ToList();
         }
 
         public List<InvTransferCategoryModel> GetSalesTransferCategory()
@@ -639,29 +661,167 @@ namespace Cytatra.VendSysMobileX.Services
             SetColumn<InvTransferModel>(Db(), "IsNew", isNew, "Id", id);
         }
 
+        /// <summary>
+        /// The entered visits that paid refunds or commission or took test vends.
+        /// </summary>
         public List<SynchronizeCashView> GetEnteredRefundCommissionTestVend()
         {
-            throw new NotImplementedException();
+            var accounts = Rows<AccountModel>();
+            return Rows<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null)
+                .Select(r => new SynchronizeCashView
+                {
+                    AccountName = accounts.FirstOrDefault(a => a.Id == r.AccountId)?.AccountName,
+                    AssetNumber = r.AssetNumber,
+                    Refunds = r.CoinRefunds + r.BillRefunds,
+                    Commission = r.CoinCommission + r.BillCommission,
+                    TestVends = r.CoinTestVends + r.BillTestVends
+                })
+                .Where(c => c.Refunds != 0 || c.Commission != 0 || c.TestVends != 0).ToList();
         }
 
         public List<AccountDeliveryInstructionView> GetModifiedAccountDeliveryInstructions()
         {
-            throw new NotImplementedException();
+            return Rows<AccountDeliveryInstructionModel>().Where(i => i.IsModified).Select(i => new AccountDeliveryInstructionView
+            {
+                Id = i.Id,
+                AccountId = i.AccountId,
+                DeliveryTypeId = i.DeliveryTypeId,
+                Instructions = i.Instructions,
+                ExpiryDate = i.ExpiryDate,
+                DeliveryTypeDescription = i.DeliveryType,
+                LocationDescription = i.Location
+            }).ToList();
         }
 
+        /// <summary>
+        /// The cash bags on the entered visits.
+        /// </summary>
         public List<CashBagModel> GetAssignedCashBagNumbers()
         {
-            throw new NotImplementedException();
+            var bagIds = Rows<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null).Select(r => r.CashBagId).ToList();
+            return Rows<CashBagModel>().Where(b => bagIds.Contains(b.Id)).OrderBy(b => b.BagNumber).ToList();
         }
 
+        /// <summary>
+        /// What a synchronize sends, as XML: a Sync element with the route's day (SyncModel, its
+        /// Restocks each with its lanes and DEX warnings as XML of their own), the
+        /// service calls and changed delivery instructions not sent yet, and the sales transactions
+        /// not sent yet. Given a restock it holds that visit alone (SynchronizeRestock); else no
+        /// visit, since each went up on its own. serviceCount is the number of service calls in it.
+        /// </summary>
         public string GetSyncXml(int? restockId, int odometer, out int serviceCount)
         {
-            throw new NotImplementedException();
+            var driver = GetDriver();
+            var sync = new SyncModel
+            {
+                CompanyID = LocalStorage.CompanyID,
+                CompanyName = GetCompanyInfo()?.CompanyName,
+                RouteID = driver?.Id ?? 0,
+                RouteDescription = driver?.Description,
+                DriverName = driver?.DriverName,
+                ScheduleDate = driver?.ScheduleDate ?? DateTime.Today,
+                Odometer = odometer,
+                DeviceID = Depends.AppInfo?.DeviceID,
+                Version = Session.Version,
+                Restocks = restockId == null ? new List<SyncRestockModel>()
+                    : GetRestocksByAssetIdOrRestockId(null, restockId).Where(r => r.DateEntered != null).Select(ToSyncRestock).ToList()
+            };
+            var root = new System.Xml.Linq.XElement("Sync", ToXmlElement(sync));
+            serviceCount = 0;
+            if (restockId == null)
+            {
+                var serviceCalls = GetServiceCalls().Where(c => !c.SyncingCompleted).Select(c => new SyncServiceCallModel
+                {
+                    Id = c.Id,
+                    AccountId = c.AccountId ?? 0,
+                    MachineId = c.AssetId ?? 0,
+                    ServiceCallComplaintId = c.ServiceCallComplaintId ?? 0,
+                    IncidentDate = c.IncidentDate,
+                    Notes = c.Notes,
+                    DateCreated = c.DateCreated,
+                    DateUpdated = c.DateCreated
+                }).ToList();
+                serviceCount = serviceCalls.Count;
+                var instructions = GetModifiedAccountDeliveryInstructions().Select(i => new SyncDeliveryInstructionModel
+                {
+                    Id = i.Id,
+                    AccountId = i.AccountId,
+                    Type = i.DeliveryTypeId,
+                    Instructions = i.Instructions,
+                    Expiry = i.ExpiryDate
+                }).ToList();
+                var transactions = GetOCSTransactions().Where(t => t.TransferStatusId != (int)InvoiceStatus.Closed)
+                    .Select(t => ConvertOCSTransactionToSyncInvTransferModel(t, GetInvTransferDetails(t.Id).ToList(), GetExistingGLInformationById(t.Id))).ToList();
+                root.Add(ToXmlElement(serviceCalls), ToXmlElement(instructions), ToXmlElement(transactions));
+            }
+            return root.ToString();
+        }
+
+        private SyncRestockModel ToSyncRestock(RestockModel r)
+        {
+            return new SyncRestockModel
+            {
+                AssetId = r.AssetId,
+                RestockId = r.RestockId.Value,
+                DateEntered = r.DateEntered.Value,
+                SalesMeter = r.SalesMeter,
+                Refunds = r.CoinRefunds + r.BillRefunds,
+                CoinRefunds = r.CoinRefunds,
+                BillRefunds = r.BillRefunds,
+                CardSales = r.CardSales,
+                Commission = r.CoinCommission + r.BillCommission,
+                CoinCommission = r.CoinCommission,
+                BillCommission = r.BillCommission,
+                TestVends = r.CoinTestVends + r.BillTestVends,
+                CoinTestVends = r.CoinTestVends,
+                BillTestVends = r.BillTestVends,
+                CashBagId = r.CashBagId > 0 ? r.CashBagId : default(int?),
+                RestockTypeId = r.RestockTypeId,
+                Notes = r.Notes,
+                DetailXml = ToXmlElement(Rows<RestockDetailModel>().Where(d => d.RestockId == r.RestockId).ToList()).ToString(),
+                DEXReport = r.DEXReport,
+                CashlessMeter = r.CashlessMeter,
+                TestVendMeter = r.TestVendMeter ?? 0,
+                FreeVendMeter = r.FreeVendMeter ?? 0,
+                BillsInMeter = r.BillsInMeter ?? 0,
+                CashInMeter = r.CashInMeter ?? 0,
+                CashToCashboxMeter = r.CashToCashboxMeter ?? 0,
+                CashToTubesMeter = r.CashToTubesMeter ?? 0,
+                ChangeDispensedMeter = r.ChangeDispensedMeter ?? 0,
+                ChangeManuallyDispensedMeter = r.ChangeManuallyDispensedMeter ?? 0,
+                CashMeterReset = r.CashMeterReset ?? false,
+                FailedToReadDEX = r.FailedToReadDEXCash ?? false,
+                IsManualMeterReading = r.IsManualMeterReading ?? false,
+                BillsToChangeFund = r.BillsToChangeFund,
+                CoinsToChanger = r.CoinsToChanger,
+                BillsIntoRecycler = r.BillsIntoRecycler,
+                NeedsReService = r.NeedsReService,
+                SalesLostDays = r.SalesLostDays,
+                DexID = r.DexId,
+                DexValidationXml = ToXmlElement(GetDexValidationsByRestockId(r.RestockId.Value)).ToString(),
+                VisitNumber = r.VisitNumber,
+                TimeServiced = r.TimeServiced ?? r.DateEntered.Value,
+                PlanogramType = r.PlanogramType,
+                RequiresCashlessTamperCheck = r.RequiresCashlessTamperCheck,
+                CashlessWasTampered = r.CashlessWasTampered,
+                CashlessTamperNote = r.CashlessTamperNote,
+                ForcedCountCompleted = r.ForceMachineCount
+            };
+        }
+
+        private static System.Xml.Linq.XElement ToXmlElement<T>(T value)
+        {
+            var document = new System.Xml.Linq.XDocument();
+            using (var writer = document.CreateWriter())
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(T)).Serialize(writer, value);
+            }
+            return document.Root;
         }
 
         public void ClearDebugInfoForAndScreenShotsPartialSync()
         {
-            throw new NotImplementedException();
+            DeleteDebugInfo();
         }
 
         public List<RestockModel> GetAssetInformationFromRestock()
@@ -721,7 +881,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<ServiceCallModel> GetServiceCalls()
         {
-            throw new NotImplementedException();
+            return Rows<ServiceCallModel>();
         }
 
         public List<TechnicianServiceCallComplaint> GetServiceCallComplaintsNew()
@@ -1303,7 +1463,14 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<SignedInvoiceSummary> GetSignedInvoices()
         {
-            throw new NotImplementedException();
+            return GetEnteredSalesInvoices().Where(t => t.SignatureImage != null && t.TransferStatusId != (int)InvoiceStatus.Cancelled).Select(t => new SignedInvoiceSummary
+            {
+                InvTransferId = t.Id,
+                AccountName = t.AccountId.HasValue ? GetAccountName(t.AccountId.Value) : null,
+                LocationDesc = t.LocationId.HasValue ? GetLocationById(t.LocationId.Value)?.Description : null,
+                SalesTax = t.SalesTax ?? 0,
+                SalesTotal = t.SalesTotal ?? 0
+            }).ToList();
         }
 
         /// <summary>
@@ -1590,7 +1757,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<AccountEmailModel> GetAccountEmail()
         {
-            throw new NotImplementedException();
+            return Rows<AccountEmailModel>();
         }
 
         /// <summary>
@@ -1685,9 +1852,13 @@ namespace Cytatra.VendSysMobileX.Services
                 }).ToList();
         }
 
+        /// <summary>
+        /// The sales invoices of the route's day: the back office sends orders, never invoices, so
+        /// each one was made on the device.
+        /// </summary>
         public List<InvTransferModel> GetEnteredSalesInvoices()
         {
-            throw new NotImplementedException();
+            return Rows<InvTransferModel>().Where(t => t.TransferTypeId == (int)TransferType.SalesInvoice).ToList();
         }
 
         public LocationModel GetLocationById(int id)
@@ -1721,7 +1892,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public List<GPSDataModel> GetGpsData()
         {
-            throw new NotImplementedException();
+            return Rows<GPSDataModel>();
         }
 
         public void InsertServiceCallComplaints(TechnicianServiceCallComplaint[] serviceCallComplaints)
@@ -1822,9 +1993,13 @@ namespace Cytatra.VendSysMobileX.Services
             return Rows<InvTransferPhotoModel>().FirstOrDefault(p => p.InvTransferId == invTransferId);
         }
 
+        /// <summary>
+        /// The photos of the transactions that the server doesn't have yet.
+        /// </summary>
         public List<InvTransferPhotoModel> GetInvTransferPhotosToSync()
         {
-            throw new NotImplementedException();
+            var unsent = new HashSet<int>(Rows<InvTransferModel>().Where(t => t.IsNew).Select(t => t.Id));
+            return Rows<InvTransferPhotoModel>().Where(p => unsent.Contains(p.InvTransferId)).ToList();
         }
 
         /// <summary>
@@ -2025,9 +2200,27 @@ namespace Cytatra.VendSysMobileX.Services
             SetColumn<InvTransferModel>(Db(), "SyncingTimedOut", true, "Id", invtransferId);
         }
 
+        /// <summary>
+        /// The visit and what was entered with it take the id the server gave it.
+        /// </summary>
         public void UpdateRestockId(int oldId, int newId)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.RunInTransaction(() =>
+            {
+                SetColumn<RestockModel>(db, "RestockId", newId, "RestockId", oldId);
+                SetColumn<RestockDetailModel>(db, "RestockId", newId, "RestockId", oldId);
+                SetColumn<DexMetersModel>(db, "RestockId", newId, "RestockId", oldId);
+                SetColumn<DexValidationModel>(db, "RestockId", newId, "RestockId", oldId);
+                SetColumn<AssetPhotoModel>(db, "RestockId", newId, "RestockId", oldId);
+                SetColumn<RestockPickModel>(db, "RestockId", newId, "RestockId", oldId);
+                var errors = db.GetMapping<SyncError>().TableName;
+                if (TableExists(db, errors))
+                {
+                    db.Execute($"update \"{errors}\" set SyncId = ? where SyncId = ? and SyncType in (?, ?, ?)", newId, oldId,
+                        SyncType.Restock.ToString(), SyncType.RestockPhoto.ToString(), SyncType.RouteLaneTransaction.ToString());
+                }
+            });
         }
 
         /// <summary>
@@ -2258,7 +2451,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public void SetRestockSynced(int restockId, bool hasSynced)
         {
-            throw new NotImplementedException();
+            SetColumn<RestockModel>(Db(), "HasSynced", hasSynced, "RestockId", restockId);
         }
 
         public IList<InvoiceHistoryDetailView> GetInvoiceHistory(int accountId, int? locationId)
@@ -2342,9 +2535,14 @@ namespace Cytatra.VendSysMobileX.Services
             db.Execute($"update \"{db.GetMapping<AccountModel>().TableName}\" set CompletedScheduledOCS{type} = 1 where Id = ?", accountId);
         }
 
+        /// <summary>
+        /// Removes the route's GPS points up to the time given (the last one sent).
+        /// </summary>
         public void TruncateGpsData(int routeId, DateTime fromTime)
         {
-            throw new NotImplementedException();
+            var db = Db();
+            db.CreateTable<GPSDataModel>();
+            db.Table<GPSDataModel>().Delete(g => g.RouteId == routeId && g.Time <= fromTime);
         }
 
         public void DeleteServiceCallCauses()

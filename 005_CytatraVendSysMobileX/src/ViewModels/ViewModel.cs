@@ -345,14 +345,16 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
-        /// Forgets the login and goes back to the start page.
+        /// Forgets the login, keeps the route's database as the newest archive (Recover Database
+        /// lists it) and goes back to the start page.
         /// </summary>
         public async void DoLogout()
         {
             Utility.SaveMethodName($"ViewModel: Function: {Utility.GetMethodName()}");
 
-            Session.Reset(false);
+            Session.Reset(true);
             ClearDataCache(false);
+            ArchiveCurrentDatabase();
             if (!await Nav.GoToStartPageAsync())
             {
                 await ShowOkMessageAsync("Error", "Error logging out. Close and restart the App");
