@@ -91,6 +91,12 @@ namespace MobileXApiServer
         public List<SupplierModel> Suppliers { get; set; } = new();
         /// <summary>The latest count of each micromarket's products.</summary>
         public List<MarketProductCountModel> MarketProductCounts { get; set; } = new();
+        /// <summary>The products each supplier sells (in a package, or on their own).</summary>
+        public List<SupplierProductModel> SupplierProducts { get; set; } = new();
+        /// <summary>The warehouses' purchase orders and the suppliers' invoices to receive (TransferTypeId 7 or 8),
+        /// Posted once a purchase invoice the app sends receives them, and their lines.</summary>
+        public List<PurchaseOrderModel> PurchaseOrders { get; set; } = new();
+        public List<PurchaseOrderDetailModel> PurchaseOrderDetails { get; set; } = new();
 
         /// <summary>Next id the server hands out (invoices, lanes, service calls, lookups).</summary>
         public int NextId { get; set; } = 90001;

@@ -166,6 +166,7 @@ namespace MobileXApiServer
                 invTransfer.InvoiceNumber = string.IsNullOrEmpty(invTransfer.InvoiceNumber) ? map.NewInvoiceNumber : invTransfer.InvoiceNumber;
             }
             AddInvoiceHistory(invTransfer);
+            ReceivePurchaseOrder(invTransfer);
             KeepInvTransfer(invTransfer);
             return new InvTransferResponse { InvTransferId = invTransfer.Id, UpdatedInvoiceNumber = invTransfer.InvoiceNumber };
         }

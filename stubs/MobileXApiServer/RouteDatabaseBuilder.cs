@@ -6,7 +6,8 @@
 //   user:      UserSession (UserSessionModel), UserPermission (UserPermissionModel)
 //   warehouse: Route (RouteModel), Product (ProductModel), ProductGroupModel, ProductPackageModel, ProductBarcodeModel,
 //              WarehouseProduct (WarehouseProductModel, the products at the warehouse), InvGLCode (InvGLCodeModel),
-//              TaxCodeModel, TaxRateModel, PromotionModel, PromotionProductModel, PromotionAccountModel, Supplier (SupplierModel)
+//              TaxCodeModel, TaxRateModel, PromotionModel, PromotionProductModel, PromotionAccountModel, Supplier (SupplierModel),
+//              SupplierProductModel, PurchaseOrder and PurchaseOrderDetail (the orders and invoices to receive)
 //   route:     Driver (DriverModel), AccountModel (AccountModel), LocationModel (LocationModel),
 //              Restock (RestockModel), AccountPriceFull (AccountPriceFullModel),
 //              PlanogramBuilderDetailModelServer (PlanogramBuilderDetailModelServer), ModelModel (ModelModel),
@@ -64,7 +65,14 @@ namespace MobileXApiServer
             (typeof(PromotionProductModel), s.PromotionProducts),
             (typeof(PromotionAccountModel), s.PromotionAccounts),
             (typeof(SupplierModel), s.Suppliers),
+            (typeof(SupplierProductModel), s.SupplierProducts),
+            (typeof(PurchaseOrderModel), PurchaseOrders(s, warehouseId)),
+            (typeof(PurchaseOrderDetailModel), s.PurchaseOrderDetails.Where(d => PurchaseOrders(s, warehouseId).Any(o => o.Id == d.InvTransferId)).ToList()),
         };
+
+        /// <summary>The warehouse's purchase orders and invoices still to receive.</summary>
+        static List<PurchaseOrderModel> PurchaseOrders(BackOfficeStore s, int warehouseId) =>
+            s.PurchaseOrders.Where(o => o.Dest_WarehouseId == warehouseId && o.TransferStatusId != (int)TransferStatus.Posted).ToList();
 
         static List<(Type, IEnumerable)> RouteTables(BackOfficeStore s, int? routeId, DateTime scheduleDate)
         {

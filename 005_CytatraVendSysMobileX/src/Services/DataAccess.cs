@@ -2184,34 +2184,75 @@ namespace Cytatra.VendSysMobileX.Services
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// The warehouse's purchase orders and the back office's purchase invoices still to receive (not
+        /// posted); a confirmed one has been received here, on the invoice named.
+        /// </summary>
         public List<PurchaseOrderDisplay> GetPurchaseOrderDisplay()
         {
-            throw new NotImplementedException();
+            var suppliers = Rows<SupplierModel>();
+            var details = Rows<PurchaseOrderDetailModel>();
+            var invoices = PurchaseInvoices();
+            return Rows<PurchaseOrderModel>().Where(o => o.TransferStatusId != (int)TransferStatus.Posted).OrderBy(o => o.DeliveryDate).Select(o =>
+            {
+                var invoice = invoices.FirstOrDefault(i => i.OrderId == o.Id);
+                string supplier = suppliers.FirstOrDefault(s => s.Id == o.SupplierId)?.SupplierName;
+                return new PurchaseOrderDisplay
+                {
+                    PurchaseOrder = o,
+                    DisplayString = o.TransferTypeId == (int)TransferType.PurchaseInvoice ? $"{supplier}, invoice {o.InvoiceNumber}" : supplier,
+                    ItemCount = $"{details.Count(d => d.InvTransferId == o.Id)} items",
+                    Confirmed = o.TransferStatusId == (int)TransferStatus.Confirmed,
+                    InvoiceDisplayString = invoice == null ? null : $"Received on invoice {invoice.InvoiceNumber ?? invoice.Id.ToString()}"
+                };
+            }).ToList();
         }
 
+        /// <summary>
+        /// The purchase invoices made on the device that the server doesn't have yet.
+        /// </summary>
         public List<PurchaseInvoiceDisplay> GetPurchaseInvoiceDisplay()
         {
-            throw new NotImplementedException();
+            var suppliers = Rows<SupplierModel>();
+            var details = Rows<InvTransferDetailModel>();
+            return PurchaseInvoices().Where(i => i.IsNew).Select(i => new PurchaseInvoiceDisplay
+            {
+                PurchaseInvoice = i,
+                DisplayString = suppliers.FirstOrDefault(s => s.Id == i.SupplierId)?.SupplierName,
+                ItemCount = $"{details.Count(d => d.InvTransferId == i.Id)} items",
+                Confirmed = i.OrderId.HasValue,
+                InvoiceDisplayString = i.OrderId.HasValue ? $"Receives order {i.OrderId}" : null
+            }).ToList();
+        }
+
+        private List<InvTransferModel> PurchaseInvoices()
+        {
+            return Rows<InvTransferModel>().Where(t => t.TransferTypeId == (int)TransferType.PurchaseInvoice).ToList();
         }
 
         public List<PurchaseOrderDetailModel> GetPurchaseOrderDetails(int PurchaseOrderId)
         {
-            throw new NotImplementedException();
+            return Rows<PurchaseOrderDetailModel>().Where(d => d.InvTransferId == PurchaseOrderId).ToList();
         }
 
         public List<SupplierModel> GetSuppliersWithProducts()
         {
-            throw new NotImplementedException();
+            var supplierIds = new HashSet<int>(Rows<SupplierProductModel>().Where(p => p.Active).Select(p => p.SupplierId));
+            return Rows<SupplierModel>().Where(s => s.Active && supplierIds.Contains(s.Id)).ToList();
         }
 
+        /// <summary>
+        /// The products the supplier sells, each in its package (0: on its own).
+        /// </summary>
         public List<ProductWithPackageModel> GetSupplierProducts(int SupplierId)
         {
-            throw new NotImplementedException();
+            var supplied = Rows<SupplierProductModel>().Where(p => p.SupplierId == SupplierId && p.Active).ToList();
+            return GetProductsWithPackage().Where(p => supplied.Any(s => s.ProductId == p.Id && (s.ProductPackageId ?? 0) == p.ProductPackageId)).ToList();
         }
 
         public void SetPurchaseOrderStatus(int purchaseOrderId, int status)
         {
-            throw new NotImplementedException();
+            SetColumn<PurchaseOrderModel>(Db(), "TransferStatusId", status, "Id", purchaseOrderId);
         }
 
         public decimal GetTaxFromAccountProductFullList(int accountId, int productId, int? productPackageId, int qty, decimal? eachPrice, bool? overridePrice, bool fromLoadTransaction, int? locationId, int? sumQty)

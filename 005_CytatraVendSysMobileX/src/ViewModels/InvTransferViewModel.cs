@@ -183,6 +183,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
             try
             {
                 var transfer = SelectedHeader.Transfer;
+                // A line keeps the cost it was stored with (a purchase order's).
+                var stored = dal.GetInvTransferDetails(transfer.Id).ToDictionary(d => d.Id, d => d.Cost);
                 var details = LstInvTransferDetails.Select(d => new InvTransferDetailModel
                 {
                     Id = d.Id,
@@ -191,6 +193,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     ProductPackageId = d.ProductPackageId,
                     Qty = d.Qty,
                     OrderQty = d.OrderQty,
+                    Cost = stored.TryGetValue(d.Id, out var cost) ? cost : null,
                     Description = d.Product
                 }).ToList();
                 if (dal.GetInvTransfer(transfer.Id) == null)
@@ -225,19 +228,27 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public async Task<string> TransferDocument()
         {
             Utility.SaveMethodName($"InvTransferViewModel: Function: {Utility.GetMethodName()}");
-            if (!LstInvTransferDetails.Any())
+            var transfer = SelectedHeader.Transfer;
+            // A count's zero is what was counted; any other document moves only lines with a quantity.
+            bool counting = transfer.TransferTypeId == (int)TransferType.RouteStockCount || transfer.TransferTypeId == (int)TransferType.WarehouseStockCount;
+            if (!LstInvTransferDetails.Any(d => counting || d.Qty != 0))
             {
                 return "There is nothing to transfer.";
             }
 
-            SelectedHeader.Transfer.TransferStatusId = (int)TransferStatus.Open;
+            transfer.TransferStatusId = (int)TransferStatus.Open;
             await Save();
             if (!IsOnline)
             {
                 return "The transfer is saved and will be sent when you synchronize.";
             }
 
-            bool sent = await SyncService.Instance.SyncInventoryTransfer(dal.GetInvTransferFromId(SelectedHeader.Transfer.Id));
+            bool sent = await SyncService.Instance.SyncInventoryTransfer(dal.GetInvTransferFromId(transfer.Id));
+            if (sent && transfer.TransferTypeId == (int)TransferType.PurchaseInvoice && transfer.OrderId.HasValue)
+            {
+                // The order (or the back office's invoice) that it receives is done with.
+                dal.SetPurchaseOrderStatus(transfer.OrderId.Value, (int)TransferStatus.Posted);
+            }
             return sent ? "The transfer was sent." : "The transfer is saved but could not be sent; it will be sent when you synchronize.";
         }
 

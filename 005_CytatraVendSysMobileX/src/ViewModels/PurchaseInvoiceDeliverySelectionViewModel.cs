@@ -55,10 +55,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public bool NoOrders => PurchaseOrders?.Any() != true;
         public bool NoInvoices => Invoices?.Any() != true;
 
-        public string PurchaseOrdersLabel => "Receive a Purchase Order";
+        public string PurchaseOrdersLabel => "Receive an Order or Invoice";
         public string SupplierLabel => "New Invoice for a Supplier";
         public string PurchaseInvoiceHeader => "Saved Invoices";
-        public string PurchaseOrdersButton => "Receive Order";
+        public string PurchaseOrdersButton => "Receive";
         public string PurchaseInvoiceButton => "New Invoice";
         public string EditPurchaseInvoiceButton => "Edit Invoice";
         public string ChoiceViewCancelLabel => Strings.Cancel;
@@ -109,8 +109,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         public ICommand ChoiceViewCancelClicked { get; }
 
         /// <summary>
-        /// Makes an invoice of the order's lines, received as ordered until edited, and marks the
-        /// order confirmed.
+        /// Makes an invoice of the order's lines (or of the back office's invoice, under its number),
+        /// received as ordered until edited, and marks the order confirmed.
         /// </summary>
         async Task OnPurchaseOrderButtonClicked()
         {
@@ -118,14 +118,23 @@ namespace Cytatra.VendSysMobileX.ViewModels
             var order = SelectedPurchaseOrder?.PurchaseOrder;
             if (order == null)
             {
-                await ShowOkMessageAsync(Strings.Info, "Select a purchase order first");
+                await ShowOkMessageAsync(Strings.Info, "Select an order or invoice first");
                 return;
             }
 
             try
             {
+                // An order received here already opens the invoice it was received on.
+                var received = Dal.GetPurchaseInvoiceDisplay().FirstOrDefault(i => i.PurchaseInvoice.OrderId == order.Id);
+                if (received != null)
+                {
+                    await OpenInvoice(received.PurchaseInvoice.Id);
+                    return;
+                }
+
                 var invoice = NewInvoice(order.SupplierId);
                 invoice.OrderId = order.Id;
+                invoice.InvoiceNumber = order.InvoiceNumber;
                 invoice.DeliveryDate = order.DeliveryDate;
                 invoice.Dest_WarehouseId = order.Dest_WarehouseId ?? invoice.Dest_WarehouseId;
                 var details = Dal.GetPurchaseOrderDetails(order.Id).Select(d => new InvTransferDetailModel
