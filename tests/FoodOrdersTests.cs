@@ -28,6 +28,7 @@ namespace VendSysMobileX.Tests
         public void A_driver_orders_two_items_for_a_food_account_and_the_order_lists_as_sent_after_an_empty_one_is_refused()
         {
             app.Do($"tap {app.Line("[Driver Login]")}");
+            app.WaitFor("Main Warehouse |");
             app.Do($"pick {app.Line("Picker")} Main Warehouse");
             app.Do($"type {app.Line("Entry")} 1234");
             app.Do($"tap {app.Line("[Login]")}");

@@ -34,6 +34,7 @@ namespace VendSysMobileX.Tests
         void DriverMenu()
         {
             app.Do($"tap {app.Line("[Driver Login]")}");
+            app.WaitFor("Main Warehouse |");
             app.Do($"pick {app.Line("Picker")} Main Warehouse");
             app.Do($"type {app.Line("Entry")} 1234");
             app.Do($"tap {app.Line("[Login]")}");

@@ -121,6 +121,7 @@ namespace VendSysMobileX.Tests
 
             app.GoToStart();
             app.Do($"tap {app.Line("[Driver Login]")}");
+            app.WaitFor("Main Warehouse |");
             app.Do($"tap {app.Line("[Clear Product Images]")}");
             app.Do($"tap {app.Line("[Yes]")}");
             Assert.Contains("Product Images Cleared", app.Screen);
