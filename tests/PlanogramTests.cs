@@ -82,7 +82,15 @@ namespace VendSysMobileX.Tests
             Assert.Equal("Candy Bar (tap) | GridNumberEntry \"10\" | GridNumberEntry \"8\" | 1.5 (tap)", Lane("13"));
 
             // The route's synchronize sends the edited lanes; the next login's database holds them.
-            Assert.Equal(0, Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => App.Locator.SynchronizeViewModel.SynchronizePlanogramBuilderData()).Result);
+            app.Do("back");
+            app.Do($"tap {app.Line("[Back]")}");
+            app.Do($"tap {app.Line("[Logout and synchronize]")}");
+            while (!app.Screen.Any(l => l.EndsWith("[Next] (disabled)")))
+                app.Do($"tap {app.Line("[Next]")}");
+            app.Do($"tap {app.Line("Switch off")}");
+            app.Do($"tap {app.Line("[Synchronize]")}");
+            Assert.Contains(app.Screen, l => l.Contains("Planogram Builder Data: AssetId: 5001, LaneIndex 4 upload SUCCESS."));
+            Assert.Contains(app.Screen, l => l.EndsWith("Finalize completed without errors"));
             app.GoToStart();
             DriverMenu();
             using var db = new SQLiteConnection(Path.Combine(app.DataFolder, "files", "Database.sqlite"));

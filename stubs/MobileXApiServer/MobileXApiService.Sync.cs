@@ -8,6 +8,7 @@
 // server id, and the answer maps the ids the server gave.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
@@ -176,7 +177,7 @@ namespace MobileXApiServer
         {
             var serializer = new XmlSerializer(typeof(T));
             var element = root == null ? null : new[] { root }.Concat(root.Elements()).FirstOrDefault(e => serializer.CanDeserialize(e.CreateReader()));
-            return element == null ? null : (T)serializer.Deserialize(element.CreateReader());
+            return element == null ? null : (T)serializer.Deserialize(new StringReader(element.ToString()));
         }
     }
 

@@ -811,12 +811,9 @@ namespace Cytatra.VendSysMobileX.Services
 
         private static System.Xml.Linq.XElement ToXmlElement<T>(T value)
         {
-            var document = new System.Xml.Linq.XDocument();
-            using (var writer = document.CreateWriter())
-            {
-                new System.Xml.Serialization.XmlSerializer(typeof(T)).Serialize(writer, value);
-            }
-            return document.Root;
+            var writer = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(T)).Serialize(writer, value);
+            return System.Xml.Linq.XElement.Parse(writer.ToString());
         }
 
         public void ClearDebugInfoForAndScreenShotsPartialSync()
