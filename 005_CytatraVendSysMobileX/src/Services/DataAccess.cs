@@ -63,9 +63,13 @@ namespace Cytatra.VendSysMobileX.Services
             lock (connectionLock)
             {
                 var connections = ownPaths == null ? sharedConnections : ownConnections;
-                if (!connections.TryGetValue(sqliteDbType, out var connection))
+                var path = DatabasePath(sqliteDbType);
+                // A connection to another file than the one to read (UseArchive was set or
+                // cleared) is closed and the right file opened.
+                if (!connections.TryGetValue(sqliteDbType, out var connection) || connection.DatabasePath != path)
                 {
-                    connection = new SQLiteConnection(DatabasePath(sqliteDbType));
+                    connection?.Close();
+                    connection = new SQLiteConnection(path);
                     connections[sqliteDbType] = connection;
                 }
                 return connection;

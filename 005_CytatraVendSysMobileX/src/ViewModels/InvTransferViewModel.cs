@@ -219,8 +219,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
 
         /// <summary>
-        /// Closes the document and sends it when the device is online; the answer tells the user
-        /// what became of it.
+        /// Closes the document and sends it when the device is online and the app isn't in offline
+        /// mode; the answer tells the user what became of it.
         /// </summary>
         public async Task<string> TransferDocument()
         {
@@ -232,7 +232,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
             SelectedHeader.Transfer.TransferStatusId = (int)TransferStatus.Open;
             await Save();
-            if (!IsOnline)
+            if (!IsOnline || UseAppInOfflineMode)
             {
                 return "The transfer is saved and will be sent when you synchronize.";
             }

@@ -129,7 +129,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 };
                 dal.SaveProductBarcode(productBarcode);
 
-                var response = IsOnline ? await webClient.SaveProductBarcode(productBarcode) : null;
+                var response = IsOnline && !UseAppInOfflineMode ? await webClient.SaveProductBarcode(productBarcode) : null;
                 if (response?.Response == ResponseCode.Success)
                 {
                     dal.ClearModifiedFlagFromProductBarcode(barcode);
