@@ -2041,11 +2041,6 @@ namespace Cytatra.VendSysMobileX.Services
             return Db().Table<RestockModel>().Where(r => r.ThirdPartyAssetNumber == thirdPartyAssetNumber && r.RestockId != null).ToList();
         }
 
-        public List<RestockDetailModel> GetRestockDetails(int assetId, int? restockId)
-        {
-            throw new NotImplementedException();
-        }
-
         /// <summary>
         /// The restock's lanes in planogram order. A restock that has none of its own (one made on the
         /// device) gets the lanes of the machine's latest other visit, with nothing entered on them. A
@@ -2362,26 +2357,6 @@ namespace Cytatra.VendSysMobileX.Services
             }).ToList();
         }
 
-        public List<ServiceCallComplaintModel> GetServiceCallComplaints()
-        {
-            throw new NotImplementedException();
-        }
-
-        public int SaveServiceCall(int accountId, int assetId, int complaintId, DateTime incidentDate, string notes, int? serviceCallId, DateTime dateCreated, DateTime dateUpdated, string callreaseon, ObservableCollection<ServiceCallProductItem> serviceCallProducts, bool forceSetDateUpdatedForInsert = false)
-        {
-            throw new NotImplementedException();
-        }
-
-        public decimal RoundAwayFromZero(decimal startValue, int digits)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SaveInvTransfer(InvTransferModel invTransfer, bool isUpdate = false)
-        {
-            throw new NotImplementedException();
-        }
-
         public void ClearModifiedFlagFromProductBarcode(string barcode)
         {
             SetColumn<ProductBarcodeModel>(Db(), "Modified", false, "Barcode", barcode);
@@ -2486,11 +2461,6 @@ namespace Cytatra.VendSysMobileX.Services
             return GetProductGroups().FirstOrDefault(g => g.Id == productGroupId);
         }
 
-        public string GetProductDescription(int productId, int? productPackageId)
-        {
-            throw new NotImplementedException();
-        }
-
         public void SetRestockSynced(int restockId, bool hasSynced)
         {
             SetColumn<RestockModel>(Db(), "HasSynced", hasSynced, "RestockId", restockId);
@@ -2587,21 +2557,6 @@ namespace Cytatra.VendSysMobileX.Services
             db.Table<GPSDataModel>().Delete(g => g.RouteId == routeId && g.Time <= fromTime);
         }
 
-        public void DeleteServiceCallCauses()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DeleteServiceCallCorrections()
-        {
-            throw new NotImplementedException();
-        }
-
-        public List<ServiceCallTechnician> GetServiceCallTechnicians()
-        {
-            throw new NotImplementedException();
-        }
-
         public void CreateServiceTechnicianServiceCallTables()
         {
             var db = Db();
@@ -2633,6 +2588,51 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         #region Members nothing calls
+
+        public List<RestockDetailModel> GetRestockDetails(int assetId, int? restockId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallComplaintModel> GetServiceCallComplaints()
+        {
+            throw new NotSupportedException();
+        }
+
+        public int SaveServiceCall(int accountId, int assetId, int complaintId, DateTime incidentDate, string notes, int? serviceCallId, DateTime dateCreated, DateTime dateUpdated, string callreaseon, ObservableCollection<ServiceCallProductItem> serviceCallProducts, bool forceSetDateUpdatedForInsert = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public decimal RoundAwayFromZero(decimal startValue, int digits)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SaveInvTransfer(InvTransferModel invTransfer, bool isUpdate = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetProductDescription(int productId, int? productPackageId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallCauses()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteServiceCallCorrections()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<ServiceCallTechnician> GetServiceCallTechnicians()
+        {
+            throw new NotSupportedException();
+        }
 
         public List<RestockModel> GetMachinesOnAccountAndRouteId(int accountId, int routeId)
         {
