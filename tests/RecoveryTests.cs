@@ -65,15 +65,23 @@ namespace VendSysMobileX.Tests
         static string Today => $"Scheduled Date: {DateTime.Today.ToShortDateString()}";
 
         [Fact]
-        public void A_routes_archived_database_is_listed_checked_and_sent_to_support_which_keeps_it()
+        public void A_routes_database_finalized_from_recovery_is_archived_listed_checked_and_sent_to_support_which_keeps_it()
         {
             LogIn();
             Recover();
             Assert.Contains(app.Screen, l => l.EndsWith($". Current Database | {Today} (tap)"));
-            app.Do($"tap {app.Line("[Send To Support]")}");
-            app.Do($"tap {app.Line("[OK]")}");
-            Assert.DoesNotContain(app.Screen, l => l.Contains("Current Database"));
+            app.Do($"tap {app.Line("[Try To Finalize]")}");
+            while (!app.Screen.Any(l => l.EndsWith("[Next] (disabled)")))
+                app.Do($"tap {app.Line("[Next]")}");
+            app.Do($"tap {app.Line("Switch off")}");
+            app.Do($"tap {app.Line("[Synchronize]")}");
+            Assert.Contains(app.Screen, l => l.EndsWith(". Finalize completed without errors"));
+            Assert.DoesNotContain(app.Screen, l => l.EndsWith(". [Logout]"));
+            app.Do($"tap {app.Line("[Done]")}");
+            app.Do($"tap {app.Line("[Quit]")}");
+            Assert.False(File.Exists(Current));
 
+            Recover();
             Select("Archive Database 1");
             Assert.Contains(app.Screen, l => l.EndsWith($". Archive Database 1 | {Today} (tap)"));
             app.Do($"tap {app.Line("[Check Integrity]")}");
@@ -85,7 +93,8 @@ namespace VendSysMobileX.Tests
 
             var sent = app.Store.Uploads.Last(u => u.Operation == "SendDatabase");
             Assert.Equal(File.ReadAllBytes(Archive(1)), (byte[])sent.Data);
-            Assert.Contains(app.Screen, l => l.EndsWith($". Archive Database 1 | {Today} (tap)"));
+            using var archive = new SQLiteConnection(Archive(1));
+            Assert.Equal(101, archive.ExecuteScalar<int>("select Id from Driver"));
         }
 
         [Fact]
