@@ -76,6 +76,35 @@ namespace VendSysMobileX.Tests
             }
             Assert.All(app.Store.PurchaseOrders.Where(o => o.Dest_WarehouseId == 1), o => Assert.Equal((int)TransferStatus.Posted, o.TransferStatusId));
         }
+
+        [Fact]
+        public void An_invoice_received_offline_is_sent_by_the_finalize_that_a_change_of_warehouse_runs()
+        {
+            app.Do($"tap {app.Line("[VendSys Login]")}");
+            app.Do($"type {app.Line("Entry")} manager");
+            app.Do($"type {app.Line("Entry") + 1} manager1");
+            app.Do($"tap {app.Line("[Login]")}");
+            app.Do($"tap {app.Line("[Warehouse]")}");
+            app.Do($"tap {app.Line("Select Warehouse") + 1}");
+            app.Do($"tap {app.Line("[North Depot]")}");
+            app.Do($"tap {app.Line("[Purchase Invoices]")}");
+            app.Do($"tap {app.Line("ID: 86003")}");
+            app.Do("network off");
+            app.Do($"tap {app.Line("[Receive]")}");
+            app.Do($"tap {app.Line("[Transfer]")}");
+            Assert.Contains("The transfer is saved and will be sent when you synchronize.", app.Screen);
+            app.Do($"tap {app.Line("[OK]")}");
+            app.Do("network on");
+            app.Do($"tap {app.Line("[Cancel]")}");
+
+            // The warehouse's database has no route tables: the check for what is left to send reads none.
+            app.Do($"tap {app.Line("Select Warehouse") + 1}");
+            app.Do($"tap {app.Line("[Main Warehouse]")}");
+            app.Do($"tap {app.Line("[Yes]")}");
+            Assert.Equal("Main Warehouse (tap)", app.Screen[app.Line("Select Warehouse") + 1].Split(". ", 2)[1]);
+            Assert.Contains(app.Store.InvTransfers, t => t.OrderId == 86003 && t.TransferTypeId == (int)TransferType.PurchaseInvoice);
+            Assert.Equal((int)TransferStatus.Posted, app.Store.PurchaseOrders.Single(o => o.Id == 86003).TransferStatusId);
+        }
     }
 
     /// <summary>
@@ -114,11 +143,14 @@ namespace VendSysMobileX.Tests
             Assert.True(received.Confirmed);
             Assert.Equal("Received on invoice PS-4417", received.InvoiceDisplayString);
             Assert.Equal("Prairie Snacks Co.|2 items|Receives order 86002", dal.GetPurchaseInvoiceDisplay().Select(i => $"{i.DisplayString}|{i.ItemCount}|{i.InvoiceDisplayString}").Single());
+            // Not sent yet (offline): the synchronize sends it with the warehouse's transfers.
+            Assert.Equal(new[] { -1 }, dal.GetRouteInvTransfers().Select(t => t.Id));
 
             // Sent: the invoice is the server's and the order posted.
             dal.UpdateInvTransferIsNew(false, -1);
             dal.SetPurchaseOrderStatus(86002, (int)TransferStatus.Posted);
             Assert.Empty(dal.GetPurchaseInvoiceDisplay());
+            Assert.Empty(dal.GetRouteInvTransfers());
             Assert.Equal(new[] { 86001 }, dal.GetPurchaseOrderDisplay().Select(o => o.PurchaseOrder.Id));
             dal.RefreshConnection(SqliteDbType.VendSys);
         }

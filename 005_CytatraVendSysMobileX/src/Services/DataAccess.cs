@@ -628,12 +628,12 @@ namespace Cytatra.VendSysMobileX.Services
         /// </summary>
         public List<RestockModel> GetEnteredRestocks()
         {
-            return Db().Table<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null && r.HasSynced == false).ToList();
+            return Rows<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null && r.HasSynced == false).ToList();
         }
 
         public List<RestockModel> GetSyncedRestocks()
         {
-            return Db().Table<RestockModel>().Where(r => r.RestockId != null && r.HasSynced == true).ToList();
+            return Rows<RestockModel>().Where(r => r.RestockId != null && r.HasSynced == true).ToList();
         }
 
         public List<InvTransferCategoryModel> GetSalesTransferCategory()
@@ -1383,12 +1383,14 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         /// <summary>
-        /// The types of the inventory transfers and counts (no sales or purchases).
+        /// The types of the inventory transfers and counts, and of the purchase invoices a warehouse receives
+        /// (no sales).
         /// </summary>
         private static readonly int[] inventoryTransferTypes =
         {
             (int)TransferType.RouteRequisition, (int)TransferType.RouteReturn, (int)TransferType.RouteWaste, (int)TransferType.RouteTransfer,
-            (int)TransferType.InterWarehouseTransfer, (int)TransferType.RouteStockCount, (int)TransferType.WarehouseStockCount, (int)TransferType.InventoryAdjustment
+            (int)TransferType.InterWarehouseTransfer, (int)TransferType.RouteStockCount, (int)TransferType.WarehouseStockCount, (int)TransferType.InventoryAdjustment,
+            (int)TransferType.PurchaseInvoice
         };
 
         /// <summary>
@@ -2166,7 +2168,7 @@ namespace Cytatra.VendSysMobileX.Services
 
         public int GetEnteredRestocksCount()
         {
-            return Db().Table<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null).Count();
+            return Rows<RestockModel>().Where(r => r.RestockId != null && r.DateEntered != null).Count();
         }
 
         public int GetScheduledRestocksCount()
