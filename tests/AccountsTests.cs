@@ -31,11 +31,7 @@ namespace VendSysMobileX.Tests
 
         void OpenAccounts(Action<SQLiteConnection> change = null)
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             if (change != null)
             {
                 using var db = new SQLiteConnection(Database);

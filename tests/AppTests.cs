@@ -54,6 +54,37 @@ namespace VendSysMobileX.Tests
         /// </summary>
         public int Line(string text) => int.Parse(Screen.First(l => l.Contains(text)).Split('.')[0]);
 
+        /// <summary>Route 101's driver logs in at Main Warehouse with the route's PIN: the driver menu.</summary>
+        public void DriverLogin()
+        {
+            Do($"tap {Line("[Driver Login]")}");
+            WaitFor("Main Warehouse |");
+            Do($"pick {Line("Picker")} Main Warehouse");
+            WaitFor("Dana Reyes - Route 101 Downtown [");
+            Do($"type {Line("Entry")} 1234");
+            Do($"tap {Line("[Login]")}");
+        }
+
+        /// <summary>A VendSys user logs in: the login menu.</summary>
+        public void VendSysLogin(string user, string password)
+        {
+            Do($"tap {Line("[VendSys Login]")}");
+            Do($"type {Line("Entry")} {user}");
+            Do($"type {Line("Entry") + 1} {password}");
+            Do($"tap {Line("[Login]")}");
+        }
+
+        /// <summary>The manager logs in and picks Main Warehouse and Route 101 on the login menu's Route.</summary>
+        public void ManagerOnRoute101()
+        {
+            VendSysLogin("manager", "manager1");
+            Do($"tap {Line("[Route]")}");
+            Do($"tap {Line("Select Warehouse") + 1}");
+            Do($"tap {Line("[Main Warehouse]")}");
+            Do($"tap {Line("Select Route") + 1}");
+            Do($"tap {Line("[Dana Reyes - Route 101 Downtown]")}");
+        }
+
         /// <summary>
         /// Back to the start page, past a dialog left on the screen; from a menu that back doesn't
         /// leave, the way the app's pages return to it.

@@ -27,11 +27,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_driver_orders_two_items_for_a_food_account_and_the_order_lists_as_sent_after_an_empty_one_is_refused()
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Food Orders]")}");
             Assert.Contains(app.Screen, l => l.EndsWith(". Kids Snacks | Confirmed (tap)"));
 
@@ -62,15 +58,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void On_the_login_menus_route_Food_Orders_downloads_the_route_and_opens_at_the_first_tap()
         {
-            app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("Entry")} manager");
-            app.Do($"type {app.Line("Entry") + 1} manager1");
-            app.Do($"tap {app.Line("[Login]")}");
-            app.Do($"tap {app.Line("[Route]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[Main Warehouse]")}");
-            app.Do($"tap {app.Line("Select Route") + 1}");
-            app.Do($"tap {app.Line("[Dana Reyes - Route 101 Downtown]")}");
+            app.ManagerOnRoute101();
             app.Do($"tap {app.Line("[Food Orders]")}");
 
             Assert.Equal("== Food Orders ==", app.Screen[0]);

@@ -33,20 +33,13 @@ namespace VendSysMobileX.Tests
 
         void DriverTransactions()
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Edit Transactions]")}");
         }
 
         void VendSysMenu(string menu)
         {
-            app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("Entry")} manager");
-            app.Do($"type {app.Line("Entry") + 1} manager1");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.VendSysLogin("manager", "manager1");
             app.Do($"tap {app.Line($"[{menu}]")}");
             app.Do($"tap {app.Line("Select Warehouse") + 1}");
             app.Do($"tap {app.Line("[Main Warehouse]")}");

@@ -28,11 +28,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_driver_picks_the_days_restocks_and_orders_by_product_group_and_prints_the_list()
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Pick Orders]")}");
 
             Assert.Equal("== Pick Orders ==", app.Screen[0]);

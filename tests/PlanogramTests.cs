@@ -31,15 +31,6 @@ namespace VendSysMobileX.Tests
             app.Do("dex off");
         }
 
-        void DriverMenu()
-        {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
-        }
-
         void OpenBuilder(string account, string machine)
         {
             app.Do($"tap {app.Line(account + " |")}");
@@ -60,7 +51,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_driver_sets_a_lane_from_the_list_and_one_by_scan_reads_prices_by_DEX_saves_and_the_server_gets_the_lanes()
         {
-            DriverMenu();
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Build Planogram]")}");
             OpenBuilder("City Library", "[A5001");
             Assert.Equal("Potato Chips (tap) | GridNumberEntry \"12\" | GridNumberEntry \"10\" | 1 (tap)", Lane("12"));
@@ -92,7 +83,7 @@ namespace VendSysMobileX.Tests
             Assert.Contains(app.Screen, l => l.Contains("Planogram Builder Data: AssetId: 5001, LaneIndex 4 upload SUCCESS."));
             Assert.Contains(app.Screen, l => l.EndsWith("Finalize completed without errors"));
             app.GoToStart();
-            DriverMenu();
+            app.DriverLogin();
             using var db = new SQLiteConnection(Path.Combine(app.DataFolder, "files", "Database.sqlite"));
             var lanes = db.Query<PlanogramBuilderDetailModelServer>("select * from PlanogramBuilderDetailModelServer where AssetId = 5001 order by LaneIndex");
             Assert.Equal(new int?[] { 1, 2, 3, 4 }, lanes.Select(l => l.ProductId));
@@ -102,15 +93,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void On_the_login_menus_Route_Build_Planogram_downloads_the_route_and_opens_the_builder()
         {
-            app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("Entry")} manager");
-            app.Do($"type {app.Line("Entry") + 1} manager1");
-            app.Do($"tap {app.Line("[Login]")}");
-            app.Do($"tap {app.Line("[Route]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[Main Warehouse]")}");
-            app.Do($"tap {app.Line("Select Route") + 1}");
-            app.Do($"tap {app.Line("[Dana Reyes - Route 101 Downtown]")}");
+            app.ManagerOnRoute101();
             app.Do($"tap {app.Line("[Build Planogram]")}");
             Assert.Contains(app.Screen, l => l.EndsWith(". row: City Library | 1 Main St  Springfield, IL"));
         }
@@ -118,7 +101,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_machine_without_a_planogram_gets_an_empty_lane_for_each_selection_and_a_scan_needs_a_lane_a_known_barcode_and_a_product_on_each_lane()
         {
-            DriverMenu();
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Build Planogram]")}");
             OpenBuilder("Harbor Office Park", "[A5006");
             Assert.All(new[] { "10", "11", "12", "13" }, code => Assert.Equal(" (tap) | GridNumberEntry \"0\" | GridNumberEntry \"0\" | 0 (tap)", Lane(code)));
@@ -140,7 +123,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_driver_puts_a_comms_device_on_a_machine_and_finds_the_machine_by_it()
         {
-            DriverMenu();
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Comms Device Number]")}");
             app.Do($"type {app.Line("(Enter comms device number)")} CD-40001");
             app.Do($"tap {app.Line("[Search]")}");
@@ -163,7 +146,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void An_unknown_comms_number_is_on_no_machine_and_an_unknown_machine_is_not_found()
         {
-            DriverMenu();
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Comms Device Number]")}");
             app.Do($"type {app.Line("(Enter comms device number)")} CD-99999");
             app.Do($"tap {app.Line("[Search]")}");

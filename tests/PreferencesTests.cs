@@ -39,12 +39,7 @@ namespace VendSysMobileX.Tests
                 app.Do($"tap {app.Line("[Done]")}");
 
                 int transfers = app.Store.InvTransfers.Count;
-                app.Do($"tap {app.Line("[Driver Login]")}");
-                app.WaitFor("Main Warehouse |");
-                app.Do($"pick {app.Line("Picker")} Main Warehouse");
-                app.WaitFor("Dana Reyes - Route 101 Downtown [");
-                app.Do($"type {app.Line("Entry")} 1234");
-                app.Do($"tap {app.Line("[Login]")}");
+                app.DriverLogin();
                 app.Do($"tap {app.Line("[Edit Transactions]")}");
                 app.Do($"tap {app.Line("[Waste]")}");
                 app.Do($"tap {app.Line("[Add]")}");

@@ -34,12 +34,7 @@ namespace VendSysMobileX.Tests
         /// <summary>Route 101's driver logs in, so the current database is the route's, and goes back to the start page.</summary>
         void LogIn()
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.WaitFor("Dana Reyes - Route 101 Downtown [");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             Assert.Contains("Route 101 Downtown", app.Screen[0]);
             app.GoToStart();
         }

@@ -32,12 +32,7 @@ namespace VendSysMobileX.Tests
 
         void OpenAccount(string account)
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.WaitFor("Dana Reyes - Route 101 Downtown [");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Service Accounts]")}");
             app.Do($"tap {app.Line(account + " |") + 1}");
             Assert.Equal($"== {account} ==", app.Screen[0]);

@@ -28,10 +28,7 @@ namespace VendSysMobileX.Tests
 
         void ViewServiceCalls(string user, string password)
         {
-            app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("Entry")} {user}");
-            app.Do($"type {app.Line("Entry") + 1} {password}");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.VendSysLogin(user, password);
             app.Do($"tap {app.Line("[Technician]")}");
             app.Do($"tap {app.Line("[View Service Calls]")}");
         }

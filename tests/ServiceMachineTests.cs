@@ -38,11 +38,7 @@ namespace VendSysMobileX.Tests
 
         void OpenMachine(string account, string machine)
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Service Accounts]")}");
             app.Do($"tap {app.Line(account + " |") + 1}");
             app.Do($"tap {app.Line(machine)}");

@@ -28,10 +28,7 @@ namespace VendSysMobileX.Tests
 
         void OpenServiceMachines(DateTime date, bool confirmPastDate = true)
         {
-            app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("Entry")} manager");
-            app.Do($"type {app.Line("Entry") + 1} manager1");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.VendSysLogin("manager", "manager1");
             app.Do($"tap {app.Line("[Management]")}");
             app.Do($"tap {app.Line("Select Warehouse") + 1}");
             app.Do($"tap {app.Line("[Main Warehouse]")}");
@@ -101,11 +98,7 @@ namespace VendSysMobileX.Tests
                 Assert.True(tomorrow.Single(a => a.AssetId == 5021).RestockId > 0 && tomorrow.Single(a => a.AssetId == 5020).RestockId == null);
 
                 app.GoToStart();
-                app.Do($"tap {app.Line("[Driver Login]")}");
-                app.WaitFor("Main Warehouse |");
-                app.Do($"pick {app.Line("Picker")} Main Warehouse");
-                app.Do($"type {app.Line("Entry")} 1234");
-                app.Do($"tap {app.Line("[Login]")}");
+                app.DriverLogin();
                 app.Do($"tap {app.Line("[Service Accounts]")}");
                 Assert.Contains(app.Screen, l => l.Contains("Lakeside Daycare |") && l.EndsWith("| 0/1 | 0/0 | 0 (tap)"));
             }

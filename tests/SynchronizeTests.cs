@@ -46,12 +46,7 @@ namespace VendSysMobileX.Tests
 
         void DriverLogin()
         {
-            app.Do($"tap {app.Line("[Driver Login]")}");
-            app.WaitFor("Main Warehouse |");
-            app.Do($"pick {app.Line("Picker")} Main Warehouse");
-            app.WaitFor("Dana Reyes - Route 101 Downtown [");
-            app.Do($"type {app.Line("Entry")} 1234");
-            app.Do($"tap {app.Line("[Login]")}");
+            app.DriverLogin();
             app.Do($"tap {app.Line("[Service Accounts]")}");
         }
 
@@ -241,15 +236,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void Changing_the_login_menus_route_with_a_service_to_send_finalizes_it_first_and_a_failed_finalize_keeps_the_route()
         {
-            app.Do($"tap {app.Line("[VendSys Login]")}");
-            app.Do($"type {app.Line("Entry")} manager");
-            app.Do($"type {app.Line("Entry") + 1} manager1");
-            app.Do($"tap {app.Line("[Login]")}");
-            app.Do($"tap {app.Line("[Route]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[Main Warehouse]")}");
-            app.Do($"tap {app.Line("Select Route") + 1}");
-            app.Do($"tap {app.Line("Route 101 Downtown]")}");
+            app.ManagerOnRoute101();
             app.Do($"tap {app.Line("[Service Accounts]")}");
             Service("City Library", "(A5001)", 12);
             app.Do("back");
