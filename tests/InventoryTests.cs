@@ -121,6 +121,7 @@ namespace VendSysMobileX.Tests
         {
             DriverTransactions();
             app.Do($"tap {app.Line("[Micromarket Stock Count]")}");
+            Assert.Contains(app.Screen, l => l.EndsWith(". [OK] (disabled)"));
             app.Do($"tap {app.Line("row: Tech Campus Commons")}");
             app.Do($"tap {app.Line("row: Cafe micro market")}");
             app.Do($"tap {app.Line("Partial Inventory") + 1}");

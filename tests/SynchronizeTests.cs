@@ -109,6 +109,7 @@ namespace VendSysMobileX.Tests
             Assert.Contains(app.Screen, l => l.EndsWith("City Library - Snack machine uploaded successfully"));
             Assert.Contains(app.Screen, l => l.Contains("Riverside Gym-101-") && l.EndsWith("upload success"));
             Assert.Contains(app.Screen, l => l.EndsWith("Finalize completed without errors"));
+            Assert.EndsWith(". Finalize completed without errors", app.Screen[app.Line("[Synchronize]") + 1]);
             var visit = Serviced(7001);
             Assert.True(visit.Restock.CashBagId == 2 && visit.Restock.SalesMeter == 2215 && visit.ScheduleDate == DateTime.Today);
             Assert.Equal(12, visit.Lanes.Single(l => l.Code == "10").QtyIn);

@@ -38,8 +38,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
         {
             Utility.SaveMethodName($"MicromarketInventoryViewModel: Function: {Utility.GetMethodName(".ctor")}");
             CancelClicked = new Command(async () => await OnCancelClicked());
-            OKClicked = new Command(OnOkClicked);
-            SaveClicked = new Command(async () => await OnSaveClicked());
+            OKClicked = new Command(OnOkClicked, () => OkButtonEnabled);
+            SaveClicked = new Command(async () => await OnSaveClicked(), () => SaveEnabled);
             SearchClicked = new Command(async () => await OnSearchClicked());
             ScanClicked = new Command(() => Depends.CustomDialog.ShowTextInputDialog(Strings.ScanBarcode, Strings.ScanBarcode, AddScannedProduct, () => { }));
             SortAClicked = new Command(() => InventoryItems = new ObservableCollection<MicromarketInventoryCountModel>(InventoryItems.OrderBy(i => i.sortA)));
@@ -63,8 +63,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         #region Commands
         public ICommand CancelClicked { get; }
-        public ICommand OKClicked { get; }
-        public ICommand SaveClicked { get; }
+        public Command OKClicked { get; }
+        public Command SaveClicked { get; }
         public ICommand SearchClicked { get; }
         public ICommand ScanClicked { get; }
         public ICommand SortAClicked { get; }
@@ -122,6 +122,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 selectedMicromarket = value;
                 RaisePropertyChanged(nameof(SelectedMicromarket));
                 RaisePropertyChanged(nameof(OkButtonEnabled));
+                OKClicked.ChangeCanExecute();
                 RaisePropertyChanged(nameof(SearchEnabled));
             }
         }
@@ -140,6 +141,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 inventoryItems = value;
                 RaisePropertyChanged(nameof(InventoryItems));
                 RaisePropertyChanged(nameof(SaveEnabled));
+                SaveClicked.ChangeCanExecute();
             }
         }
 
@@ -312,6 +314,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 item = new MicromarketInventoryCountModel { AssetId = SelectedMicromarket.AssetId, ProductId = productId, Product = description, Quantity = 0 };
                 InventoryItems.Add(item);
                 RaisePropertyChanged(nameof(SaveEnabled));
+                SaveClicked.ChangeCanExecute();
             }
             Device.BeginInvokeOnMainThread(() => item.IsFocused = true);
         }

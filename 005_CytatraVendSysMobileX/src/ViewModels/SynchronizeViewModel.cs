@@ -1269,6 +1269,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 // screen, the exception goes into the status list instead of a dialog.
                 if (ShowSyncErrorMessageBox)
                 {
+                    SyncResult = $"{Strings.Sync_ErrorMessage}: {ex.Message}";
                     await ErrorHandler.DisplayExceptionAsync(this, Strings.Sync_ErrorMessage, ex);
                 }
                 else
@@ -1932,6 +1933,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         try
                         {
                             StatusLayout.Children.Add(label);
+                            SyncResult = message;
                             StatusScroll.ScrollToAsync(label, ScrollToPosition.Start, false);
                         }
                         catch (Exception ex)
