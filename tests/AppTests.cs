@@ -74,15 +74,31 @@ namespace VendSysMobileX.Tests
             Do($"tap {Line("[Login]")}");
         }
 
-        /// <summary>The manager logs in and picks Main Warehouse and Route 101 on the login menu's Route.</summary>
-        public void ManagerOnRoute101()
+        /// <summary>The manager logs in and picks the warehouse on the login menu's item (Warehouse, Route, Management).</summary>
+        public void ManagerOnWarehouse(string menu, string warehouse = "Main Warehouse")
         {
             VendSysLogin("manager", "manager1");
-            Do($"tap {Line("[Route]")}");
+            Do($"tap {Line($"[{menu}]")}");
             Do($"tap {Line("Select Warehouse") + 1}");
-            Do($"tap {Line("[Main Warehouse]")}");
+            Do($"tap {Line($"[{warehouse}]")}");
+        }
+
+        /// <summary>The manager logs in and picks Main Warehouse and Route 101 on the login menu's Route (or another item).</summary>
+        public void ManagerOnRoute101(string menu = "Route")
+        {
+            ManagerOnWarehouse(menu);
             Do($"tap {Line("Select Route") + 1}");
             Do($"tap {Line("[Dana Reyes - Route 101 Downtown]")}");
+        }
+
+        /// <summary>From the synchronize screen's first tab: Next to the last, unserviced machines allowed, Synchronize.</summary>
+        public void SynchronizeOnLastTab()
+        {
+            while (!Screen.Any(l => l.EndsWith("[Next] (disabled)")))
+                Do($"tap {Line("[Next]")}");
+            if (Screen.Any(l => l.EndsWith("Switch off")))
+                Do($"tap {Line("Switch off")}");
+            Do($"tap {Line("[Synchronize]")}");
         }
 
         /// <summary>

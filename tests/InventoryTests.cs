@@ -37,14 +37,6 @@ namespace VendSysMobileX.Tests
             app.Do($"tap {app.Line("[Edit Transactions]")}");
         }
 
-        void VendSysMenu(string menu)
-        {
-            app.VendSysLogin("manager", "manager1");
-            app.Do($"tap {app.Line($"[{menu}]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[Main Warehouse]")}");
-        }
-
         internal static string PdfText(byte[] pdf)
         {
             using var document = PdfDocument.Open(pdf);
@@ -91,7 +83,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_warehouse_user_is_told_an_empty_transfer_has_nothing_to_send_and_then_sends_one_of_two_products()
         {
-            VendSysMenu("Warehouse");
+            app.ManagerOnWarehouse("Warehouse");
             app.Do($"tap {app.Line("[Warehouse Transactions]")}");
             Assert.Equal("Warehouse Transactions", app.Screen[1].Substring(3));
             app.Do($"tap {app.Line("[Warehouse Transfer]")}");
@@ -145,9 +137,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_route_transaction_on_the_login_menu_downloads_the_routes_data_before_it_opens()
         {
-            VendSysMenu("Route");
-            app.Do($"tap {app.Line("Select Route") + 1}");
-            app.Do($"tap {app.Line("[Dana Reyes - Route 101 Downtown]")}");
+            app.ManagerOnRoute101();
             app.Do($"tap {app.Line("[Edit Transactions]")}");
             Assert.DoesNotContain(app.Screen, l => l.Contains("row: "));
 

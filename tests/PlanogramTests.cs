@@ -76,10 +76,7 @@ namespace VendSysMobileX.Tests
             app.Do("back");
             app.Do($"tap {app.Line("[Back]")}");
             app.Do($"tap {app.Line("[Logout and synchronize]")}");
-            while (!app.Screen.Any(l => l.EndsWith("[Next] (disabled)")))
-                app.Do($"tap {app.Line("[Next]")}");
-            app.Do($"tap {app.Line("Switch off")}");
-            app.Do($"tap {app.Line("[Synchronize]")}");
+            app.SynchronizeOnLastTab();
             Assert.Contains(app.Screen, l => l.Contains("Planogram Builder Data: AssetId: 5001, LaneIndex 4 upload SUCCESS."));
             Assert.Contains(app.Screen, l => l.EndsWith("Finalize completed without errors"));
             app.GoToStart();

@@ -28,10 +28,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_manager_receives_an_order_in_full_and_an_invoice_with_a_changed_quantity_after_an_all_zero_try()
         {
-            app.VendSysLogin("manager", "manager1");
-            app.Do($"tap {app.Line("[Warehouse]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[Main Warehouse]")}");
+            app.ManagerOnWarehouse("Warehouse");
             app.Do($"tap {app.Line("[Purchase Invoices]")}");
             Assert.DoesNotContain(app.Screen, l => l.Contains("ID: 86003"));
 
@@ -77,10 +74,7 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void An_invoice_received_offline_is_sent_by_the_finalize_that_a_change_of_warehouse_runs()
         {
-            app.VendSysLogin("manager", "manager1");
-            app.Do($"tap {app.Line("[Warehouse]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[North Depot]")}");
+            app.ManagerOnWarehouse("Warehouse", "North Depot");
             app.Do($"tap {app.Line("[Purchase Invoices]")}");
             app.Do($"tap {app.Line("ID: 86003")}");
             app.Do("network off");

@@ -66,10 +66,7 @@ namespace VendSysMobileX.Tests
             Recover();
             Assert.Contains(app.Screen, l => l.EndsWith($". Current Database | {Today} (tap)"));
             app.Do($"tap {app.Line("[Try To Finalize]")}");
-            while (!app.Screen.Any(l => l.EndsWith("[Next] (disabled)")))
-                app.Do($"tap {app.Line("[Next]")}");
-            app.Do($"tap {app.Line("Switch off")}");
-            app.Do($"tap {app.Line("[Synchronize]")}");
+            app.SynchronizeOnLastTab();
             Assert.Contains(app.Screen, l => l.EndsWith(". Finalize completed without errors"));
             Assert.DoesNotContain(app.Screen, l => l.EndsWith(". [Logout]"));
             app.Do($"tap {app.Line("[Done]")}");

@@ -28,12 +28,7 @@ namespace VendSysMobileX.Tests
 
         void OpenServiceMachines(DateTime date, bool confirmPastDate = true)
         {
-            app.VendSysLogin("manager", "manager1");
-            app.Do($"tap {app.Line("[Management]")}");
-            app.Do($"tap {app.Line("Select Warehouse") + 1}");
-            app.Do($"tap {app.Line("[Main Warehouse]")}");
-            app.Do($"tap {app.Line("Select Route") + 1}");
-            app.Do($"tap {app.Line("[Dana Reyes - Route 101 Downtown]")}");
+            app.ManagerOnRoute101("Management");
             app.Do($"tap {app.Line("Schedule Date") + 1}");
             app.Do($"type 1 {Day(date)}");
             app.Do($"tap {app.Line("[OK]")}");

@@ -73,11 +73,7 @@ namespace VendSysMobileX.Tests
         void Synchronize()
         {
             app.Do($"tap {app.Line("[Synchronize]")}");
-            while (!app.Screen.Any(l => l.EndsWith("[Next] (disabled)")))
-                app.Do($"tap {app.Line("[Next]")}");
-            if (app.Screen.Any(l => l.EndsWith("Switch off")))
-                app.Do($"tap {app.Line("Switch off")}");
-            app.Do($"tap {app.Line("[Synchronize]")}");
+            app.SynchronizeOnLastTab();
         }
 
         ServicedRestock Serviced(int restockId) => app.Store.ServicedRestocks.SingleOrDefault(s => s.Restock.RestockId == restockId);
