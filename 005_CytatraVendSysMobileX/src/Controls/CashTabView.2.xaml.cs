@@ -281,7 +281,7 @@ namespace Cytatra.VendSysMobileX.Controls
             box.SetBinding(SfNumericTextBox.ValueProperty, valuePath);
             // The minimum is a fixed zero, so amounts cannot go negative; the upper limit follows
             // the bound MaxDriverCashInOut.
-            box.SetValue(SfNumericTextBox.MinimumProperty, "0");
+            box.SetValue(SfNumericTextBox.MinimumProperty, 0d);
             box.SetBinding(SfNumericTextBox.MaximumProperty, "MaxDriverCashInOut");
             return box;
         }
