@@ -18,7 +18,7 @@ namespace Cytatra.VendSysMobileX.Controls
                     return;
                 if (layout != null && layout.Children != null && layout.Children.Any())
                     selectableElement.SelectInLayout(
-                        selectableElementVisualElement, layout.Children.Select(i => i as ISelectable));
+                        selectableElementVisualElement, layout.Children.OfType<ISelectable>());
             }
             catch (Exception e)
             {
