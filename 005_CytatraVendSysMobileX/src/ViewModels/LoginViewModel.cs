@@ -290,7 +290,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
          Depends.Preferences.SaveInt("LastRegionId", -1);
 
          Session.CurrentWarehouse = null;
-         Page.SelectedWarehouseLabel.Text = "Selected warehouse...";
+         Device.BeginInvokeOnMainThread(() =>
+         {
+             Page.SelectedWarehouseLabel.Text = "Selected warehouse...";
+         });
      }
     }
     }
