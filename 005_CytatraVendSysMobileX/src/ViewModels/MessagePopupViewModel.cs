@@ -69,6 +69,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         {
             // Created before switching to the main thread so the buttons always find a source to
             // complete once the box becomes visible.
+            MsgBoxTcs?.TrySetResult(false);
             MsgBoxTcs = new TaskCompletionSource<bool>();
             await Device.InvokeOnMainThreadAsync(() =>
             {
@@ -83,8 +84,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
 
             // Completes only when OK or Cancel calls SetResult; until then the caller stays
-            // suspended. A second call before that replaces the source, so the earlier caller is
-            // never resumed.
+            // suspended. A second call before that resumes the earlier caller with false and then
+            // replaces the source.
             return await MsgBoxTcs.Task;
         }
 
