@@ -88,6 +88,19 @@ namespace VendSysMobileX.Tests
         }
 
         [Fact]
+        public void A_machine_on_the_first_model_of_the_list_takes_another_model_whose_lanes_keep_the_products_of_the_same_tray_and_lane()
+        {
+            app.DriverLogin();
+            app.Do($"tap {app.Line("[Build Planogram]")}");
+            OpenBuilder("City Library", "[A5001");
+            app.Do($"pick {app.Line("Picker : AP 123")} DN 501");
+            app.Do($"tap {app.Line("[Yes]")}");
+            Assert.Contains(app.Screen, l => l.EndsWith("Picker : DN 501 [AP 123 | BC 10 | BW 3 | DN 501 | MM Kiosk]"));
+            Assert.Equal("Potato Chips (tap) | GridNumberEntry \"12\" | GridNumberEntry \"10\" | 1 (tap)", Lane("3"));
+            app.Do($"tap {app.Line("[Cancel]")}");
+        }
+
+        [Fact]
         public void On_the_login_menus_Route_Build_Planogram_downloads_the_route_and_opens_the_builder()
         {
             app.ManagerOnRoute101();

@@ -267,7 +267,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             Utility.SaveMethodName($"PlanogramBuilderViewModel: Function: {Utility.GetMethodName()}");
             // While the product picker or the DEX read page is open this page also disappears, so
             // the scanner is kept open and subscribed until the user comes back.
-            if (!editInProgress)
+            if (!editInProgress && scanner != null)
             {
                 scanner.BarcodeScanned -= Scanner_BarcodeScanned;
                 scanner.Close();
@@ -467,6 +467,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (scanner != null)
             {
                 scanner.BarcodeScanned -= Scanner_BarcodeScanned;
+                scanner.BarcodeConnectionChanged -= Scanner_BarcodeConnectionChanged;
             }
         }
 
@@ -703,10 +704,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     hasModelChange = true;
                     modelChangeModelId = _models[_selectedModelIndex].Id;
 
-                    // The old selections come from the asset's stored model, not from the last
-                    // model picked in this session, so a second change in a row still matches
-                    // slots by the stored model's tray and lane.
-                    var currSelections = dal.GetSeletionsBySelectionMatrixId(dal.GetModelById(CurrAssetModelId).SelectionMatrixId.Value);
+                    // The old selections come from the last accepted model, the one the current
+                    // rows were built for, so a second change in a row matches those rows.
+                    var currSelections = dal.GetSeletionsBySelectionMatrixId(_models[_prevSelectedModelIndex].SelectionMatrixId.Value);
                     var currPlanogram = _planogramBuilderDetails;
 
                     var selections = dal.GetSeletionsBySelectionMatrixId(newSelectionMatrixId.Value);
@@ -746,10 +746,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                         if (existInCurrSelection != null)
                         {
-                            // Both rows are then looked up by the old selection's lane index, so
-                            // values carry over only when the new model uses the same lane index
-                            // for that tray and lane.
-                            var newRow = detailRows.Where(d => d.LaneIndex == existInCurrSelection.LaneIndex).SingleOrDefault();
+                            // The new row is looked up by the new selection's lane index and the
+                            // old row by the old selection's lane index for that tray and lane.
+                            var newRow = detailRows.Where(d => d.LaneIndex == selection.LaneIndex).SingleOrDefault();
 
                             var oldRow = currPlanogram.Where(d => d.LaneIndex == existInCurrSelection.LaneIndex).SingleOrDefault();
 
@@ -793,12 +792,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
             get => _selectedModelIndex;
             set
             {
-                // A change is treated as a user model change only when the current index is
-                // non-zero and different; the first assignment from the constructor (while the
-                // index is still 0) just records the starting index as the previous one. Selecting
-                // the first model in the list from any other index still runs the change flow, but
-                // moving away from index 0 does not.
-                if (_selectedModelIndex != 0 && _selectedModelIndex != value)
+                // A change is treated as a user model change only once the asset's selections are
+                // loaded and the index is different; the first assignment from the constructor
+                // just records the starting index as the previous one.
+                if (CurrSelections != null && _selectedModelIndex != value)
                 {
                     _selectedModelIndex = value;
                     // The model change runs on a background task so the setter returns at once;
