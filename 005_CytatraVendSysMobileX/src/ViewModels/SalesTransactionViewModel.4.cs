@@ -353,11 +353,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                             if (IsMultiLocation)
                             {
-                                // Each location overwrites selInvoiceDetail, so only the last
-                                // location's match is kept.
+                                // The first location with a match supplies selInvoiceDetail;
+                                // later locations do not overwrite it.
                                 MultiLocationInvoiceDetails.Values.ForEach(t =>
                                 {
-                                    selInvoiceDetail = t.SingleOrDefault(d => d.ProductId == glRate.InvGLCodeId && d.IsKitContent == false && d.IsSellKit == false);
+                                    selInvoiceDetail = selInvoiceDetail ?? t.SingleOrDefault(d => d.ProductId == glRate.InvGLCodeId && d.IsKitContent == false && d.IsSellKit == false);
                                 });
                             }
                             else
@@ -372,9 +372,12 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 selInvoiceDetail.Tax = glTaxTotal;
                             }
 
-                            // Single throws unless exactly one detail row matches; the exception
-                            // is then handled by the catch.
-                            details.Where(d => d.IsKitContent == false && d.IsSellKit == false && d.ProductId == glRate.InvGLCodeId).Single().Price = charge;
+                            // The matching detail row, if there is one, takes the new charge.
+                            var glDetail = details.FirstOrDefault(d => d.IsKitContent == false && d.IsSellKit == false && d.ProductId == glRate.InvGLCodeId);
+                            if (glDetail != null)
+                            {
+                                glDetail.Price = charge;
+                            }
                         }
                     }
                 }
