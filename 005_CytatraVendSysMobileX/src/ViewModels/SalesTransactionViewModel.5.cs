@@ -63,11 +63,13 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     IEnumerable<SalesInvoiceView> detailsWithouDeliveryCharge = null;
                     SalesInvoiceView detailWithDeliveryChargyGLCode = null;
 
-                    // In multi-location mode the charge line is never looked up, so it stays null.
-                    // That rules out clearing and always leads to the branch that adds a new line.
+                    // In multi-location mode the charge line is looked up in InvoiceDetails, where
+                    // the branch below adds it.
                     if (IsMultiLocation)
                     {                        
                         var withouts = new List<SalesInvoiceView>();
+                        detailWithDeliveryChargyGLCode =
+                            InvoiceDetails.Where(d => d.ProductId == -1).SingleOrDefault();
                         
                         // ProductId > 0 keeps only real products. The delivery charge line (-1)
                         // and other non-product lines are left out of the subtotal.
@@ -511,8 +513,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             ProductPackageId = null,
                             PackageUnits = null,
                         };
-                        // The description uses the computed bonus price, before Price is reset
-                        // below.
+                        // The description uses the computed bonus price.
                         detailModel.Product = dal.GetFullProductDescription(detailModel.ProductId, detailModel.ProductPackageId, price);
                         detailModel.ProductName = dal.GetProductDescription(detailModel.ProductId);
                         detailModel.ProductNumber = dal.GetProductNumber(detailModel.ProductId);
@@ -537,7 +538,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             Qty = detailModel.Qty,
                             Cost = 0m,
                             EachQty = 0,
-                            Price = 0m,
+                            Price = price,
                             IsDeposit = false,
                             IsRefund = false,
                             IsBonus = true,
@@ -548,8 +549,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                         details.Add(detail);
                         detailModel.InvTransferDetailId = detail.Id;
-                        // The view line ends with the detail's Price, which is zero here,
-                        // overwriting the price set above.
+                        // The view line ends with the detail's Price, the same price set above.
                         detailModel.Price = detail.Price.Value;
                         this.InvoiceDetails.Add(detailModel);
                     }
