@@ -413,11 +413,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                                     // After the add, two or more matching lines means a sales and
                                     // a credit line now share the product, so the rows are
-                                    // reloaded. In that case the product id is passed in the price
-                                    // slot.
+                                    // reloaded with the rounded price.
                                     if (matchingProductsAfterAdded.Count() > 1)
                                     {
-                                        await ReloadProductAsync(selectedProduct.Id, productPackage, 1, tempPrice, selectedProduct.Id);
+                                        await ReloadProductAsync(selectedProduct.Id, productPackage, 1, tempPrice, price.Value);
                                         return;
                                     }
                                     else if (matchingProductsAfterAdded.Count() == 1)
