@@ -474,8 +474,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
             else
             {
                 await DebugInfo.WriteErrorLineAsync("well yup.  i was able to double click", true);
+                return;
             }
-            // This is also cleared on the double-click path, which skips the finally block.
+            // The double-click path returns before this line, so it leaves the running call's flag set.
             finalizeClicked = false;
         }
 
