@@ -240,8 +240,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 glProducts[key].Add(p);
                             }
                             // Location id 0 takes the account-level products. When another
-                            // location's guard fails, filter keeps the previous location's list,
-                            // and those products are tried again under the new locationId.
+                            // location's guard fails, filter stays empty and nothing is added for
+                            // that location.
+                            filter = null;
                             if (l.Id == 0)
                             {
                                 filter = AccountProductFilter.Where(t => t.IsAccountProduct || (LoadPricingGroupProducts && t.IsGroupProduct)).ToList();
