@@ -37,7 +37,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         private List<ServiceCallAsset> _ServiceCallAssets = new List<ServiceCallAsset>();
         public void OnAppearing()
         {
-            Task.Run(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
                 await OnRefreshCommand();
             });
@@ -290,13 +290,13 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 return;
             }
 
+            IsStartingEditingServiceCall = true;
+
             try
             {
                 IsBusy = true;
 
                 await Task.Delay(100);
-
-                IsStartingEditingServiceCall = true;
 
                 // An id of 0 is used when opening the editor for a new service call.
                 var serviceCallEditView = new ServiceCallEditView(this, serviceCallId);
@@ -931,6 +931,15 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
 
                 var allProducts = SelectedServiceCall.Products ?? new ObservableCollection<TechnicianServiceCallProduct>();
+                // Disabled copies appended by an earlier save attempt are taken out before the list is rebuilt.
+                var loadedProducts = LoadedServiceCallProducts ?? new List<TechnicianServiceCallProduct>();
+                for (int i = allProducts.Count - 1; i >= 0; i--)
+                {
+                    if (loadedProducts.Any(l => ReferenceEquals(l, allProducts[i])))
+                    {
+                        allProducts.RemoveAt(i);
+                    }
+                }
                 // Every product currently on the call is marked enabled before the list is sent.
                 allProducts.ToList().ForEach(p => p.Enabled = true);
 
