@@ -351,6 +351,7 @@ namespace Cytatra.VendSysMobileX.Services
                         Description = route.Description,
                         AutoConfirmStockCounts = route.AutoConfirmStockCounts,
                         DriverPIN = route.DriverPIN,
+                        DontRequireCashbags = route.DontRequireCashbags,
                         InventoryTypeId = route.InventoryTypeId,
                         MobileXPreventCreatingServiceCalls = route.MobileXPreventCreatingServiceCalls
                     });

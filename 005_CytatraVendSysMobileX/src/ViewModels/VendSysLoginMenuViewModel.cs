@@ -1896,7 +1896,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                     InventoryTypeId = r.InventoryTypeId,
                                     Description = r.Description,
                                     Id = r.Id,
-                                    DriverPIN = r.DriverPIN
+                                    DriverPIN = r.DriverPIN,
+                                    DontRequireCashbags = r.DontRequireCashbags
                                 });
                             });
                         }

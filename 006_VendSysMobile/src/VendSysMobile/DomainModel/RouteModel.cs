@@ -13,6 +13,7 @@ namespace VendSysMobile.DomainModel
         public string Description { get; set; }
         public bool AutoConfirmStockCounts { get; set; }
         public string DriverPIN { get; set; }
+        public bool DontRequireCashbags { get; set; }
         public int InventoryTypeId { get; set; }
         public bool MobileXPreventCreatingServiceCalls { get; set; }
 
