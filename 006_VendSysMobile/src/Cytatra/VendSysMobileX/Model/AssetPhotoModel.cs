@@ -34,7 +34,7 @@ namespace Cytatra.VendsysMobileX.Model
         {
             get
             {
-                return TimeStamp.ToString("yyyyMMddhhmmss");
+                return TimeStamp.ToString("yyyyMMddHHmmss");
             }
         }
         
