@@ -81,6 +81,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             PowerManager powerManager = (PowerManager)Android.App.Application.Context.GetSystemService(Context.PowerService);
             // The field holds only the newest lock made here, and that is the one AllowSleep
             // releases.
+            AllowSleep();
             wakeLock = powerManager.NewWakeLock(WakeLockFlags.Full, "NO SLEEPING");
             wakeLock.Acquire();
         }
