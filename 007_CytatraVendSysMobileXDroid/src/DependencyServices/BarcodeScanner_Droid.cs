@@ -93,9 +93,10 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
                                 // Reset so the loop waits for this request's answer and not one
                                 // recorded earlier.
                                 BluetoothPermissionGranted = null;
-                                // Blocks the calling thread until the result arrives or 10 seconds
-                                // pass. After a timeout the value is still null, so no lookup
-                                // follows.
+                                // Off the main thread, blocks the calling thread until the result
+                                // arrives or 10 seconds pass. After a timeout the value is still
+                                // null, so no lookup follows.
+                                if (!Xamarin.Essentials.MainThread.IsMainThread)
                                 Task.Run(() =>
                                 {
                                     DateTime initialTime = DateTime.Now;
