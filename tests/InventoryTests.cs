@@ -46,7 +46,21 @@ namespace VendSysMobileX.Tests
         [Fact]
         public void A_driver_sends_a_waste_transfer_of_a_scanned_and_a_listed_product_and_prints_its_report_with_the_route()
         {
-            DriverTransactions();
+            // A report printed after a longer one is printed whole, with nothing of the longer one after it.
+            app.DriverLogin();
+            app.Do($"tap {app.Line("[Inventory Reports]")}");
+            app.Do($"tap {app.Line("row: Route Requisition")}");
+            app.Do($"tap {app.Line("[Print Report]")}");
+            app.Do($"tap {app.Line("[Print]")}");
+            app.Do($"tap {app.Line("[Close]")}");
+            app.Do($"tap {app.Line("row: Route Stock Count")}");
+            app.Do($"tap {app.Line("[Print Report]")}");
+            app.Do($"tap {app.Line("[Stock Count]")}");
+            app.Do($"tap {app.Line("[Print]")}");
+            Assert.Contains($"1. PDF document, {new FileInfo(Path.Combine(app.DataFolder, "printed", "VendsysMobileReport.pdf")).Length} bytes", app.Screen);
+            app.Do($"tap {app.Line("[Close]")}");
+            app.Do($"tap {app.Line("[Close]")}");
+            app.Do($"tap {app.Line("[Edit Transactions]")}");
             app.Do($"tap {app.Line("[Waste]")}");
             app.Do($"tap {app.Line("[Add]")}");
             app.Do("scan 028400090858");

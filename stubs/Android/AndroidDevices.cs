@@ -400,6 +400,7 @@ namespace Android.Print
 			internal WriteResult (Action finished) => this.finished = finished;
 
 			public override void OnWriteFinished (PageRange [] pages) => finished ();
+			public override void OnWriteFailed (string error) => AndroidDevice.Notices.Enqueue ("printer: the job failed: " + error);
 		}
 	}
 
@@ -418,6 +419,7 @@ namespace Android.Print
 		public abstract class WriteResultCallback : Java.Lang.Object
 		{
 			public abstract void OnWriteFinished (PageRange [] pages);
+			public abstract void OnWriteFailed (string error);
 		}
 	}
 

@@ -22,7 +22,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             var path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), fileName);
             
             //Write the inputstream to the file
-            using (var file = System.IO.File.OpenWrite(path))
+            using (var file = System.IO.File.Create(path))
             {
                 inputStream.CopyTo(file);
             }
@@ -93,8 +93,9 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             }
             catch(System.Exception ex)
             {
-                // On failure no callback is called.
+                // On failure the print job is told the write failed.
                 DebugInfo.WriteErrorLine("PrintService OnWrite error: " + ex.ToString());
+                callback.OnWriteFailed(ex.Message);
             }
             finally
             {
