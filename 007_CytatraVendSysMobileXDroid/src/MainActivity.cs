@@ -332,9 +332,9 @@ namespace Cytatra.VendSysMobileX.Droid
             try
             {
                 var appInfoService = new AppInfo_Droid();
-                // This compares the major version reported by AppInfo_Droid. Below 7, nothing is
+                // This compares the major version reported by AppInfo_Droid. Below 6, nothing is
                 // requested at run time.
-                if (appInfoService.OsVersion.Major >= 7)
+                if (appInfoService.OsVersion.Major >= 6)
                 {
                     bool result = true;
                     foreach (String permission in Permissions)
@@ -514,6 +514,7 @@ namespace Cytatra.VendSysMobileX.Droid
                     if (readerDevice != null)
                     {
                         readerDevice.StopAvailabilityListening();
+                        listeningForUSB = false;
                         readerDevice.SetReaderDeviceListener(null);
                         readerDevice.Disconnect();
                         readerDevice = null;
@@ -614,6 +615,7 @@ namespace Cytatra.VendSysMobileX.Droid
                     if (listElements.Count == 0)
                     {
                         readerDevice.StopAvailabilityListening();
+                        listeningForUSB = false;
                         readerDevice.SetReaderDeviceListener(null);
                         readerDevice.Disconnect();
                         readerDevice = null;
@@ -623,6 +625,7 @@ namespace Cytatra.VendSysMobileX.Droid
                         if (readerDevice != null)
                         {
                             readerDevice.StopAvailabilityListening();
+                            listeningForUSB = false;
                             readerDevice.SetReaderDeviceListener(null);
                             readerDevice.Disconnect();
                             readerDevice = null;
