@@ -14,6 +14,7 @@ namespace Cytatra.VendSysMobileX.Droid
     public class MainApplication : Application, Application.IActivityLifecycleCallbacks, Java.Lang.Thread.IUncaughtExceptionHandler
     {
         private static readonly string FatlLogFileName = "fatal.log";
+        private Java.Lang.Thread.IUncaughtExceptionHandler previousHandler;
         public static Android.Content.Context AppContext { get; set; }
         public MainApplication(IntPtr handle, JniHandleOwnership transer)
           : base(handle, transer)
@@ -28,6 +29,7 @@ namespace Cytatra.VendSysMobileX.Droid
             AppDomain.CurrentDomain.UnhandledException += HandleExceptions;
             // Replaces the default handler, so uncaught throwables on Java threads reach
             // UncaughtException.
+            previousHandler = Java.Lang.Thread.DefaultUncaughtExceptionHandler;
             Java.Lang.Thread.DefaultUncaughtExceptionHandler = this;
 
             base.OnCreate();
@@ -66,8 +68,8 @@ namespace Cytatra.VendSysMobileX.Droid
             Java.Lang.Throwable t = new Java.Lang.Throwable(e.Exception.ToString());
             HandleJavaException(t);
 
-            // Set only after the log is written, marking the exception as handled for the runtime.
-            e.Handled = true;
+            // Set only after the log is written, leaving the exception unhandled so the runtime terminates.
+            e.Handled = false;
         }
 
         public override void OnTerminate()
@@ -112,6 +114,7 @@ namespace Cytatra.VendSysMobileX.Droid
         public void UncaughtException(Java.Lang.Thread t, Java.Lang.Throwable e)
         {
             HandleJavaException(e);
+            previousHandler?.UncaughtException(t, e);
         }
     }
 }
