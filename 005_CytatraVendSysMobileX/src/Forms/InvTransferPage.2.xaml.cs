@@ -1,8 +1,0 @@
-using Xamarin.Forms;
-
-namespace Cytatra.VendSysMobileX.Forms
-{
-    public partial class InvTransferPage : ContentPage
-    {
-    }
-}
