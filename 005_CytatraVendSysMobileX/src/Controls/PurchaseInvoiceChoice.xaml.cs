@@ -121,7 +121,7 @@ namespace Cytatra.VendSysMobileX.Controls
             Grid.SetRow(purchaseOrderListView, 1);
             purchaseOrderListView.SetBinding(ListView.ItemsSourceProperty, "PurchaseOrders");
             purchaseOrderListView.SetBinding(ListView.SelectedItemProperty, "SelectedPurchaseOrder");
-            var purchaseOrderTemplateLoader = new bom { root = this };
+            var purchaseOrderTemplateLoader = new PurchaseOrderTemplateLoader { root = this };
             var purchaseOrderTemplate = new DataTemplate(purchaseOrderTemplateLoader.LoadDataTemplate);
             purchaseOrderTemplateLoader.parentValues = new object[] { purchaseOrderTemplate, purchaseOrderListView, purchaseOrderGrid, mainGrid, this };
             purchaseOrderListView.ItemTemplate = purchaseOrderTemplate;
@@ -224,7 +224,7 @@ namespace Cytatra.VendSysMobileX.Controls
             Grid.SetRow(supplierListView, 1);
             supplierListView.SetBinding(ListView.ItemsSourceProperty, "Suppliers");
             supplierListView.SetBinding(ListView.SelectedItemProperty, "SelectedSupplier");
-            var supplierTemplateLoader = new bon { root = this };
+            var supplierTemplateLoader = new SupplierTemplateLoader { root = this };
             var supplierTemplate = new DataTemplate(supplierTemplateLoader.LoadDataTemplate);
             supplierTemplateLoader.parentValues = new object[] { supplierTemplate, supplierListView, supplierGrid, mainGrid, this };
             supplierListView.ItemTemplate = supplierTemplate;
@@ -317,7 +317,7 @@ namespace Cytatra.VendSysMobileX.Controls
             Grid.SetRow(purchaseInvoiceListView, 1);
             purchaseInvoiceListView.SetBinding(ListView.ItemsSourceProperty, "Invoices");
             purchaseInvoiceListView.SetBinding(ListView.SelectedItemProperty, "SelectedPurchaseInvoice");
-            var purchaseInvoiceTemplateLoader = new boo { root = this };
+            var purchaseInvoiceTemplateLoader = new PurchaseInvoiceTemplateLoader { root = this };
             var purchaseInvoiceTemplate = new DataTemplate(purchaseInvoiceTemplateLoader.LoadDataTemplate);
             purchaseInvoiceTemplateLoader.parentValues = new object[] { purchaseInvoiceTemplate, purchaseInvoiceListView, purchaseInvoiceGrid, mainGrid, this };
             purchaseInvoiceListView.ItemTemplate = purchaseInvoiceTemplate;
@@ -369,7 +369,7 @@ namespace Cytatra.VendSysMobileX.Controls
         /// <summary>
         /// Builds a purchase order row.
         /// </summary>
-        private sealed class bom
+        private sealed class PurchaseOrderTemplateLoader
         {
             internal PurchaseInvoiceChoice root;
             internal object[] parentValues;
@@ -383,7 +383,7 @@ namespace Cytatra.VendSysMobileX.Controls
         /// <summary>
         /// Builds a supplier row.
         /// </summary>
-        private sealed class bon
+        private sealed class SupplierTemplateLoader
         {
             internal PurchaseInvoiceChoice root;
             internal object[] parentValues;
@@ -399,7 +399,7 @@ namespace Cytatra.VendSysMobileX.Controls
         /// <summary>
         /// Builds a saved invoice row.
         /// </summary>
-        private sealed class boo
+        private sealed class PurchaseInvoiceTemplateLoader
         {
             internal PurchaseInvoiceChoice root;
             internal object[] parentValues;

@@ -6,7 +6,7 @@ using Xamarin.Forms.Internals;
 namespace Cytatra.VendSysMobileX.Forms {
     public partial class AccountDetailPage : ContentPage {
         
-        private sealed partial class bfd {
+        private sealed partial class ContactCardTemplateLoader {
 
             internal object[] parentValues;
             

@@ -21,7 +21,7 @@ public partial class AccountDetailPage : ContentPage
         On<iOS>().SetUseSafeArea(true);
         BindableLayout.SetItemTemplate(InstructionList, CreateInstructionLabelTemplate());
         ButtonListCollectionView.ItemTemplate = CreateOptionButtonTemplate();
-        ContactList.ItemTemplate = new DataTemplate(new bfd { parentValues = new object[] { this } }.LoadDataTemplate);
+        ContactList.ItemTemplate = new DataTemplate(new ContactCardTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate);
     }
     
     protected override void OnAppearing()

@@ -199,7 +199,7 @@ namespace Cytatra.VendSysMobileX.Forms
             var popupGrid = CreatePopupGrid();
             popupGrid.SetBinding(IsVisibleProperty, "ShowPopup");
 
-            TransactionListView = new ListView(ListViewCachingStrategy.RecycleElement)
+            MachineListView = new ListView(ListViewCachingStrategy.RecycleElement)
             {
                 VerticalOptions = LayoutOptions.StartAndExpand,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -208,11 +208,11 @@ namespace Cytatra.VendSysMobileX.Forms
                 SelectionMode = ListViewSelectionMode.None,
                 BackgroundColor = Color.Transparent
             };
-            Grid.SetRow(TransactionListView, 1);
-            TransactionListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "MachinesGrouped");
-            TransactionListView.GroupHeaderTemplate = new DataTemplate(CreateTransactionListGroupHeader);
-            TransactionListView.ItemTemplate = new DataTemplate(CreateTransactionListCell);
-            popupGrid.Children.Add(TransactionListView);
+            Grid.SetRow(MachineListView, 1);
+            MachineListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "MachinesGrouped");
+            MachineListView.GroupHeaderTemplate = new DataTemplate(CreateMachineListGroupHeader);
+            MachineListView.ItemTemplate = new DataTemplate(CreateMachineListCell);
+            popupGrid.Children.Add(MachineListView);
 
             pageGrid.Children.Add(popupGrid);
 
@@ -224,7 +224,7 @@ namespace Cytatra.VendSysMobileX.Forms
             var transactionPopupGrid = CreatePopupGrid();
             transactionPopupGrid.SetBinding(IsVisibleProperty, "ShowTransactionPopup");
 
-            MachineListView = new ListView(ListViewCachingStrategy.RecycleElement)
+            TransactionListView = new ListView(ListViewCachingStrategy.RecycleElement)
             {
                 VerticalOptions = LayoutOptions.StartAndExpand,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -233,11 +233,11 @@ namespace Cytatra.VendSysMobileX.Forms
                 SelectionMode = ListViewSelectionMode.None,
                 BackgroundColor = Color.Transparent
             };
-            Grid.SetRow(MachineListView, 1);
-            MachineListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "TransactionsGrouped");
-            MachineListView.GroupHeaderTemplate = new DataTemplate(CreateMachineListGroupHeader);
-            MachineListView.ItemTemplate = new DataTemplate(CreateMachineListCell);
-            transactionPopupGrid.Children.Add(MachineListView);
+            Grid.SetRow(TransactionListView, 1);
+            TransactionListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "TransactionsGrouped");
+            TransactionListView.GroupHeaderTemplate = new DataTemplate(CreateTransactionListGroupHeader);
+            TransactionListView.ItemTemplate = new DataTemplate(CreateTransactionListCell);
+            transactionPopupGrid.Children.Add(TransactionListView);
 
             pageGrid.Children.Add(transactionPopupGrid);
 

@@ -7,7 +7,7 @@ namespace Cytatra.VendSysMobileX.Forms;
 
 public partial class PickListPage : ContentPage
 {
-    private sealed partial class bgj
+    private sealed partial class TransactionChoiceTemplate
     {
         /// <summary>
         /// Builds one pick list row per call; nothing is shared between rows, so each returned cell

@@ -24,8 +24,8 @@ namespace Cytatra.VendSysMobileX.Forms
 		private SfCheckBox checkBox;
 		private SfComboBox cbItems;
 		private Xamarin.Forms.ListView ItemsListView;
-		private Xamarin.Forms.ListView TransactionListView;
 		private Xamarin.Forms.ListView MachineListView;
+		private Xamarin.Forms.ListView TransactionListView;
 
 		public PickListPage()
 		{
@@ -54,10 +54,10 @@ namespace Cytatra.VendSysMobileX.Forms
 		// Row and group header builders of the three lists.
 		private object CreateItemsListGroupHeader() => CreateGroupHeaderTemplate().CreateContent();
 		private object CreateItemsListCell() => new PickItemTemplate().LoadDataTemplate();
-		private object CreateTransactionListGroupHeader() => CreateBoldGroupHeaderTemplate().CreateContent();
-		private object CreateTransactionListCell() => CreatePickItemTemplate().CreateContent();
 		private object CreateMachineListGroupHeader() => CreateBoldGroupHeaderTemplate().CreateContent();
-		private object CreateMachineListCell() => new bgj().LoadDataTemplate();
+		private object CreateMachineListCell() => CreatePickItemTemplate().CreateContent();
+		private object CreateTransactionListGroupHeader() => CreateBoldGroupHeaderTemplate().CreateContent();
+		private object CreateTransactionListCell() => new TransactionChoiceTemplate().LoadDataTemplate();
 
 		private void ContentPage_SizeChanged(object sender, EventArgs e)
 		{
