@@ -171,8 +171,8 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             // port. "zebra" is only tested when no Cyridex instance exists.
             if (deviceId.ToLower().Contains(M698) || deviceId.ToLower().Contains(NAND))
             {
-                spm = new SerialPortManager();
-                spm.AddBarcodeEventListener(this);
+                serialPortManager = new SerialPortManager();
+                serialPortManager.AddBarcodeEventListener(this);
                 // Fixed device path. Open uses it at 115200 baud.
                 portName = "/dev/ttyHSL1";
             }
@@ -180,7 +180,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             {
                 // Open calls InitInstance again, which recreates the reader after Close has
                 // released it.
-                clm = ReaderManager.InitInstance(Android.App.Application.Context);
+                cipherReader = ReaderManager.InitInstance(Android.App.Application.Context);
             }
             else if (Com.Cyridex.Support.Openapi.StBarcodeScanner.Instance == null)
             {
@@ -297,7 +297,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
                 {
                     return "Cyridex";
                 }
-                if (clm != null)
+                if (cipherReader != null)
                 {
                     return "Cipher";
                 }
@@ -315,18 +315,18 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
         /// Only these two need Scan to trigger a read. The other backends push data through
         /// BarcodeScanned.
         /// </summary>
-        public bool ScanRequiresKeyPress => cyridexScanner != null || clm != null;
+        public bool ScanRequiresKeyPress => cyridexScanner != null || cipherReader != null;
 
         /// <summary>
         /// Short-circuit order keeps the Bluetooth lookup and permission prompt from running when
         /// another backend is set.
         /// </summary>
-        public bool IsConnected => cyridexScanner != null || clm != null || spm != null || dataWedgeScanner != null || SocketDevice != null;
+        public bool IsConnected => cyridexScanner != null || cipherReader != null || serialPortManager != null || dataWedgeScanner != null || SocketDevice != null;
 
         Com.Cyridex.Support.Openapi.StBarcodeScanner cyridexScanner;
-        readonly SerialPortManager spm;
+        readonly SerialPortManager serialPortManager;
         readonly string portName;
-        Com.Talvavel.Barcode.ReaderManager clm;
+        Com.Talvavel.Barcode.ReaderManager cipherReader;
         DataReceiver myDataReceiver;
         IntentFilter filter;
         Cytatra.VendSysMobileX.Droid.Helpers.DataWedgeReceiver dataWedgeScanner;
@@ -386,17 +386,17 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             {
                 Cytatra.VendSysMobileX.Helpers.DebugInfo.WriteInfoLine("Opening scan API...", true);
 
-                if (spm != null)
+                if (serialPortManager != null)
                 {
-                    spm.OpenPort(portName, 115200);
+                    serialPortManager.OpenPort(portName, 115200);
                 }
                 else if (Com.Cyridex.Support.Openapi.StBarcodeScanner.Instance != null)
                     cyridexScanner = Com.Cyridex.Support.Openapi.StBarcodeScanner.Instance;
-                else if (clm != null)
+                else if (cipherReader != null)
                 {
                     myDataReceiver = new DataReceiver();
                     myDataReceiver.BarcodeScanned += MyDataReceiver_BarcodeScanned;
-                    clm = ReaderManager.InitInstance(Android.App.Application.Context);
+                    cipherReader = ReaderManager.InitInstance(Android.App.Application.Context);
 
                     filter = new IntentFilter("com.talvavel.barcodebaseapi.PASS_DATA_2_APP");
                     Android.App.Application.Context.RegisterReceiver(myDataReceiver, filter);
@@ -441,17 +441,17 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
         {
             Cytatra.VendSysMobileX.Helpers.DebugInfo.WriteInfoLine("Closing scan API...", true);
 
-            if (spm != null)
+            if (serialPortManager != null)
             {
-                spm.ClosePort();
+                serialPortManager.ClosePort();
             }
-            else if (clm != null)
+            else if (cipherReader != null)
             {
                 try
                 {
                     myDataReceiver.BarcodeScanned -= MyDataReceiver_BarcodeScanned;
                     Android.App.Application.Context.UnregisterReceiver(myDataReceiver);
-                    clm.Release();
+                    cipherReader.Release();
                 }
                 catch (System.Exception ex)
                 {
@@ -503,11 +503,11 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             }
             else
             {
-                if (clm != null)
+                if (cipherReader != null)
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        clm.SoftScanTrigger();
+                        cipherReader.SoftScanTrigger();
                     });
 
                     return "";
