@@ -167,7 +167,7 @@ namespace MobileXClient
                 // Reading Response throws NullReferenceException if the service returned a null
                 // result. The outer catch then turns that into an Exception response, so callers
                 // never get null.
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -242,7 +242,7 @@ namespace MobileXClient
 
                 // Forces a null service result into the outer catch, which turns it into an
                 // Exception response.
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -321,7 +321,7 @@ namespace MobileXClient
                 myClient = null;
 
                 // A null result throws here and is reported as an Exception response.
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -400,7 +400,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -480,7 +480,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -558,7 +558,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -634,7 +634,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -705,7 +705,7 @@ namespace MobileXClient
                 myClient = null;
 
                 // A null result becomes an Exception response through the outer catch.
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -776,7 +776,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -856,7 +856,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -930,7 +930,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1001,7 +1001,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1072,7 +1072,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1142,7 +1142,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1212,7 +1212,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1264,7 +1264,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1321,7 +1321,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1379,7 +1379,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1454,7 +1454,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1527,7 +1527,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1597,7 +1597,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1667,7 +1667,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1737,7 +1737,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1808,7 +1808,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1879,7 +1879,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -1949,7 +1949,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2019,7 +2019,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2089,7 +2089,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2161,7 +2161,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2231,7 +2231,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2301,7 +2301,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2372,7 +2372,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2442,7 +2442,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2515,7 +2515,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2591,7 +2591,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2664,7 +2664,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2737,7 +2737,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2816,7 +2816,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2891,7 +2891,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -2961,7 +2961,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3031,7 +3031,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3113,7 +3113,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3191,7 +3191,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3269,7 +3269,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3347,7 +3347,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3425,7 +3425,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3522,7 +3522,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3600,7 +3600,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3678,7 +3678,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3756,7 +3756,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3834,7 +3834,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3912,7 +3912,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -3992,7 +3992,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4067,7 +4067,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4137,7 +4137,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4210,7 +4210,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4288,7 +4288,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4366,7 +4366,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4445,7 +4445,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4523,7 +4523,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4601,7 +4601,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4679,7 +4679,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4757,7 +4757,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4835,7 +4835,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4913,7 +4913,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -4991,7 +4991,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -5069,7 +5069,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -5147,7 +5147,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -5225,7 +5225,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
@@ -5303,7 +5303,7 @@ namespace MobileXClient
                 myClient.CloseAsync();
                 myClient = null;
 
-                var x = result.Response;
+                _ = result.Response;
             }
             catch (Exception ex)
             {
