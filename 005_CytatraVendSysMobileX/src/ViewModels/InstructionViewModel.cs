@@ -219,10 +219,10 @@ namespace Cytatra.VendSysMobileX.ViewModels
             Checked = false;
         }
 
-        private void OnEditClicked(object a)
+        private void OnEditClicked(object selectedInstruction)
         {
             Utility.SaveMethodName("InstructionViewModel: Function: " + Utility.GetMethodName(nameof(OnEditClicked)));
-            AccountDeliveryInstructionView item = (AccountDeliveryInstructionView)a;
+            AccountDeliveryInstructionView item = (AccountDeliveryInstructionView)selectedInstruction;
             id = item.Id;
             Notes = item.Instructions;
             // A null expiry means the instruction never expires. The picker still needs a valid
@@ -269,7 +269,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             }
         }
 
-        private async Task OnSaveClicked(object a)
+        private async Task OnSaveClicked(object viewModel)
         {
             Utility.SaveMethodName("InstructionViewModel: Function: " + Utility.GetMethodName(nameof(OnSaveClicked)));
             IsBusy = true;
@@ -281,7 +281,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 // The command parameter must be this view model. Any other object throws an
                 // invalid cast here, which the catch below reports as a save error.
-                InstructionViewModel vm = (InstructionViewModel)a;
+                InstructionViewModel vm = (InstructionViewModel)viewModel;
                 var accountId = vm.accountId;
                 // The type id is read from this instance, not from vm. An index of -1 would throw
                 // here, but the Save button stays disabled until a type is chosen.

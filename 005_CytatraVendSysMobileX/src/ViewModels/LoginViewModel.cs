@@ -817,9 +817,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                          Depends.AppInfo.PreventSleep();
 
                          var driver = Drivers[SelectedDriverIndex];
-                         var d = await _webClient.DoDriverLogin(driver.Id, PIN, ScheduleDate);
+                         var loginResponse = await _webClient.DoDriverLogin(driver.Id, PIN, ScheduleDate);
 
-                         switch (d.Response)
+                         switch (loginResponse.Response)
                          {
                              case ResponseCode.Success:
 
@@ -835,7 +835,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                              {
                                  _dal.RefreshConnection(SqliteDbType.VendSys);
 
-                                 Depends.LocalFileService.WriteAllBytes(Settings.SQLiteDbFilename, d.database);
+                                 Depends.LocalFileService.WriteAllBytes(Settings.SQLiteDbFilename, loginResponse.database);
 
                                  copySuccessful = _dal.CheckDbIntegrity();
                              }
@@ -930,8 +930,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                              Status = string.Empty;
 
-                             var x = _dal.GetScheduleDate();
-                             await DebugInfo.WriteInfoLineAsync($"Database has schedule date {x}", true);
+                             var dbScheduleDate = _dal.GetScheduleDate();
+                             await DebugInfo.WriteInfoLineAsync($"Database has schedule date {dbScheduleDate}", true);
 
                              //Clear the viewmodel cache so the new driver will create new instances
                              App.Locator.AccountsViewModel = null;
@@ -973,7 +973,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                              case ResponseCode.CompanyDisabled:
                              case ResponseCode.InvalidLogin:
                              case ResponseCode.InvalidCredentials:
-                             await ShowOkMessageAsync(Strings.Error, string.Format(Strings.Login_ErrorLoggingIn, d.ErrorMessage));
+                             await ShowOkMessageAsync(Strings.Error, string.Format(Strings.Login_ErrorLoggingIn, loginResponse.ErrorMessage));
                              break;
                          }
                      }

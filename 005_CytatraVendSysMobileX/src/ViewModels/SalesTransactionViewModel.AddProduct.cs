@@ -182,7 +182,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             bool isDeposit, bool isRefund, string refundDescription, bool isBonus, int? orderIndex, int? invGLCodeTypeId = null, bool notDiscountable = false, int? par = null, int pantryForecastQty = 0)
         {
             // Multiplier used to flip the sign of a refund detail's price.
-            int arg = -1;
+            int refundPriceSign = -1;
 
             Utility
                 .SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName()));
@@ -323,7 +323,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 {
                     // The detail price was negative for a refund, so this flips it back to
                     // positive. The detail's quantity stays negative.
-                    newInvTransferDetail.Price = newInvTransferDetail.Price * arg;
+                    newInvTransferDetail.Price = newInvTransferDetail.Price * refundPriceSign;
                 }
 
                 if (!IsMultiLocation)

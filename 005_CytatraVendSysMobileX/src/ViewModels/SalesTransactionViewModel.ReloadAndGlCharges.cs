@@ -84,8 +84,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         // The picked label starts with "N.", so the text before the first dot is
                         // the 1-based position; e.g. "2. Chips" selects the second row by
                         // ViewRowId.
-                        var temp = int.Parse(button.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries).First().Trim());
-                        detailRow = detailRows.OrderBy(d => d.ViewRowId).ToArray()[temp - 1];
+                        var rowNumber = int.Parse(button.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries).First().Trim());
+                        detailRow = detailRows.OrderBy(d => d.ViewRowId).ToArray()[rowNumber - 1];
                     }
                 }
 

@@ -910,19 +910,18 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #endregion
 
         #region DeliveryMethods
-        private void OnNumberEntryDone(object o)
+        private void OnNumberEntryDone(object row)
         {
             Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnNumberEntryDone))));
             try
             {
-                // IndexOf returns -1 when o is not a row, which makes the next index 0 and moves
+                // IndexOf returns -1 when row is not an invoice line, which makes the next index 0 and moves
                 // to the first row.
-                var thisIdx = this.InvoiceDetails.IndexOf(o as Cytatra.VendSysMobileX.Models.SalesInvoiceView);
+                var thisIdx = this.InvoiceDetails.IndexOf(row as Cytatra.VendSysMobileX.Models.SalesInvoiceView);
 
                 //focus on the next cell if there is one, else close the keyboard
                 if (thisIdx + 1 < InvoiceDetails.Count)
                 {
-                    var nxt = InvoiceDetails.ElementAt(thisIdx + 1);
                     // The queued callback for the next row is empty, so entering the last value
                     // only hides the keyboard.
                     Task.Run(async () =>

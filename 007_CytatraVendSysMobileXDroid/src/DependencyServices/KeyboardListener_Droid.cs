@@ -65,9 +65,9 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
             //First notify the app
             OnKeyDown?.Invoke(this, new KeyDownEventArgs(e.ScanCode));
             //Then call the Android key down handler
-            var vv = OnAndroidKeyDown?.Invoke(keyCode, e);
+            var handled = OnAndroidKeyDown?.Invoke(keyCode, e);
             // With no OnAndroidKeyDown handler the key counts as not handled.
-            return (vv == null) ? false : (System.Boolean)vv;
+            return (handled == null) ? false : (System.Boolean)handled;
         }
 
         /// <summary>
