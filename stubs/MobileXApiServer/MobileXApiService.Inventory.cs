@@ -99,7 +99,7 @@ namespace MobileXApiServer
             {
                 return ServiceCardStatusReport(reportParams);
             }
-            if (reportParams.ReportId != 2 && reportParams.ReportId != 3)
+            if (reportParams.ReportId != (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport && reportParams.ReportId != 3)
             {
                 return new DriverReportResponse { Response = ResponseCode.Error, ErrorMessage = $"Report {reportParams.ReportId} is not available." };
             }
@@ -111,7 +111,7 @@ namespace MobileXApiServer
                 return new DriverReportResponse { Response = ResponseCode.NoData, ErrorMessage = "There is no transfer to report on." };
             }
 
-            var lines = new List<string> { store.Company?.CompanyName, reportParams.ReportId == 2 ? "Stock Count Variance" : "Inventory Transfer Report" };
+            var lines = new List<string> { store.Company?.CompanyName, reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport ? "Stock Count Variance" : "Inventory Transfer Report" };
             foreach (var transfer in transfers)
             {
                 int? routeId = transfer.Source_RouteId ?? transfer.Dest_RouteId ?? (reportParams.RouteId > 0 ? reportParams.RouteId : null);
@@ -120,11 +120,11 @@ namespace MobileXApiServer
                 lines.Add("");
                 lines.Add($"Route: {store.Routes.FirstOrDefault(r => r.Id == routeId)?.Description ?? "-"}    Warehouse: {store.Warehouses.FirstOrDefault(w => w.Id == warehouseId)?.Description}");
                 lines.Add($"{(TransferType)transfer.TransferTypeId} {transfer.Id}    Date: {transfer.TransferDate:yyyy-MM-dd}    Status: {(TransferStatus)transfer.TransferStatusId}");
-                lines.Add(reportParams.ReportId == 2 ? "Number   Product   Counted   Expected   Variance" : "Number   Product   Package   Qty   On hand");
+                lines.Add(reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport ? "Number   Product   Counted   Expected   Variance" : "Number   Product   Package   Qty   On hand");
                 foreach (var detail in store.InvTransferDetails.Where(d => d.InvTransferId == transfer.Id))
                 {
                     var product = store.Products.FirstOrDefault(p => p.Id == detail.ProductId);
-                    if (reportParams.ReportId == 2)
+                    if (reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport)
                     {
                         int expected = Stock(place, detail.ProductId, transfer.Id);
                         lines.Add($"{product?.Number}   {product?.Description}   {detail.Qty}   {expected}   {(detail.Qty ?? 0) - expected}");

@@ -199,8 +199,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
             await Device.InvokeOnMainThreadAsync(async () =>
             {
-                MicromarketInventoryPage page = App.Locator.MicromarketInventoryPage;
-                await Nav.PushAsync(page);
+                await Nav.PushAsync(App.Locator.MicromarketInventoryPage);
                 IsBusy = false;
                 InEditMode = false;
             });
@@ -272,7 +271,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     if (tresult == Strings.Cancel)
                         return;
                     else if (tresult == "Stock Variance")
-                        reportType = 2;
+                        reportType = (int)Model.ReportType.StockCountVarianceReport;
                     
                 }
 

@@ -1194,8 +1194,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
      // pool thread.
      await Device.InvokeOnMainThreadAsync(async () =>
      {
-         var page = App.Locator.VendSysLoginMenuPage;
-         await Nav.PushAsync(page, true);
+         await Nav.PushAsync(App.Locator.VendSysLoginMenuPage, true);
          IsBusy = false;
      });
     }
@@ -1210,8 +1209,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
      await Device.InvokeOnMainThreadAsync(async () =>
      {
-         var page = App.Locator.DriverMenuView;
-         await Nav.PushAsync(page, true);
+         await Nav.PushAsync(App.Locator.DriverMenuView, true);
          IsBusy = false;
      });
     }

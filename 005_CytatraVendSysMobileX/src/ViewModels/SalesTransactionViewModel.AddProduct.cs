@@ -113,7 +113,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                 // Rows with InvGLCodeTypeId 4 and a negative product id are forced back to
                 // quantity 1, whatever quantity was entered.
-                if (invoiceView.ProductId < 0 && invoiceView.InvGLCodeTypeId == 4)
+                if (invoiceView.ProductId < 0 && invoiceView.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge)
                 {
                     invoiceView.Qty = 1;
                     base.RaisePropertyChanged(nameof(InvoiceDetails));
@@ -203,7 +203,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 }
                 
                 var invoiceView = new SalesInvoiceView(this) { ProductId = productId, ProductPackageId = productPackageId, InvGLCodeTypeId = invGLCodeTypeId,
-                                                            ReadOnly = invGLCodeTypeId == 4 && !RouteDriver.AlterOcsDeliveryCharges,
+                                                            ReadOnly = invGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge && !RouteDriver.AlterOcsDeliveryCharges,
                                                             NotDiscountable = notDiscountable    
                 };
 
@@ -283,14 +283,14 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 invoiceView.IsDeposit = isDeposit;
                 invoiceView.IsRefund = isRefund;
                 invoiceView.IsBonus = isBonus;
-                invoiceView.OrderIndex = orderIndex == null ? (int?)null : orderIndex.Value;
+                invoiceView.OrderIndex = orderIndex;
 
                 product = dal.GetProduct(productId);
                 if (product != null)
                 {
                     invoiceView.ProductGroupId = product.ProductGroupId;
                     invoiceView.ProductFamilyIds = dal.GetProductFamilyIdsByProductId(productId);
-                    invoiceView.BrandId = product.BrandId == null ? null : product.BrandId;
+                    invoiceView.BrandId = product.BrandId;
                     invoiceView.CategoryId = dal.ProductCategoryId(productId);
                 }
 
@@ -310,14 +310,14 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     IsDeposit = isDeposit,
                     IsRefund = isRefund,
                     IsBonus = isBonus,
-                    OrderIndex = invoiceView.OrderIndex == null ? (int?)null : invoiceView.OrderIndex,
+                    OrderIndex = invoiceView.OrderIndex,
                     NotDiscountable = invoiceView.NotDiscountable,
                     ViewRowId = invoiceView.RowId,
                     MobileDeviceRecordId = GetNewMobileDeviceRecordId()
                 };
                 if (invoiceView.ProductPackageId != null)
                 {
-                    newInvTransferDetail.ProductPackageId = (int)invoiceView.ProductPackageId;
+                    newInvTransferDetail.ProductPackageId = invoiceView.ProductPackageId;
                 }
                 if (newInvTransferDetail.IsRefund)
                 {
@@ -519,7 +519,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             {
                 return GridSalesTransactionEnabled
                     && IsPantryService
-                    && (InvTransfer != null && (InvTransfer.TransferTypeId == 5 || InvTransfer.TransferTypeId == 6));
+                    && (InvTransfer != null && (InvTransfer.TransferTypeId == (int)TransferType.SalesOrder || InvTransfer.TransferTypeId == (int)TransferType.SalesInvoice));
             }
         }
 

@@ -100,7 +100,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     if (existingGLDetaisl.Count() > 0)
                     {
                         // Type 4 is the same GL code type given to the charge line added below.
-                        if (existingGLDetaisl.Where(d => d.InvGLCodeTypeId == 4).Count() > 0)
+                        if (existingGLDetaisl.Where(d => d.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge).Count() > 0)
                         {
                             // This flag only decides whether tax is refreshed on an existing
                             // charge line.
@@ -154,7 +154,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 EachPrice = decimal.Parse(string.Format("{0:0.00}", deliveryCharge)),
                                 ProductId = -1,
                                 Qty = 1,
-                                InvGLCodeTypeId = 4,
+                                InvGLCodeTypeId = (int)InvGLCodeType.DeliveryCharge,
                                 ReadOnly = !RouteDriver.AlterOcsDeliveryCharges,
                                 Tax = isDeliveryChargeTaxable? tax : 0,
                                 InvTransferDetailId = id,
@@ -182,7 +182,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             this.details.Add(invTransferDetail);
                             // SingleOrDefault throws if more than one type-4 line is in the view.
                             // The new line must be the only one.
-                            var view = InvoiceDetails.Where(d => d.InvGLCodeTypeId == 4).SingleOrDefault();
+                            var view = InvoiceDetails.Where(d => d.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge).SingleOrDefault();
                             AttachInvoiceDetailEventHandlers(view);
                         }
                         else

@@ -154,7 +154,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             // PaymentBy defaults to 0.
                             if (!paymentPopupShown && InvTransfer.PaymentBy == null)
                             {
-                                InvTransfer.PaymentBy = 0;
+                                InvTransfer.PaymentBy = (int)PaymentType.NoPayment;
                             }
 
                             if (!string.IsNullOrEmpty(Session.SignatureName))
@@ -262,7 +262,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                     // save.
                                     try
                                     {
-                                        if (InvTransfer.Id < 0 && InvTransfer.TransferStatusId == 1)
+                                        if (InvTransfer.Id < 0 && InvTransfer.TransferStatusId == (int)TransferStatus.Open)
                                         {
                                             // Only details with a positive ProductId are written
                                             // locally. Lines with ProductId zero or below stay in
@@ -295,7 +295,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                         else
                                         {
                                             //This is a sales order that wes moved to an invoice
-                                            invTransfer.TransferStatusId = 1;
+                                            invTransfer.TransferStatusId = (int)TransferStatus.Open;
 
                                             transactionUpdateComplete = UpdateInsertInvTransferDetail();
                                         }
@@ -326,8 +326,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                                             if (printModel.UseDSDInvoiceStyle)
                                             {
-                                                IList<DSDInvoiceView> dsdViews = SetupDSDInvoiceView();
-                                                printModel.DSDViews = dsdViews;
+                                                printModel.DSDViews = SetupDSDInvoiceView();
                                             }
 
                                             await Task.Delay(100);
@@ -619,7 +618,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     if (transactions.Count() > 0)
                     {
                         // Transactions in status 5 are never sent from here.
-                        transactions = transactions.Where(o => o.TransferStatusId != 5).ToList();
+                        transactions = transactions.Where(o => o.TransferStatusId != (int)TransferStatus.InProgress).ToList();
                         // For a sales order, the order id is the transaction's own id. For an
                         // invoice or credit, it is the linked order id. Zero means there is no
                         // order, and the extra order-related transactions are not gathered.

@@ -41,11 +41,11 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     InvTransfer = dal.GetInvTransfer(invTransferId.Value);
                     if (InvTransfer != null)
                     {
-                        if (InvTransfer.TransferTypeId == 15)
+                        if (InvTransfer.TransferTypeId == (int)TransferType.SalesCredit)
                         {
                             IsSalesCredit = true;
                             //so credits won't be "RECOVERED"
-                            if (InvTransfer.TransferStatusId != 5)
+                            if (InvTransfer.TransferStatusId != (int)TransferStatus.InProgress)
                             {
                                 ViewExistingTransactionSetParameters();
                                 if (InvTransfer.SignatureImage != null && InvTransfer.SignatureImage.Length > 0)
@@ -55,13 +55,13 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 }
                             }
                         }
-                        else if (InvTransfer.TransferTypeId == 5 && invTransferId < 0 && (InvTransfer.SignatureImage == null || InvTransfer.SignatureImage.Length == 0))
+                        else if (InvTransfer.TransferTypeId == (int)TransferType.SalesOrder && invTransferId < 0 && (InvTransfer.SignatureImage == null || InvTransfer.SignatureImage.Length == 0))
                         {
                             IsSalesOrder = true;
                             RaisePropertyChanged("FinalizeLabel");
                             NextDeliveryDateVisible = true;
                             DtpNextOCSDeliveryDate = InvTransfer.DeliveryDate == null ? DateTime.Today : InvTransfer.DeliveryDate.Value;
-                            if (InvTransfer.TransferStatusId != 5)
+                            if (InvTransfer.TransferStatusId != (int)TransferStatus.InProgress)
                             {
                                 ViewExistingTransactionSetParameters();
                                 BtnFindEnabled = false;
@@ -73,7 +73,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         }
                         else
                         {
-                            if (InvTransfer.TransferTypeId == 6)
+                            if (InvTransfer.TransferTypeId == (int)TransferType.SalesInvoice)
                             {
                                 IsSalesInvoice = true;
                             }

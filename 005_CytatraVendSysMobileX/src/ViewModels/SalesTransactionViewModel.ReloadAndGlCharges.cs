@@ -1,3 +1,4 @@
+using VendSysMobile.DomainModel;
 using MobileXApiModel.Model;
 using Syncfusion.Data.Extensions;
 using Cytatra.VendsysMobileX.Model;
@@ -267,7 +268,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 // Type-4 GL codes are delivery-type charges and are not applied to sales orders.
                 if (!IsSalesOrder)
                 {
-                    var glForCharge = glRates.Where(g => g.InvGlCodeTypeId == 4).ToList();
+                    var glForCharge = glRates.Where(g => g.InvGlCodeTypeId == (int)InvGLCodeType.DeliveryCharge).ToList();
 
                     // A location's own delivery charge takes the place of the type-4 GL rates, but
                     // only on single-location invoices.
@@ -295,7 +296,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         }
                     }
                 }
-                var glForSalesInvoice = glRates.Where(g => g.InvGlCodeTypeId != 4).ToList();
+                var glForSalesInvoice = glRates.Where(g => g.InvGlCodeTypeId != (int)InvGLCodeType.DeliveryCharge).ToList();
                 foreach (var glRate in glForSalesInvoice)
                 {
                     // An existing charge row is recognised by its description on an unsaved,

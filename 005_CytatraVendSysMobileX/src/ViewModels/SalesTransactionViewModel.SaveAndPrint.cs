@@ -34,7 +34,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 // Saving as in-progress stores an empty signature and an empty signature name, so
                 // a half-captured signature is never kept. A missing PaymentBy becomes 0.
                 InvTransfer.SignatureImage = new byte[0];
-                InvTransfer.PaymentBy = InvTransfer.PaymentBy ?? 0;
+                InvTransfer.PaymentBy = InvTransfer.PaymentBy ?? (int)PaymentType.NoPayment;
                 InvTransfer.PONumber = PONumber;
                 InvTransfer.SignatureName = "";
 
@@ -174,14 +174,14 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     // Lines with ProductId <= 0 are not stored as details. Delivery-charge lines
                     // (negative ids) are written separately by InsertUpdateDeliveryRates.
                     var detailsToSave = this.details.Where(d => d.ProductId > 0).ToList();
-                    InvTransfer.TransferStatusId = 5;
+                    InvTransfer.TransferStatusId = (int)TransferStatus.InProgress;
                     dal.InsertInvTransfer(InvTransfer, detailsToSave, true);
                     InsertUpdateDeliveryRates(InvTransfer.Id);
                     transactionUpdateComplete = true;
                 }
                 else
                 {
-                    InvTransfer.TransferStatusId = 5;
+                    InvTransfer.TransferStatusId = (int)TransferStatus.InProgress;
                     // Delivery rates are written before the detail update, so they are saved even
                     // if UpdateInsertInvTransferDetail then fails and the view stays open.
                     InsertUpdateDeliveryRates(InvTransfer.Id);
@@ -267,7 +267,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             // For GL code type 4, a charge price edited by the driver replaces the
                             // line price when the row is updated. Newly inserted rows always use
                             // the line price.
-                            if (exists.InvGLCodeTypeId == 4 && DriverEditedDeliveryCharge.HasValue)
+                            if (exists.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge && DriverEditedDeliveryCharge.HasValue)
                             {
                                 ratePrice = DriverEditedDeliveryCharge.Value;
                             }
@@ -480,19 +480,19 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 var isInvoice = dal.HasOnSiteOCSInvoice(InvTransfer.AccountId.Value, locationId);
                 // Print type codes follow the list above: 4 for both, 1 for invoice only, 2 for
                 // delivery note only, and 0 when neither applies. 3 (credit) is never set here.
-                byte printType = 0;
+                byte printType = (byte)OCSPrintOutType.Emtpy;
 
                 if (isDeliveryNote && isInvoice)
                 {
-                    printType = 4;
+                    printType = (byte)OCSPrintOutType.InvoiceAndDeliverySlip;
                 }
                 else if (isInvoice)
                 {
-                    printType = 1;
+                    printType = (byte)OCSPrintOutType.Invoice;
                 }
                 else if (isDeliveryNote)
                 {
-                    printType = 2;
+                    printType = (byte)OCSPrintOutType.DeliverySlip;
                 }
 
                 string deliveryLocationDescription = "";

@@ -112,7 +112,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #region Location
         private async void ShowProductMessageWithBothSalesAndCredit()
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(ShowProductMessageWithBothSalesAndCredit))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(ShowProductMessageWithBothSalesAndCredit))));
             await ShowOkMessageAsync(Strings.Warning, Strings.BothSalesCreditProductExistsForSalesTransactionForm);
         }
 
@@ -149,7 +149,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         public SalesTransactionViewModel(IMessageBoxService msgBoxService, IDataAccess dal) : base(msgBoxService)
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(".ctor")));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(".ctor")));
             try
             {
                 this.dal = dal;
@@ -216,7 +216,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #region Methods
         public async void OnProductSelectedAsync(object rowObject)
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnProductSelectedAsync))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnProductSelectedAsync))));
             try
             {
                 var item = (Cytatra.VendSysMobileX.Models.SalesInvoiceView)rowObject;
@@ -295,7 +295,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private async System.Threading.Tasks.Task OnFindClicked()
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnFindClicked))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnFindClicked))));
             if (InvoiceMatchesCustomerPO)
             {
                 await ShowOkMessageAsync(Strings.Error, Strings.CantAddProduct);
@@ -459,7 +459,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private void HighlightRow(SalesInvoiceView row)
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(HighlightRow))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(HighlightRow))));
             try
             {
                 View.SalesTransactionGrid.ScrollTo(row, Syncfusion.ListView.XForms.ScrollToPosition.Start);
@@ -473,7 +473,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private async Task OnScanClicked()
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnScanClicked))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnScanClicked))));
             try
             {
                 if (InvoiceMatchesCustomerPO)
@@ -504,7 +504,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private void OnCancelSelectBarcodeProductButtonClicked()
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnCancelSelectBarcodeProductButtonClicked))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnCancelSelectBarcodeProductButtonClicked))));
             try
             {
                 // Completing with null cancels the product picker that is waiting on this task.
@@ -520,7 +520,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         }
         private void OnSelectBarcodeProductButtonClicked()
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnSelectBarcodeProductButtonClicked))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnSelectBarcodeProductButtonClicked))));
             try
             {
                 // This hands the chosen barcode match to whoever is waiting on the pending
@@ -542,7 +542,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #region OptionClicked
         private async Task OnOptionClicked()
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnOptionClicked))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnOptionClicked))));
             try
             {
                 if (this.InvTransfer != null)
@@ -634,8 +634,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                         // printing.
                         if (printModel.UseDSDInvoiceStyle)
                         {
-                            var dsdViews = SetupDSDInvoiceView();
-                            printModel.DSDViews = dsdViews;
+                            printModel.DSDViews = SetupDSDInvoiceView();
                         }
 
                         IsBusy = true;
@@ -750,7 +749,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                     && this.InvTransfer.SignatureImage.Length != 0)
                 {
                     // Status id 1 is set before saving, exactly as the code writes it.
-                    InvTransfer.TransferStatusId = 1;
+                    InvTransfer.TransferStatusId = (int)TransferStatus.Open;
                     if(!UpdateInsertInvTransferDetail())
                     {
                         return;
@@ -912,7 +911,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         #region DeliveryMethods
         private void OnNumberEntryDone(object row)
         {
-            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", (object)Utility.GetMethodName(nameof(OnNumberEntryDone))));
+            Cytatra.VendSysMobileX.Helpers.Utility.SaveMethodName(string.Format("SalesTransactionViewModel: Function: {0}", Utility.GetMethodName(nameof(OnNumberEntryDone))));
             try
             {
                 // IndexOf returns -1 when row is not an invoice line, which makes the next index 0 and moves

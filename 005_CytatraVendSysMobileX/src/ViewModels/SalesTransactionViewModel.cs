@@ -1,3 +1,4 @@
+using VendSysMobile.DomainModel;
 using Syncfusion.Data.Extensions;
 using Syncfusion.XForms.TabView;
 using Cytatra.VendSysMobileX.Helpers;
@@ -24,8 +25,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
         /// </summary>
         private async Task LoadTransaction(int? orderId, int? existingInvId)
         {
-            string me = Utility.GetMethodName(nameof(LoadTransaction));
-            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {me}");
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName(nameof(LoadTransaction))}");
 
             MobileXApiModel.Model.InvTransferModel invTransferRow = new MobileXApiModel.Model.InvTransferModel();
             // These collections are replaced rather than cleared, so rows from any earlier load
@@ -96,21 +96,21 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             // TransferTypeId 5 is shown as a sales order and 15 as a sales credit.
                             // Every other type is shown as a sales invoice. The Find button is
                             // enabled only when TransferStatusId is also 5.
-                            if (invTransferRow.TransferTypeId == 5)
+                            if (invTransferRow.TransferTypeId == (int)TransferType.SalesOrder)
                             {
                                 IsSalesOrder = true;
                                 loaded = "Sales Order";
                                 RaisePropertyChanged("FinalizeLabel");
-                                if(invTransferRow.TransferStatusId == 5)
+                                if(invTransferRow.TransferStatusId == (int)TransferStatus.InProgress)
                                 {
                                     BtnFindEnabled = true;
                                 }
                             }
-                            else if(invTransferRow.TransferTypeId == 15)
+                            else if(invTransferRow.TransferTypeId == (int)TransferType.SalesCredit)
                             {
                                 IsSalesCredit = true;
                                 loaded = "Sales Credit";
-                                if (invTransferRow.TransferStatusId == 5)
+                                if (invTransferRow.TransferStatusId == (int)TransferStatus.InProgress)
                                 {
                                     BtnFindEnabled = true;
                                 }
@@ -180,7 +180,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             }
                         }
 
-                        var multiLocationItems = dal.GetMultiLocationItems((int)invTransferRow.Id);
+                        var multiLocationItems = dal.GetMultiLocationItems(invTransferRow.Id);
                         // Any multi-location item switches the screen to per-location lists. Only
                         // the other branch builds the par lookup and deposit lines.
                         IsMultiLocation = (multiLocationItems.Count > 0);
@@ -284,7 +284,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 SalesInvoiceView ivd = new SalesInvoiceView(this);
                                 invTranDtl.ViewRowId = ivd.RowId;
 
-                                var id = (invTranDtl.ProductPackageId == null ? null : invTranDtl.ProductPackageId);
+                                var id = invTranDtl.ProductPackageId;
                                 decimal price = invTranDtl.Price ?? 0;
 
                                 #region Price Override Date Check - Future Price Update
@@ -296,8 +296,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                     // The looked-up price is per unit, so it is multiplied by the
                                     // order quantity to get the line total. For example, 2.50 for
                                     // a quantity of 4 gives 10.00. A null OrderQty counts as 1.
-                                    price = dal.GetAccountProductPrice((int)invTransferRow.AccountId, invTranDtl.ProductId, invTranDtl.ProductPackageId, (int)(invTranDtl.OrderQty == null ? 1 : (int)invTranDtl.OrderQty), null, IsMultiLocation ? (int?)null : invTransferRow.LocationId);
-                                    price *= (int)(invTranDtl.OrderQty == null ? 1 : (int)invTranDtl.OrderQty);
+                                    price = dal.GetAccountProductPrice((int)invTransferRow.AccountId, invTranDtl.ProductId, invTranDtl.ProductPackageId, invTranDtl.OrderQty ?? 1, null, IsMultiLocation ? (int?)null : invTransferRow.LocationId);
+                                    price *= invTranDtl.OrderQty ?? 1;
                                     invTranDtl.Price = price;
                                 }
                                 #endregion Price Override
@@ -310,7 +310,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 // A sales order that has been submitted but not yet reached status
                                 // 5 is shown as it was submitted, using OrderQty. OrderQty must
                                 // not be null here, or the cast throws.
-                                if (existingInvId != null && InvTransfer.TransferTypeId == 5 && InvTransfer.TransferStatusId != 5)
+                                if (existingInvId != null && InvTransfer.TransferTypeId == (int)TransferType.SalesOrder && InvTransfer.TransferStatusId != (int)TransferStatus.InProgress)
                                 {
                                     //
                                     // review the order as it was during the time of submission
@@ -329,9 +329,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 }
                                 else
                                 {
-                                    // A new credit needs its own detail id and device record id
+                                    // A new sales invoice needs its own detail id and device record id
                                     // before it can be saved.
-                                    if (existingInvId == null && InvTransfer.TransferTypeId == 6)
+                                    if (existingInvId == null && InvTransfer.TransferTypeId == (int)TransferType.SalesInvoice)
                                     {
                                         //
                                         // capture credit details
@@ -373,7 +373,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                             (int)accountId,
                                             invTranDtl.ProductId,
                                             invTranDtl.ProductPackageId,
-                                            (int)ivd.Qty,
+                                            ivd.Qty,
                                             0,
                                             IsMultiLocation ? (int?)null : this.locationId);
                                     }
@@ -465,7 +465,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                     ivd.InvGLCodeTypeId = GlProducts.First(g => g.ProductId == ivd.ProductId).InvGlCodeTypeId;
                                     // Lines with GL code type 4 are read-only unless the route
                                     // driver may alter OCS delivery charges.
-                                    ivd.ReadOnly = ivd.InvGLCodeTypeId == 4 && RouteDriver.AlterOcsDeliveryCharges == false;
+                                    ivd.ReadOnly = ivd.InvGLCodeTypeId == (int)InvGLCodeType.DeliveryCharge && RouteDriver.AlterOcsDeliveryCharges == false;
                                 }
 
                                 InvoiceDetails.Add(ivd);
@@ -537,8 +537,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private void AttachInvoiceDetailEventHandlers(SalesInvoiceView ivd)
         {
-            string me = Utility.GetMethodName(nameof(AttachInvoiceDetailEventHandlers));
-            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {me}");
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName(nameof(AttachInvoiceDetailEventHandlers))}");
 
             // Removing the handler before adding it keeps a row that is attached twice from
             // raising duplicate events.
@@ -548,8 +547,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
         private void OnInvoiceDetailModified(object sender, PropertyChangedEventArgs e)
         {
-            string me = Utility.GetMethodName(nameof(OnInvoiceDetailModified));
-            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {me}");
+            Utility.SaveMethodName($"SalesTransactionViewModel: Function: {Utility.GetMethodName(nameof(OnInvoiceDetailModified))}");
 
             var ivd = (SalesInvoiceView)sender;
 

@@ -103,8 +103,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
             if (SelectedWarehouse != null)
             {
                 Session.SelectedWarehouse = SelectedWarehouse;
-                var page = App.Locator.PrototypePage;
-                await Nav.PushAsync(page, true);
+                await Nav.PushAsync(App.Locator.PrototypePage, true);
             }
             else
             {

@@ -566,8 +566,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
 
                         await Task.Delay(100);
 
-                        var vendSysLoginMenuPage = App.Locator.VendSysLoginMenuPage;
-                        await Application.Current.MainPage.Navigation.PushAsync(vendSysLoginMenuPage, true);
+                        await Application.Current.MainPage.Navigation.PushAsync(App.Locator.VendSysLoginMenuPage, true);
                     }
                     catch (Exception e)
                     {
@@ -812,8 +811,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 techsRes.Result != null &&
                 techsRes.Response == ResponseCode.Success)
             {
-                var techs = (techsRes.Result ?? new ObservableCollection<ServiceCallTechnician>()).ToList();
-                Technicians = techs;
+                Technicians = (techsRes.Result ?? new ObservableCollection<ServiceCallTechnician>()).ToList();
             }
             else
             {
@@ -829,8 +827,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 routesRes.Result != null &&
                 routesRes.Response == ResponseCode.Success)
             {
-                var routes = (routesRes.Result ?? new ObservableCollection<RouteModel>()).ToList();
-                Routes = routes;
+                Routes = (routesRes.Result ?? new ObservableCollection<RouteModel>()).ToList();
             }
             else
             {
@@ -846,8 +843,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 routesRes.Result != null &&
                 routesRes.Response == ResponseCode.Success)
             {
-                var routes = (routesRes.Result ?? new ObservableCollection<RouteModel>()).ToList();
-                Routes = routes;
+                Routes = (routesRes.Result ?? new ObservableCollection<RouteModel>()).ToList();
             }
             else
             {

@@ -2077,7 +2077,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 AccountName = string.Format("{0}", string.Format("CHG-{0}", dal.GetAccountName(transfer.AccountId.Value))),
                                 Cash = default(decimal?),
                                 Check = default(decimal?),
-                                SchedulePaymentType = 0,
+                                SchedulePaymentType = (int)SchedulePaymentType.None,
                                 Location = transfer.LocationId == null ? "" : dal.GetLocationById(transfer.LocationId.Value).Description
                             });
                         }
@@ -2092,7 +2092,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                                 AccountName = string.Format("{0}", string.Format("VOID-{0}", dal.GetAccountName(transfer.AccountId.Value))),
                                 Cash = default(decimal?),
                                 Check = default(decimal?),
-                                SchedulePaymentType = 0,
+                                SchedulePaymentType = (int)SchedulePaymentType.None,
                                 Location = transfer.LocationId == null ? "" : dal.GetLocationById(transfer.LocationId.Value).Description
                             });
                         }

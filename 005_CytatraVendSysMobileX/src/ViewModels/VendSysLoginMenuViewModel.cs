@@ -1950,8 +1950,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             int lastRouteId = Session.SelectedVendSysLoginRouteId;
                             if (lastRouteId > 0 && Routes.Any(r => r.Id == lastRouteId))
                             {
-                                int index = Routes.IndexOf(Routes.First(r => r.Id == lastRouteId));
-                                this.SelectedRouteIndex = index;
+                                this.SelectedRouteIndex = Routes.IndexOf(Routes.First(r => r.Id == lastRouteId));
                             }
                             else
                             {

@@ -635,8 +635,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
         /// </summary>
         public void CreateProfile()
         {
-            string profileName = EXTRA_PROFILE_NAME;
-            SendDataWedgeIntentWithExtra(ACTION_DATAWEDGE_FROM_6_2, EXTRA_CREATE_PROFILE, profileName);
+            SendDataWedgeIntentWithExtra(ACTION_DATAWEDGE_FROM_6_2, EXTRA_CREATE_PROFILE, EXTRA_PROFILE_NAME);
 
             // Now configure that created profile to apply to our application
             Android.OS.Bundle profileConfig = new Android.OS.Bundle();

@@ -49,8 +49,7 @@ namespace Cytatra.VendSysMobileX.Droid.DependencyServices
         private bool IsExternalStorageWritable()
         {
             // Always reports writable, so the external folder is always tried first.
-            bool isWritable = true;
-            return isWritable;
+            return true;
         }
 
         public bool FileExists(string filename)
