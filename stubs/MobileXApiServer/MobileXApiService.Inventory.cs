@@ -9,6 +9,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using MobileXApiModel.Model;
 using MobileXApiModel.Response;
+using ReportType = Cytatra.VendSysMobileX.Model.ReportType;
 using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
@@ -95,11 +96,11 @@ namespace MobileXApiServer
         {
             var parameters = reportParams.Params ?? new Dictionary<string, string>();
             int? Param(string name) => parameters.TryGetValue(name, out var text) && int.TryParse(text, out int value) ? value : null;
-            if (reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.CurrentServiceCardStatus)
+            if (reportParams.ReportId == (int)ReportType.CurrentServiceCardStatus)
             {
                 return ServiceCardStatusReport(reportParams);
             }
-            if (reportParams.ReportId != (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport && reportParams.ReportId != 3)
+            if (reportParams.ReportId != (int)ReportType.StockCountVarianceReport && reportParams.ReportId != 3)
             {
                 return new DriverReportResponse { Response = ResponseCode.Error, ErrorMessage = $"Report {reportParams.ReportId} is not available." };
             }
@@ -111,7 +112,7 @@ namespace MobileXApiServer
                 return new DriverReportResponse { Response = ResponseCode.NoData, ErrorMessage = "There is no transfer to report on." };
             }
 
-            var lines = new List<string> { store.Company?.CompanyName, reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport ? "Stock Count Variance" : "Inventory Transfer Report" };
+            var lines = new List<string> { store.Company?.CompanyName, reportParams.ReportId == (int)ReportType.StockCountVarianceReport ? "Stock Count Variance" : "Inventory Transfer Report" };
             foreach (var transfer in transfers)
             {
                 int? routeId = transfer.Source_RouteId ?? transfer.Dest_RouteId ?? (reportParams.RouteId > 0 ? reportParams.RouteId : null);
@@ -120,11 +121,11 @@ namespace MobileXApiServer
                 lines.Add("");
                 lines.Add($"Route: {store.Routes.FirstOrDefault(r => r.Id == routeId)?.Description ?? "-"}    Warehouse: {store.Warehouses.FirstOrDefault(w => w.Id == warehouseId)?.Description}");
                 lines.Add($"{(TransferType)transfer.TransferTypeId} {transfer.Id}    Date: {transfer.TransferDate:yyyy-MM-dd}    Status: {(TransferStatus)transfer.TransferStatusId}");
-                lines.Add(reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport ? "Number   Product   Counted   Expected   Variance" : "Number   Product   Package   Qty   On hand");
+                lines.Add(reportParams.ReportId == (int)ReportType.StockCountVarianceReport ? "Number   Product   Counted   Expected   Variance" : "Number   Product   Package   Qty   On hand");
                 foreach (var detail in store.InvTransferDetails.Where(d => d.InvTransferId == transfer.Id))
                 {
                     var product = store.Products.FirstOrDefault(p => p.Id == detail.ProductId);
-                    if (reportParams.ReportId == (int)Cytatra.VendSysMobileX.Model.ReportType.StockCountVarianceReport)
+                    if (reportParams.ReportId == (int)ReportType.StockCountVarianceReport)
                     {
                         int expected = Stock(place, detail.ProductId, transfer.Id);
                         lines.Add($"{product?.Number}   {product?.Description}   {detail.Qty}   {expected}   {(detail.Qty ?? 0) - expected}");

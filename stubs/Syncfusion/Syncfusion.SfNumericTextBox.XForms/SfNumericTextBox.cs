@@ -1,7 +1,7 @@
 // Stand-in for Syncfusion's SfNumericTextBox (Syncfusion.SfNumericTextBox.XForms): a Xamarin.Forms
 // Entry with a numeric keyboard. Value, Minimum and Maximum are object-typed. The Text shows Value
-// with MaximumNumberDecimalDigits decimals (group separators if EnableGroupSeparator). Typed text becomes Value, rounded and kept within Minimum..Maximum, on
-// every keystroke (ValueChangeMode.OnKeyFocus) or when the entry is completed or loses focus
+// with MaximumNumberDecimalDigits decimals (group separators if EnableGroupSeparator). Typed text
+// becomes Value, rounded and kept within Minimum..Maximum, on every keystroke (ValueChangeMode.OnKeyFocus) or when the entry is completed or loses focus
 // (OnLostFocus, the default); then the Text shows the Value again. TextAlignment is the Entry's
 // HorizontalTextAlignment, SelectAllOnFocus selects the text on focus; BorderColor is kept only.
 using System;
