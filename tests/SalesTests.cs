@@ -136,6 +136,23 @@ namespace VendSysMobileX.Tests
         }
 
         [Fact]
+        public void A_new_sales_order_takes_the_route_of_its_location_and_not_the_drivers()
+        {
+            OpenAccount("Harbor Office Park");
+            using (var db = new SQLiteConnection(Path.Combine(app.DataFolder, "files", "Database.sqlite")))
+                db.Execute("update LocationModel set RouteId = ? where Id = ?", 102, 11);
+            StartTransaction("Sales Order", "Mail Room", false);
+            Find("Potato Chips");
+            app.Do($"tap {app.Line("[Finalize]")}");
+
+            Assert.Equal("== Harbor Office Park ==", app.Screen[0]);
+            using var database = new SQLiteConnection(Path.Combine(app.DataFolder, "files", "Database.sqlite"));
+            var order = database.Table<InvTransferModel>().ToList().Single(t => t.TransferTypeId == (int)TransferType.SalesOrder && t.LocationId == 11);
+            Assert.Equal(102, order.Source_RouteId);
+            Assert.Equal(102, app.Store.Uploads.Select(u => u.Data).OfType<SyncInvTransferModel>().Single(t => t.Id == order.Id).Source_RouteId);
+        }
+
+        [Fact]
         public void An_edited_delivery_instruction_shows_again_when_the_instructions_reopen()
         {
             OpenAccount("Riverside Gym");

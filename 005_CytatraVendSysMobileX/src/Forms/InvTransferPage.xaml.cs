@@ -351,7 +351,7 @@ namespace Cytatra.VendSysMobileX.Forms
                 // check in Button_Delete.
                 deleteImage.SetBinding(VisualElement.IsVisibleProperty, new Binding("BindingContext.AllowEdit", source: this));
                 var deleteTap = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
-                deleteTap.Tapped += this.OnProductDoubleTapped;
+                deleteTap.Tapped += this.Button_Delete;
                 deleteImage.GestureRecognizers.Add(deleteTap);
                 lineGrid.Children.Add(deleteImage);
 

@@ -1207,6 +1207,11 @@ namespace Cytatra.VendSysMobileX.Services
             return Rows<ProductModel>().Where(p => p.BrandId == productBrandId).Select(p => p.Id).ToList();
         }
 
+        public List<ProductFamilyDetailModel> GetProductFamilyDetailsByProductFamilyId(int productFamilyId)
+        {
+            return Rows<ProductFamilyDetailModel>().Where(f => f.ProductFamilyId == productFamilyId).ToList();
+        }
+
         public DateTime? GetNextOCSDeliveryDate(int accountId, int? locationId)
         {
             var location = locationId.HasValue ? GetLocationById(locationId.Value) : null;
@@ -2818,11 +2823,6 @@ namespace Cytatra.VendSysMobileX.Services
         }
 
         public List<ProductFamilyDetailModel> GetProductFamilyDetails()
-        {
-            throw new NotSupportedException();
-        }
-
-        public List<ProductFamilyDetailModel> GetProductFamilyDetailsByProductFamilyId(int productFamilyId)
         {
             throw new NotSupportedException();
         }

@@ -660,9 +660,9 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 }
                 else if (promotion.HasBonusProductFamilies)
                 {
-                    foreach (var brandId in promotion.BonusProductFamilies)
+                    foreach (var familyId in promotion.BonusProductFamilies)
                     {
-                        var productIds = dal.GetProducIdsByProductBrandId(brandId);
+                        var productIds = dal.GetProductFamilyDetailsByProductFamilyId(familyId).Select(f => f.ProductId);
                         foreach (var productId in productIds)
                         {
                             bonusItems.Add(new BonusProductView

@@ -549,8 +549,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 {
                     InvTransfer.TransferTypeId = (int)TransferType.SalesOrder;
                     // A new, unsynced order takes the route from its location when that is set,
-                    // and from the account otherwise. Line 605 later overwrites Source_RouteId
-                    // with the driver's route while syncing has not started.
+                    // and from the account otherwise.
                     if (InvTransfer.Id <= 0 && ((Location != null && Location.RouteId != 0) || Account.RouteId != 0) && !InvTransfer.SyncingStarted)
                     {
                         InvTransfer.Source_RouteId = (Location != null && Location.RouteId != 0) ? Location.RouteId : Account.RouteId;
@@ -575,7 +574,8 @@ namespace Cytatra.VendSysMobileX.ViewModels
                 
                 if (!InvTransfer.SyncingStarted)
                 {
-                    InvTransfer.Source_RouteId = RouteDriver.Id;
+                    // A new sales order keeps the route that it took above; the others take the driver's.
+                    InvTransfer.Source_RouteId = IsSalesOrder && InvTransfer.Id <= 0 ? InvTransfer.Source_RouteId ?? RouteDriver.Id : RouteDriver.Id;
                     InvTransfer.Source_WarehouseId = RouteDriver.WarehouseId;
                     InvTransfer.TransferDate = DateTime.Today;
                     InvTransfer.DateCreated = DateTime.Now;

@@ -282,7 +282,7 @@ namespace Cytatra.VendSysMobileX.ViewModels
                             deliveryChargeDesc = invGLDeliveryCharge.Description;
                             isGLTaxable = invGLDeliveryCharge.IsTaxable;
                         }
-                        LoadDeliveryCharge(accountId, Location.DeliveryCharge, deliveryChargeDesc, isGLTaxable, invGLDeliveryCharge.Id);
+                        LoadDeliveryCharge(accountId, Location.DeliveryCharge, deliveryChargeDesc, isGLTaxable, invGLDeliveryCharge?.Id ?? 0);
                     }
 
                     else
